@@ -1,0 +1,32 @@
+using System;
+using Android.Views;
+using Android.App;
+using Android.Content;
+using Android.Net;
+
+namespace Belritec.Client.NordaNex.UI
+{
+    [BroadcastReceiver]
+    [IntentFilter(new string[] { "android.net.conn.CONNECTIVITY_CHANGE" }, Categories = new[] { "belritec.client.android.ui" })]
+    public class Reachability : BroadcastReceiver
+    {
+        public Reachability()
+        {
+            
+        }
+
+        public static bool IsNetworkAvailable(Context context)
+        {
+            ConnectivityManager manager = context.ApplicationContext.GetSystemService (Context.ConnectivityService) as ConnectivityManager;
+            return manager.ActiveNetworkInfo != null ? manager.ActiveNetworkInfo.IsConnected : false;
+        }
+
+        public static event EventHandler<bool> ReachabilityChanged;
+        public override void OnReceive(Context context, Intent intent)
+        {
+			if (intent.Action == "android.net.conn.CONNECTIVITY_CHANGE" && ReachabilityChanged != null) {
+                ReachabilityChanged.Invoke(this, IsNetworkAvailable(context));
+            }
+        }
+    }
+}

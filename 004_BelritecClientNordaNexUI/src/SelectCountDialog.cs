@@ -1,0 +1,15 @@
+using Android.App;
+using Android.Content;
+using Android.Views;
+
+namespace Belritec.Client.NordaNex.UI
+{
+    public class SelectCountDialog : Dialog
+    {
+        public SelectCountDialog(Context context) : base(context)
+        {
+            this.RequestWindowFeature((int)WindowFeatures.NoTitle);
+            this.SetContentView(Resource.Layout.SelectCountDialog);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Belritec.Client.Connector
+{
+    public enum ApiClientType
+    {
+        WindowForm,
+        Ios,
+        Android,
+        WP
+    }
+}

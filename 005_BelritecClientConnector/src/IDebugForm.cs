@@ -1,0 +1,7 @@
+namespace Belritec.Client.Connector
+{
+    public interface IDebugForm
+    {
+        void Info(string text);
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belritec.Client.UIHelper
+{
+    public class SettingsViewModel
+    {
+        public SettingsViewModel()
+        { }
+    }
+
+}
