@@ -101,13 +101,25 @@ namespace Belritec.Client.Services
         #region SQLiteDB
         public Belritec.Client.Connector.SQLiteConnection SQLiteDB
         { get; set; }
+        public Belritec.Client.Connector.SQLiteAsyncConnection SQLiteAsyncDB
+        { get; set; }
+        /// <summary>
+        /// 当前会员卡
+        /// </summary>
+        public Card CurrentCard
+        { get; set; }
+        /// <summary>
+        /// 我的会员卡
+        /// </summary>
+        public MyMemberCard MyMemberCard
+        { get; set; }
         /// <summary>
         /// 初始化数据库
         /// </summary>
-        public static void StartUpDB()
+        public static void StartUpDB(string dbFolder = null)
         {
             //info表 房间表 订单表 联系人表 通话记录 课程 成员 课程历史
-            var path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "easymeeting.db");
+            var path = Path.Combine(dbFolder ?? Environment.GetFolderPath(Environment.SpecialFolder.Personal), "easymeeting.db");
 
             _instance.SQLiteDB = new Belritec.Client.Connector.SQLiteConnection(path, false);
 
@@ -118,7 +130,34 @@ namespace Belritec.Client.Services
             _instance.SQLiteDB.CreateTable<Connector.CallHistory>();
             _instance.SQLiteDB.CreateTable<Connector.ClientObjects.Card>();
             _instance.SQLiteDB.CreateTable<Connector.ClientObjects.CardMember>();
-            _instance.SQLiteDB.CreateTable<Connector.ClientObjects.CardHistory>();
+            _instance.SQLiteDB.CreateTable<Connector.ClientObjects.CardHist>();
+            _instance.SQLiteDB.CreateTable<ActionLog>();
+            _instance.SQLiteDB.CreateTable<AudioLock>();
+            _instance.SQLiteDB.CreateTable<Building>();
+            _instance.SQLiteDB.CreateTable<BusinessCircle>();
+            _instance.SQLiteDB.CreateTable<City>();
+            _instance.SQLiteDB.CreateTable<CoffeeBuilding>();
+            _instance.SQLiteDB.CreateTable<CommonOrder>();
+            _instance.SQLiteDB.CreateTable<LockInfo>();
+            _instance.SQLiteDB.CreateTable<MergedOrder>();
+            _instance.SQLiteDB.CreateTable<MergedProduct>();
+            _instance.SQLiteDB.CreateTable<MyRoom>();
+            _instance.SQLiteDB.CreateTable<OrderDetail>();
+            _instance.SQLiteDB.CreateTable<PriceLevel>();
+            _instance.SQLiteDB.CreateTable<RechargeProduct>();
+            _instance.SQLiteDB.CreateTable<RechargeProductDiscount>();
+            _instance.SQLiteDB.CreateTable<RequestTimestamp>();
+            _instance.SQLiteDB.CreateTable<ServiceItem>();
+            _instance.SQLiteDB.CreateTable<Shop>();
+            _instance.SQLiteDB.CreateTable<ShopOrder>();
+            _instance.SQLiteDB.CreateTable<ShopOrderDetail>();
+            _instance.SQLiteDB.CreateTable<SupplyShopOrderDetail>();
+            _instance.SQLiteDB.CreateTable<Topics>();
+            _instance.SQLiteDB.CreateTable<TopicsMessage>();
+            _instance.SQLiteDB.CreateTable<WorkBuilding>();
+            _instance.SQLiteDB.CreateTable<WorkOrder>();
+
+            _instance.SQLiteAsyncDB = new Belritec.Client.Connector.SQLiteAsyncConnection(path, false);
         }
         #endregion
         #region 混淆

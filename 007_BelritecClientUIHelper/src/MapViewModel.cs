@@ -1021,7 +1021,7 @@ namespace Belritec.Client.UIHelper
                     else
                     {
                         //先重置所有过期话题的状态，否则不会显示
-                        var reset = "update Topics set Stauts=2 where Stauts=1";
+                        var reset = "update Topics set Status=2 where Status=1";
                         BelritecApplication.Current.SQLiteAsyncDB.ExecuteAsync(reset).ContinueWith(t=> {
                             //读入服务器返回的数据到本地
                             BelritecApplication.Current.SQLiteAsyncDB.InsertOrReplaceAllAsync(obj.Data).ContinueWith(r => {

@@ -74,7 +74,7 @@ namespace Belritec.Client.UIHelper
             }
             catch { }
         }
-        public void GetOrderByIdAsync(int orderId, Action<OrderForm> callback)
+        public void GetOrderByIdAsync(int orderId, Action<OrderForm> callback = null)
         {
             try
             {

@@ -22,12 +22,14 @@ namespace Belritec.Client.UIHelper
         public void GetOrdersLocalAsync(int orderType, Action<IList<OrderForm>> callback)
         {
             IsFromServer = false;
-            BelritecApplication.Current.SQLiteAsyncDB.Table<OrderForm>().Where(p => p.Status != 1 && p.OrderType == orderType).OrderByDescending(p => p.CreateTime).ToListAsync().ContinueWith(t =>
+            BelritecApplication.Current.SQLiteAsyncDB.Table<OrderForm>().Where(p => (int)p.Status != 1 && p.OrderType == orderType).OrderByDescending(p => p.CreateTime).ToListAsync().ContinueWith(t =>
             {
                 Orders = t.Result;
                 if (callback != null) callback(Orders);
             });
         }
+        public void GetOrdersLocalAsync(Action<IList<OrderForm>> callback) { GetOrdersLocalAsync(1, callback); }
+        public void GetOrdersAsync(int pageindex, int pagesize, Action<IList<OrderForm>> callback) { GetOrdersAsync(pageindex, pagesize, 1, callback); }
         public void GetOrdersAsync(int pageindex, int pagesize, int orderType, Action<IList<OrderForm>> callback)
         {
             try
@@ -86,6 +88,14 @@ namespace Belritec.Client.UIHelper
             {
                 if (ErrorCallback != null) ErrorCallback(-1, ex.Message);
             }
+        }
+        public void GetRoomByIdAsync(int roomId, Action<Room> callback)
+        {
+            new RoomViewModel().GetRoomByIdLocalAsync(roomId, callback);
+        }
+        public void GetRoomByIdServer(int roomId, Action<Room> callback)
+        {
+            new OrderConfirmViewModel() { ErrorCallback = ErrorCallback, TimeoutCallback = TimeoutCallback }.GetRoomByIdAsync(roomId, callback);
         }
         public IList<CommonOrder> CommonOrders
         {

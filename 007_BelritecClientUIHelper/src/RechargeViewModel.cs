@@ -98,7 +98,7 @@ namespace Belritec.Client.UIHelper
         /// 获取充值产品
         /// </summary>
         /// <param name="callback"></param>
-        public void GetRechargeProductsAsync(Action<IList<RechargeProduct>> callback)
+        public void GetRechargeProductsAsync(Action<IList<RechargeProduct>> callback = null)
         {
             try
             {
@@ -143,7 +143,7 @@ namespace Belritec.Client.UIHelper
                 }
             }
         }
-        public void GetRechargeProductsLocalAsync(Action<IList<RechargeProduct>> callback)
+        public void GetRechargeProductsLocalAsync(Action<IList<RechargeProduct>> callback = null)
         {
             try
             {

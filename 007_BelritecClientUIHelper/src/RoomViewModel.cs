@@ -58,8 +58,9 @@ namespace Belritec.Client.UIHelper
         }
         public void GetRoomsByBuildingLocalAsync(int buildingId,int buidingType, Action<List<Room>> callback)
         {
+            int roomType = buidingType - 1;
             BelritecApplication.Current.SQLiteAsyncDB.Table<Room>().
-                Where(x=>x.Status==1 && x.BuildingId==buildingId && x.RoomType==buidingType-1).OrderBy(x=>x.Sort).ToListAsync()
+                Where(x=>x.Status==1 && x.BuildingId==buildingId && x.RoomType==roomType).OrderBy(x=>x.Sort).ToListAsync()
                 .ContinueWith((r) => {
                     List<Room> result = r.Result;
                     if (callback != null)

@@ -63,7 +63,7 @@ namespace Belritec.Client.UIHelper
         public void GetWorkOrdersLocalAsync(Action<List<WorkOrder>> callback)
         {
             BelritecApplication.Current.SQLiteAsyncDB.Table<WorkOrder>()
-                        .Where(p => p.Status >= 1 && p.OrderType == 2)
+                        .Where(p => (int)p.Status >= 1 && p.OrderType == 2)
                         .OrderByDescending(p => p.CreateTime)
                         .ToListAsync().ContinueWith(t =>
                         {
@@ -182,7 +182,7 @@ namespace Belritec.Client.UIHelper
         public void GetDateWorkOrdersLocalAsync(Action<List<WorkOrder>> callback)
         {
             BelritecApplication.Current.SQLiteAsyncDB.Table<WorkOrder>()
-                        .Where(p => p.Status >= 1 && p.OrderType == 3)
+                        .Where(p => (int)p.Status >= 1 && p.OrderType == 3)
                         .OrderByDescending(p => p.CreateTime)
                         .ToListAsync().ContinueWith(t =>
                         {
@@ -287,9 +287,10 @@ namespace Belritec.Client.UIHelper
 
         public void GetOrdersByStatusLocal(int status, Action<List<WorkOrder>> callback)
         {
+            int wanted = (status == 0) ? 2 : ((status == 2) ? 4 : 3);
             BelritecApplication.Current.SQLiteAsyncDB.Table<WorkOrder>()
                         .Where(p => 
-                                    ((status == 0) ? p.Status == 2 : ((status == 2) ? p.Status == 4 : p.Status == 3))   
+                                    (int)p.Status == wanted
         )
                         .OrderByDescending(p => p.CreateTime)
                         .ToListAsync().ContinueWith(t =>

@@ -17,7 +17,42 @@ namespace Belritec.Client.Connector.ClientObjects
         [Description("已退订")]
         Unsubscribed,
         [Description("已完成")]
-        Ended
+        Ended,
+        [Description("使用中")]
+        使用中,
+        [Description("已扫码")]
+        QRCode,
+
+        [Description("待确认")]
+        New = NoConfirmed,
+        [Description("待确认")]
+        Created = NoConfirmed,
+        [Description("待确认")]
+        WaitingForPay = NoConfirmed,
+        [Description("待确认")]
+        Preview = NoConfirmed,
+        [Description("待确认")]
+        未支付 = NoConfirmed,
+        [Description("已取消")]
+        Cancelled = Canceled,
+        [Description("已取消")]
+        已关闭 = Canceled,
+        [Description("已预订")]
+        已确认 = Confirmed,
+        [Description("已预订")]
+        Paid = Confirmed,
+        [Description("已预订")]
+        PAYED = Confirmed,
+        [Description("已预订")]
+        OrderSucceed = Confirmed,
+        [Description("已预订")]
+        Booking = Confirmed,
+        [Description("已预订")]
+        ToStore = Confirmed,
+        [Description("已扫码")]
+        QueryToStore = QRCode,
+        [Description("已退订")]
+        REFUNDED = Unsubscribed,
     }
 
     public enum ClientPlatformType
@@ -73,6 +108,25 @@ namespace Belritec.Client.Connector.ClientObjects
         WorkTime = 3,
         [Description("工位日租")]
         WorkDate = 4,
+        Appointment = 5,
+        Hotel = 6,
+        Cooperation = 7,
+
+        Room = SpaceMeeting,
+        Meeting = SpaceMeeting,
+        Meetingroom = SpaceMeeting,
+        Coffee = SpaceCoffee,
+        Meal = SpaceCoffee,
+        Space = SpaceCoffee,
+        FreeSeat = SpaceCoffee,
+        WorkOnly = SpaceCoffee,
+        Work = WorkTime,
+        Worksite = WorkTime,
+        Workplace = WorkTime,
+        SharedOfficeDesk = WorkTime,
+        IndependentWork = WorkTime,
+        SeatingCord = WorkDate,
+        DayWorkOnly = WorkDate,
     }
 
     public enum PayType
@@ -84,6 +138,25 @@ namespace Belritec.Client.Connector.ClientObjects
         UnionPay,
         Wallet,
         Balance,
+        OnlineOrder,
+        AliPayApp,
+        BindingCard,
+        PACT,
+        None = 0,
+
+        AliPay = Alipay,
+        Zfb = Alipay,
+        AliPayH5 = Alipay,
+        ZfbApp = AliPayApp,
+        Wechat = WeChat,
+        Wx = WeChat,
+        WxPay = WeChat,
+        wxpay = WeChat,
+        WxPayApp = WeChat,
+        D_BALANCE = Balance,
+        Kazhang = Balance,
+        OnLineOrder = OnlineOrder,
+        CommonDirect = OnlineOrder,
     }
 
     public enum Gender
@@ -96,7 +169,24 @@ namespace Belritec.Client.Connector.ClientObjects
     public enum RunType
     {
         Release,
-        Simulation
+        Simulation,
+        RoomList,
+        Product = Release
+    }
+
+    public enum TopicsStatus
+    {
+        Valid = 1
+    }
+
+    public enum TopicsMessageStatus
+    {
+        Valid = 1
+    }
+
+    public enum CRMSupplierType
+    {
+        VenueProvider = 1
     }
     #endregion
 }

@@ -5,7 +5,7 @@ namespace Belritec.Client.Connector.ClientObjects
     /// <summary>
     /// 用户信息
     /// </summary>
-    public class UserInfo
+    public class UserInfo : ISession
     {
         public UserInfo()
             : base()

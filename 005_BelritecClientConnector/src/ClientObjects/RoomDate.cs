@@ -1,0 +1,9 @@
+using System;
+
+namespace Belritec.Client.Connector.ClientObjects
+{
+    public class RoomDate
+    {
+        public DateTime Date { get; set; }
+    }
+}

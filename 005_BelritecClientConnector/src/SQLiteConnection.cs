@@ -1,0 +1,41 @@
+using System.Collections;
+using System.Threading.Tasks;
+
+namespace Belritec.Client.Connector
+{
+    /// <summary>
+    /// 本地数据库连接（sqlite-net）
+    /// </summary>
+    public class SQLiteConnection : global::SQLite.SQLiteConnection
+    {
+        public SQLiteConnection(string databasePath, bool storeDateTimeAsTicks)
+            : base(databasePath, storeDateTimeAsTicks)
+        {
+        }
+    }
+
+    /// <summary>
+    /// 本地数据库异步连接（sqlite-net）
+    /// </summary>
+    public class SQLiteAsyncConnection : global::SQLite.SQLiteAsyncConnection
+    {
+        public SQLiteAsyncConnection(string databasePath, bool storeDateTimeAsTicks)
+            : base(databasePath, storeDateTimeAsTicks)
+        {
+        }
+
+        /// <summary>
+        /// 在一个事务中逐条插入或替换（按主键）
+        /// </summary>
+        public Task InsertOrReplaceAllAsync(IEnumerable objects)
+        {
+            return RunInTransactionAsync(conn =>
+            {
+                foreach (var obj in objects)
+                {
+                    conn.InsertOrReplace(obj);
+                }
+            });
+        }
+    }
+}
