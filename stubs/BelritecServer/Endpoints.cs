@@ -56,7 +56,8 @@ namespace BelritecServer
                           (s.CodeMatches(phone, pwd) || known?.Password == pwd || d.TestPhones.Contains(phone));
                 return ok ? s.SignIn(phone, pwd, c.Str("deviceToken")) : throw new Refused(400, "验证码错误");
             });
-            Api("Logout", c => { var me = c.Me; foreach (var k in s.Sessions.Where(x => x.Value == me).Select(x => x.Key).ToList()) s.Sessions.Remove(k); return "退出成功"; });
+            // Logging out an unknown or already closed session is no error: the app may clear its key before the call.
+            Api("Logout", c => { foreach (var k in s.Sessions.Where(x => x.Value == c.User).Select(x => x.Key).ToList()) s.Sessions.Remove(k); return "退出成功"; });
             Api("UpdateUserInfo", c => { c.Me.Name = c.Str("userName"); foreach (var k in s.Cards.Where(x => x.OwnerId == c.Me.Id)) k.UserName = c.Me.Name; return "保存成功"; });
             Api("UpdateDeviceToken", c => { c.Me.DeviceToken = c.Str("deviceToken"); return "OK"; });
             Api("UploadLog", c => { s.Logs.AddRange(c.Get<List<object>>("logs") ?? new List<object>()); return "OK"; });

@@ -197,5 +197,21 @@ namespace BelritecClient.Tests
             Assert.Equal(OrderStatus.Canceled, Reload(order).Status);
             Assert.Contains(22, FreeSlots(201, day));
         }
+
+        [Fact]
+        public void UnsubscribingAPaidOrderDaysAheadRefundsTheBalance()
+        {
+            _backend.SignIn("13900000003");
+            var card = MyCard();
+            var order = Book(101, DateTime.Today.AddDays(6), 26, 27);
+            Assert.True(PayByBalance(card, order).Data);
+            var vm = new OrderConfirmViewModel();
+
+            var cancelled = Call<ResponseData<string>>(vm, cb => vm.CancelOrderAsync(order.OrderNo, order.Sign, order.Total, cb));
+
+            Assert.Equal(200, cancelled.ErrorCode);
+            Assert.Equal(OrderStatus.Unsubscribed, Reload(order).Status);
+            Assert.Equal(card.Balance, MyCard().Balance);
+        }
     }
 }

@@ -122,10 +122,10 @@ namespace Belritec.Client.Connector.ClientObjects
         WorkOnly = SpaceCoffee,
         Work = WorkTime,
         Worksite = WorkTime,
-        Workplace = WorkTime,
-        SharedOfficeDesk = WorkTime,
+        Workplace = WorkDate,
+        SharedOfficeDesk = WorkDate,
         IndependentWork = WorkTime,
-        SeatingCord = WorkDate,
+        SeatingCord = WorkTime,
         DayWorkOnly = WorkDate,
     }
 
