@@ -13,7 +13,6 @@ namespace Belritec.Client.NordaNex.UI
     using Android.Widget;
     using Belritec;
     using Belritec.Client.Connector.ClientObjects;
-    using Belritec.Client.Model;
     using Belritec.Client.Services;
     using Belritec.Client.UIHelper;
     using System;

@@ -38,6 +38,7 @@ using Belritec.Client.Connector;
 using Belritec.Client.UIHelper;
 using Belritec.Client.Connector.ClientObjects;
 using Belritec.Client.Services;
+using Activity = Android.App.Activity;
 
 namespace Belritec.Client.NordaNex.UI
 {
@@ -75,6 +76,16 @@ namespace Belritec.Client.NordaNex.UI
         public static System.Collections.IDictionary UmengMessage = null;
 
         public static bool IsShowDialog = false;
+
+        public static bool IsGetCallHistory = false;
+
+        public static bool IsReadingCallHistory = false;
+
+        public static List<OrderForm> FailedList = new List<OrderForm>();
+
+        public const NetworkStatus NETWORK_ON = NetworkStatus.None;
+
+        public const NetworkStatus NETWORK_EDGE = NetworkStatus._2G;
 
         #region Public Methods
 
@@ -195,6 +206,15 @@ namespace Belritec.Client.NordaNex.UI
         public static void LoadImageFromUrl(ImageView imageView, string url,bool isRefresh = false)
         {
             ImageLoader.Instance.DisplayImage(url, imageView);
+        }
+
+        public static void LoadImageFromUrl(ImageView imageView, ProgressBar bar, Activity context, string url, int id, bool isRefresh)
+        {
+            if (bar != null)
+            {
+                bar.Visibility = ViewStates.Gone;
+            }
+            LoadImageFromUrl(imageView, url, isRefresh);
         }
 
         public static DisplayImageOptions GetCommonOptions()
@@ -514,7 +534,7 @@ namespace Belritec.Client.NordaNex.UI
             return (int)(dp * scale + 0.5f);
         }
 
-        public static PayAlertDialog ShowAlertPayDialog(Context context, string roomName, string timeText, string payMoney, Action callBack, Action cancelBack)
+        public static PayAlertDialog ShowAlertPayDialog(Context context, string roomName, string timeText, string payMoney, Action callBack, Action cancelBack = null)
         {
             PayAlertDialog dialog = new PayAlertDialog(context);
             dialog.Show();
@@ -922,6 +942,85 @@ namespace Belritec.Client.NordaNex.UI
                 });
             }
             return null;
+        }
+
+        /// <summary>
+        /// 读取手机通讯录（过滤掉 filter 中的号码）
+        /// </summary>
+        public static void GetContactsAsync(Activity context, Action<List<Contact>> callback, List<string> filter = null)
+        {
+            IsReadingContact = true;
+            var handler = new ContactAsyncQueryHandler(context.ContentResolver, data =>
+            {
+                IsReadingContact = false;
+                if (filter != null)
+                {
+                    foreach (var contact in data)
+                    {
+                        contact.IsBlackName = filter.Contains(contact.Phone);
+                    }
+                }
+                if (callback != null)
+                {
+                    callback(data.Where(p => !p.IsBlackName).ToList());
+                }
+            });
+            string[] projection = new string[] { "display_name", "_id", "has_phone_number", "sort_key" };
+            handler.StartQuery(0, null, ContactsContract.Contacts.ContentUri, projection, null, null, "sort_key COLLATE LOCALIZED asc");
+        }
+
+        /// <summary>
+        /// 读取手机通话记录
+        /// </summary>
+        public static void GetCallHistoryAsync(Activity context, Action<List<CallHistory>> callback)
+        {
+            IsReadingCallHistory = true;
+            var handler = new CallLogAsyncQueryHandler(context.ContentResolver, data =>
+            {
+                IsReadingCallHistory = false;
+                if (callback != null)
+                {
+                    callback(data);
+                }
+            });
+            handler.StartQuery(0, null, CallLog.Calls.ContentUri, null, null, null, CallLog.Calls.DefaultSortOrder);
+        }
+
+        /// <summary>
+        /// 没有区号的固定电话：请用户输入区号；未给 okAction 时直接用网络电话拨打
+        /// </summary>
+        public static CommonInputDialog ShowInputDialog(Activity context, string name, string phone, Action<string> okAction = null, Action cancelAction = null)
+        {
+            return ShowCommonInputDialog(context, string.Format("{0}没有区号，请输入区号", string.IsNullOrEmpty(name) ? phone : name), "区号，如010", "取消", "确定",
+                (dialog, editText) =>
+                {
+                    HideInput(context, editText);
+                    dialog.Dismiss();
+                    if (cancelAction != null)
+                    {
+                        cancelAction();
+                    }
+                },
+                (dialog, editText) =>
+                {
+                    string areaCode = Utilities.GetNumberString(editText.Text);
+                    if (string.IsNullOrEmpty(areaCode))
+                    {
+                        Toast.MakeText(context, "请输入区号", ToastLength.Short).Show();
+                        return;
+                    }
+                    HideInput(context, editText);
+                    dialog.Dismiss();
+                    if (okAction != null)
+                    {
+                        okAction(areaCode);
+                        return;
+                    }
+                    var intent = new Intent(context, typeof(CallingActivity));
+                    intent.PutExtra("callNumber", areaCode + phone);
+                    intent.PutExtra("callName", string.IsNullOrEmpty(name) || name == phone ? areaCode + phone : name);
+                    context.StartActivity(intent);
+                });
         }
         #endregion
     }

@@ -1,6 +1,5 @@
 using System;
 using System.Security.Cryptography;
-using Belritec.Client.Android.Services;
 using Belritec.Client.Connector;
 using Android.Content;
 using System.IO;

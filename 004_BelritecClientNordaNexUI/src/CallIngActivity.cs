@@ -203,7 +203,7 @@ namespace Belritec.Client.NordaNex.UI
 
             msgText.Text = "正在呼叫...";
 
-           new VoIPServiceViewModel().SaveCallHistoryAsync(new List<CallHistory>() { callHistory });
+           new VoIPServiceViewModel().SaveCallHistoryAsync(new List<CallHistory>() { callHistory }, null);
 
            UCSCall.SetSpeakerphone(false);// open human voice when dial
 
@@ -219,7 +219,7 @@ namespace Belritec.Client.NordaNex.UI
                }else
                    if (string.IsNullOrEmpty(BelritecApplication.Current.Session.ClientNumber))
                    {
-                       VoIPServiceViewModel.GetUcsClient(BelritecApplication.Current.Session.Phone,(clientId,clientPwd)=>
+                       VoIPServiceViewModel.GetCCPClient(BelritecApplication.Current.Session.Phone,(subAccountSid,subToken,clientId,clientPwd)=>
                            {
                                  this.SendBroadcast(new Intent("com.lorroren.login"));
                            });

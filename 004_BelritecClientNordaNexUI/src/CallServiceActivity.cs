@@ -14,7 +14,6 @@ using Android.Content.PM;
 using Android.Views.InputMethods;
 
 using Belritec.Client.Connector;
-using Belritec.Client.Connector.Resources;
 using Belritec.Client.UIHelper;
 using Belritec.Client.Services;
 
@@ -418,7 +417,7 @@ namespace Belritec.Client.NordaNex.UI
             {
                 if (string.IsNullOrEmpty(_searchText.Text))
                 {
-                    _viewModel.GetContactsAsync(true, done: (data) =>
+                    _viewModel.GetContactsAsync(true, callback: (data) =>
                     {
                         RunOnUiThread(() =>
                         {

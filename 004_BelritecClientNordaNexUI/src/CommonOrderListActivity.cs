@@ -8,7 +8,6 @@ using Android.Widget;
 using Belritec.Client.UIHelper;
 using Belritec.Client.Connector.ClientObjects;
 using Belritec.Client.Connector;
-using Belritec.Client.UIHelper.AndroidHelper;
 using System.Linq;
 using System;
 using Android.Graphics;

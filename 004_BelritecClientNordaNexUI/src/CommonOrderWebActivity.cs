@@ -19,9 +19,6 @@ namespace Belritec.Client.NordaNex.UI
 	using Creuna.MonoDroid.PageHelper;
 
 	using Belritec.Client.Connector.ClientObjects;
-	using Belritec.Client.NordaNex.UI.Model;
-	using Belritec.Client.NordaNex.UI.Utils;
-	using Belritec.Client.NordaNex.UI.WXPay;
 	using Belritec.Client.Connector;
 	using Belritec.Client.Services;
 	using Belritec.Client.UIHelper;

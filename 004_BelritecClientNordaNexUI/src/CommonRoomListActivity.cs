@@ -8,15 +8,10 @@ using Android.OS;
 using Belritec.Client.UIHelper;
 using Android.Content.PM;
 using Belritec.Client.Connector.ClientObjects;
-using Belritec.Client.NordaNex.UI.Common.Controler;
 using Android.Graphics;
 using Belritec.Client.Connector;
-using Belritec.Client.NordaNex.UI.Domain;
-using Belritec.Client.NordaNex.UI.Cons;
-using Belritec.Client.NordaNex.UI.Support;
 using Com.Nostra13.Universalimageloader.Core.Listener;
 using Com.Nostra13.Universalimageloader.Core;
-using Belritec.Client.NordaNex.UI.Support.ServiceControler;
 
 
 namespace Belritec.Client.NordaNex.UI

@@ -5,7 +5,6 @@ using Android.OS;
 using Android.Views;
 using Android.Webkit;
 using Android.Widget;
-using Belritec.Client.NordaNex.UI.Common.Controler;
 using Java.Lang.Reflect;
 using System;
 

@@ -49,7 +49,7 @@ namespace Belritec.Client.NordaNex.UI
 				if (v.Id == 2131296271) {
 					base.OnClick (v);
 					
-				} else if (v.Id == Resource.Id.lay_contract) {
+				} else if (v.Id == Resource.Id.lyt_contact) {
 					HideInput ();
 					var si = (_contactorList.Adapter as ContactCheckAdapter).GetItem ((int)v.Tag);
 					if (si.IsChecked == false) {

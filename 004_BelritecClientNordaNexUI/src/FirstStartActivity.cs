@@ -28,7 +28,7 @@ namespace Belritec.Client.NordaNex.UI
             if (_rightEdge != null)
                 if (!_rightEdge.IsFinished)
                 {
-                    StartActivity(typeof(Belritec.Client.NordaNex.UI.GDMapActivity));
+                    StartActivity(typeof(Belritec.Client.NordaNex.UI.SpaceIndexActivity));
 
                     Finish();
 
@@ -120,7 +120,7 @@ namespace Belritec.Client.NordaNex.UI
             this.inBtn.Visibility = Android.Views.ViewStates.Gone;
             inBtn.Click += delegate
             {
-                StartActivity(typeof(Belritec.Client.NordaNex.UI.GDMapActivity));
+                StartActivity(typeof(Belritec.Client.NordaNex.UI.SpaceIndexActivity));
 
                 Finish();
             };

@@ -12,7 +12,6 @@ using Belritec.Client.Connector.ClientObjects;
 using Android.Locations;
 using Android.Views.InputMethods;
 
-using Belritec.Client.HM.UIHelper.ViewModels;
 using Com.Nostra13.Universalimageloader.Core;
 using Com.Nostra13.Universalimageloader.Core.Listener;
 using System.Timers;

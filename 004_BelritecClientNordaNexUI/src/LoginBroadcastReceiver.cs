@@ -12,11 +12,11 @@ namespace Belritec.Client.NordaNex.UI
         }
         public override void OnReceive(Context context, Intent intent)
         {
-            if (GDMapActivity.Current == null)
+            if (SpaceIndexActivity.Current == null)
             {
                 return;
             }
-            GDMapActivity.Current.UpdateLock();
+            SpaceIndexActivity.Current.UpdateLock();
         }
     }
 }

@@ -80,7 +80,7 @@ namespace Belritec.Client.NordaNex.UI
             var contracts = new Intent(this, typeof(CallServiceActivity));
             var logs = new Intent(this, typeof(LogActivity));
             var myself = new Intent(this, typeof(MyselfActivity));
-            var bookRoom = new Intent(this, typeof(BookActivity));
+            var bookRoom = new Intent(this, typeof(SelectTimeActivity));
 
             //first tab for phone
             var spec = TabHost.NewTabSpec("phone");

@@ -105,7 +105,7 @@ namespace Belritec.Client.NordaNex.UI
             {
                 if (string.IsNullOrEmpty(Services.BelritecApplication.Current.Session.ClientNumber))
                 {
-                    VoIPServiceViewModel.GetUcsClient(Services.BelritecApplication.Current.Session.Phone, (client_id, client_pwd)=>
+                    VoIPServiceViewModel.GetCCPClient(Services.BelritecApplication.Current.Session.Phone, (subAccountSid, subToken, client_id, client_pwd)=>
                     {
                         this.SendBroadcast(new Intent("com.lorroren.login"));
                     });

@@ -120,7 +120,7 @@ namespace Belritec.Client.NordaNex.UI
                         .SetMessage(string.Format("您确定要拨打电话{0}", _room.Telephone))
                         .SetPositiveButton("确定", (s, ee) =>
                         {
-                            int netType = AndroidApp.GetCurrentNetWorkType(this);
+                            var netType = AndroidApp.GetCurrentNetWorkType(this);
                             if (BelritecApplication.Current.Session != null
                                 && netType != AndroidApp.NETWORK_ON && netType != AndroidApp.NETWORK_EDGE)
                             {

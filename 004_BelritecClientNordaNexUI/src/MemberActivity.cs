@@ -41,7 +41,7 @@ namespace Belritec.Client.NordaNex.UI
         {
             base.OnClick(v);
 
-            if (v.Id == Resource.Id.item_delete_btn)
+            if (v.Id == Resource.Id.btnDelete)
             {
                 if (!Reachability.IsNetworkAvailable(this))
                 {

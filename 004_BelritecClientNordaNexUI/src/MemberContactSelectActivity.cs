@@ -11,10 +11,8 @@ namespace Belritec.Client.NordaNex.UI
     using Android.Views;
     using Android.Widget;
     using Belritec;
-    using Belritec.Client.Configure;
     using Belritec.Client.Connector;
     using Belritec.Client.Connector.ClientObjects;
-    using Belritec.Client.Model;
     using Belritec.Client.Services;
     using Belritec.Client.UIHelper;
     using System;

@@ -5,8 +5,6 @@ using Android.OS;
 using Android.Runtime;
 using Belritec.Client.UIHelper;
 using Android.Content;
-using Belritec.Client.NordaNex.UI.Cons;
-using Belritec.Client.NordaNex.UI.Support;
 using Com.Umeng.Message;
 using Com.Umeng.Message.Entity;
 using Com.Nostra13.Universalimageloader.Utils;

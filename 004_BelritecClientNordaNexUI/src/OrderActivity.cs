@@ -477,7 +477,7 @@ namespace Belritec.Client.NordaNex.UI
             }
             AndroidApp.ShowLoading(this);
             var cardId = BelritecApplication.Current.CurrentCard.CardId;
-            _viewModel.PayOrderByBalanceAsync(cardId, Order.OrderNo, (result) =>
+            _viewModel.PayOrderByBalanceAsync(cardId, Order.OrderNo.ToString(), (result) =>
             {
                 RunOnUiThread(() => AndroidApp.HideLoaing(this));
                 if (result.ErrorCode == 200)

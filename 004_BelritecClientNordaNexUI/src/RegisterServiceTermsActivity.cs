@@ -6,7 +6,6 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Android.Webkit;
-using Belritec.Client.NordaNex.UI.Common.Controler;
 using Android.Content.PM;
 using Belritec.Client.Connector;
 using Android.Graphics;

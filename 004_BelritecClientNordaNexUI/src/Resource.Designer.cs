@@ -249,6 +249,99 @@ namespace Belritec.Client.NordaNex.UI
 			// aapt resource value: 0x7f090011
 			public const int whitesmoke = 2131296273;
 			
+			// aapt resource value: 0x7f090027
+			public const int belritec_client_black = 2131296295;
+			
+			// aapt resource value: 0x7f090028
+			public const int belritec_client_gray = 2131296296;
+			
+			// aapt resource value: 0x7f090029
+			public const int belritec_client_red = 2131296297;
+			
+			// aapt resource value: 0x7f09002a
+			public const int black_normal = 2131296298;
+			
+			// aapt resource value: 0x7f09002b
+			public const int blue = 2131296299;
+			
+			// aapt resource value: 0x7f09002c
+			public const int blueColor = 2131296300;
+			
+			// aapt resource value: 0x7f09002d
+			public const int comm_green = 2131296301;
+			
+			// aapt resource value: 0x7f09002e
+			public const int comm_orange = 2131296302;
+			
+			// aapt resource value: 0x7f09002f
+			public const int conflict_block_bg = 2131296303;
+			
+			// aapt resource value: 0x7f090030
+			public const int content_gray = 2131296304;
+			
+			// aapt resource value: 0x7f090031
+			public const int dark_gray = 2131296305;
+			
+			// aapt resource value: 0x7f090032
+			public const int gold = 2131296306;
+			
+			// aapt resource value: 0x7f090033
+			public const int harden_orange = 2131296307;
+			
+			// aapt resource value: 0x7f090034
+			public const int index_line_clr = 2131296308;
+			
+			// aapt resource value: 0x7f090035
+			public const int keyword = 2131296309;
+			
+			// aapt resource value: 0x7f090036
+			public const int light_line = 2131296310;
+			
+			// aapt resource value: 0x7f090037
+			public const int main_color = 2131296311;
+			
+			// aapt resource value: 0x7f090038
+			public const int main_green = 2131296312;
+			
+			// aapt resource value: 0x7f090039
+			public const int main_red = 2131296313;
+			
+			// aapt resource value: 0x7f09003a
+			public const int pay_disabled_color = 2131296314;
+			
+			// aapt resource value: 0x7f09003b
+			public const int pay_recommend_color = 2131296315;
+			
+			// aapt resource value: 0x7f09003c
+			public const int red = 2131296316;
+			
+			// aapt resource value: 0x7f09003d
+			public const int selected_item_bg = 2131296317;
+			
+			// aapt resource value: 0x7f09003e
+			public const int text_black2 = 2131296318;
+			
+			// aapt resource value: 0x7f09003f
+			public const int timeColor = 2131296319;
+			
+			// aapt resource value: 0x7f090040
+			public const int unused_block_bg = 2131296320;
+			
+			// aapt resource value: 0x7f090041
+			public const int used_block_bg = 2131296321;
+			
+			// aapt resource value: 0x7f090042
+			public const int whiteColor = 2131296322;
+			
+			// aapt resource value: 0x7f090043
+			public const int wjhh_Gray = 2131296323;
+			
+			// aapt resource value: 0x7f090044
+			public const int wjhh_GrayLight = 2131296324;
+			
+			// aapt resource value: 0x7f090045
+			public const int wjhh_Orange = 2131296325;
+			
 			static Color()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -805,6 +898,162 @@ namespace Belritec.Client.NordaNex.UI
 			
 			// aapt resource value: 0x7f0200a9
 			public const int zfbweb_pay = 2130837673;
+			
+			// aapt resource value: 0x7f0200aa
+			public const int Icon48 = 2130837674;
+			
+			// aapt resource value: 0x7f0200ab
+			public const int SelectTextViewBackground = 2130837675;
+			
+			// aapt resource value: 0x7f0200ac
+			public const int SelectTextViewColor = 2130837676;
+			
+			// aapt resource value: 0x7f0200ad
+			public const int arrow_down = 2130837677;
+			
+			// aapt resource value: 0x7f0200ae
+			public const int arrow_up = 2130837678;
+			
+			// aapt resource value: 0x7f0200af
+			public const int bottom = 2130837679;
+			
+			// aapt resource value: 0x7f0200b0
+			public const int bt_city_pull = 2130837680;
+			
+			// aapt resource value: 0x7f0200b1
+			public const int bt_city_pull_up = 2130837681;
+			
+			// aapt resource value: 0x7f0200b2
+			public const int checkbox_button = 2130837682;
+			
+			// aapt resource value: 0x7f0200b3
+			public const int checkbox_button_checked = 2130837683;
+			
+			// aapt resource value: 0x7f0200b4
+			public const int checkbox_normal = 2130837684;
+			
+			// aapt resource value: 0x7f0200b5
+			public const int checkbox_red = 2130837685;
+			
+			// aapt resource value: 0x7f0200b6
+			public const int chk_bg = 2130837686;
+			
+			// aapt resource value: 0x7f0200b7
+			public const int chk_bg_grey = 2130837687;
+			
+			// aapt resource value: 0x7f0200b8
+			public const int circle_shape_selected = 2130837688;
+			
+			// aapt resource value: 0x7f0200b9
+			public const int circle_shape_unselect = 2130837689;
+			
+			// aapt resource value: 0x7f0200ba
+			public const int dot = 2130837690;
+			
+			// aapt resource value: 0x7f0200bb
+			public const int dot_1 = 2130837691;
+			
+			// aapt resource value: 0x7f0200bc
+			public const int dot_selector = 2130837692;
+			
+			// aapt resource value: 0x7f0200bd
+			public const int dot_unselected = 2130837693;
+			
+			// aapt resource value: 0x7f0200be
+			public const int icon_tick1 = 2130837694;
+			
+			// aapt resource value: 0x7f0200bf
+			public const int keyboard = 2130837695;
+			
+			// aapt resource value: 0x7f0200c0
+			public const int listbtn_notitembg = 2130837696;
+			
+			// aapt resource value: 0x7f0200c1
+			public const int location_marker = 2130837697;
+			
+			// aapt resource value: 0x7f0200c2
+			public const int location_marker_full = 2130837698;
+			
+			// aapt resource value: 0x7f0200c3
+			public const int location_marker_selected = 2130837699;
+			
+			// aapt resource value: 0x7f0200c4
+			public const int location_point_blue = 2130837700;
+			
+			// aapt resource value: 0x7f0200c5
+			public const int lock2 = 2130837701;
+			
+			// aapt resource value: 0x7f0200c6
+			public const int loudspeaker = 2130837702;
+			
+			// aapt resource value: 0x7f0200c7
+			public const int loudspeaker_selected = 2130837703;
+			
+			// aapt resource value: 0x7f0200c8
+			public const int map_my_location = 2130837704;
+			
+			// aapt resource value: 0x7f0200c9
+			public const int money_btn = 2130837705;
+			
+			// aapt resource value: 0x7f0200ca
+			public const int money_btn_selected = 2130837706;
+			
+			// aapt resource value: 0x7f0200cb
+			public const int money_btn_unselect = 2130837707;
+			
+			// aapt resource value: 0x7f0200cc
+			public const int no_silence = 2130837708;
+			
+			// aapt resource value: 0x7f0200cd
+			public const int popup = 2130837709;
+			
+			// aapt resource value: 0x7f0200ce
+			public const int silence = 2130837710;
+			
+			// aapt resource value: 0x7f0200cf
+			public const int smallmusic_play = 2130837711;
+			
+			// aapt resource value: 0x7f0200d0
+			public const int smallmusic_puse = 2130837712;
+			
+			// aapt resource value: 0x7f0200d1
+			public const int space_list_hand01 = 2130837713;
+			
+			// aapt resource value: 0x7f0200d2
+			public const int space_list_hand02 = 2130837714;
+			
+			// aapt resource value: 0x7f0200d3
+			public const int space_list_hand03 = 2130837715;
+			
+			// aapt resource value: 0x7f0200d4
+			public const int space_list_hand04 = 2130837716;
+			
+			// aapt resource value: 0x7f0200d5
+			public const int space_list_hand05 = 2130837717;
+			
+			// aapt resource value: 0x7f0200d6
+			public const int space_list_hand06 = 2130837718;
+			
+			// aapt resource value: 0x7f0200d7
+			public const int space_list_hand07 = 2130837719;
+			
+			// aapt resource value: 0x7f0200d8
+			public const int space_list_hand08 = 2130837720;
+			
+			// aapt resource value: 0x7f0200d9
+			public const int space_list_hand09 = 2130837721;
+			
+			// aapt resource value: 0x7f0200da
+			public const int top = 2130837722;
+			
+			// aapt resource value: 0x7f0200db
+			public const int welcom1 = 2130837723;
+			
+			// aapt resource value: 0x7f0200dc
+			public const int welcom2 = 2130837724;
+			
+			// aapt resource value: 0x7f0200dd
+			public const int welcom3 = 2130837725;
 			
 			static Drawable()
 			{
@@ -2034,6 +2283,1746 @@ namespace Belritec.Client.NordaNex.UI
 			// aapt resource value: 0x7f0a0084
 			public const int zfbwebItem = 2131361924;
 			
+			// aapt resource value: 0x7f0a0195
+			public const int BackButton = 2131362197;
+			
+			// aapt resource value: 0x7f0a0196
+			public const int CityBtn = 2131362198;
+			
+			// aapt resource value: 0x7f0a0197
+			public const int CityLayout = 2131362199;
+			
+			// aapt resource value: 0x7f0a0198
+			public const int CityList = 2131362200;
+			
+			// aapt resource value: 0x7f0a0199
+			public const int CnfirmLogInBtn = 2131362201;
+			
+			// aapt resource value: 0x7f0a019a
+			public const int CompanyAddressTxtView = 2131362202;
+			
+			// aapt resource value: 0x7f0a019b
+			public const int CompanyListView = 2131362203;
+			
+			// aapt resource value: 0x7f0a019c
+			public const int CompanyNameTxtView = 2131362204;
+			
+			// aapt resource value: 0x7f0a019d
+			public const int DateLabel = 2131362205;
+			
+			// aapt resource value: 0x7f0a019e
+			public const int DateLayout = 2131362206;
+			
+			// aapt resource value: 0x7f0a019f
+			public const int DiscountTextView = 2131362207;
+			
+			// aapt resource value: 0x7f0a01a0
+			public const int ErrorArea = 2131362208;
+			
+			// aapt resource value: 0x7f0a01a1
+			public const int FrameButton = 2131362209;
+			
+			// aapt resource value: 0x7f0a01a2
+			public const int IndexList = 2131362210;
+			
+			// aapt resource value: 0x7f0a01a3
+			public const int IndexMap = 2131362211;
+			
+			// aapt resource value: 0x7f0a01a4
+			public const int OrderList = 2131362212;
+			
+			// aapt resource value: 0x7f0a01a5
+			public const int OrderPriceTv = 2131362213;
+			
+			// aapt resource value: 0x7f0a01a6
+			public const int PageIndicator = 2131362214;
+			
+			// aapt resource value: 0x7f0a01a7
+			public const int ProductDesc = 2131362215;
+			
+			// aapt resource value: 0x7f0a01a8
+			public const int ProductName = 2131362216;
+			
+			// aapt resource value: 0x7f0a01a9
+			public const int QRCode = 2131362217;
+			
+			// aapt resource value: 0x7f0a01aa
+			public const int RefreshView = 2131362218;
+			
+			// aapt resource value: 0x7f0a01ab
+			public const int SlidingMenu = 2131362219;
+			
+			// aapt resource value: 0x7f0a01ac
+			public const int SwitchBtn = 2131362220;
+			
+			// aapt resource value: 0x7f0a01ad
+			public const int Titlelayout = 2131362221;
+			
+			// aapt resource value: 0x7f0a01ae
+			public const int TopUpProgressBar = 2131362222;
+			
+			// aapt resource value: 0x7f0a01af
+			public const int TopUpWeb = 2131362223;
+			
+			// aapt resource value: 0x7f0a01b0
+			public const int VWFourLayoutOveriewView0 = 2131362224;
+			
+			// aapt resource value: 0x7f0a01b1
+			public const int VWFourLayoutOveriewView1 = 2131362225;
+			
+			// aapt resource value: 0x7f0a01b2
+			public const int VWFourLayoutOveriewView3 = 2131362226;
+			
+			// aapt resource value: 0x7f0a01b3
+			public const int VWGroupedRowVIew0 = 2131362227;
+			
+			// aapt resource value: 0x7f0a01b4
+			public const int VWGroupedRowVIew1 = 2131362228;
+			
+			// aapt resource value: 0x7f0a01b5
+			public const int VWGroupedRowVIew3 = 2131362229;
+			
+			// aapt resource value: 0x7f0a01b6
+			public const int VWGroupedRowVIew4 = 2131362230;
+			
+			// aapt resource value: 0x7f0a01b7
+			public const int ViewPager = 2131362231;
+			
+			// aapt resource value: 0x7f0a01b8
+			public const int WO_CancelButton = 2131362232;
+			
+			// aapt resource value: 0x7f0a01b9
+			public const int WO_Count = 2131362233;
+			
+			// aapt resource value: 0x7f0a01ba
+			public const int WO_OrderNo = 2131362234;
+			
+			// aapt resource value: 0x7f0a01bb
+			public const int WO_OrderTime = 2131362235;
+			
+			// aapt resource value: 0x7f0a01bc
+			public const int WO_Pay = 2131362236;
+			
+			// aapt resource value: 0x7f0a01bd
+			public const int WO_PayType = 2131362237;
+			
+			// aapt resource value: 0x7f0a01be
+			public const int WO_Phone = 2131362238;
+			
+			// aapt resource value: 0x7f0a01bf
+			public const int WO_PhoneLayout = 2131362239;
+			
+			// aapt resource value: 0x7f0a01c0
+			public const int WO_RoomAddress = 2131362240;
+			
+			// aapt resource value: 0x7f0a01c1
+			public const int WO_RoomLayout = 2131362241;
+			
+			// aapt resource value: 0x7f0a01c2
+			public const int WO_RoomName = 2131362242;
+			
+			// aapt resource value: 0x7f0a01c3
+			public const int WO_Status = 2131362243;
+			
+			// aapt resource value: 0x7f0a01c4
+			public const int WO_Time = 2131362244;
+			
+			// aapt resource value: 0x7f0a01c5
+			public const int WO_Tk = 2131362245;
+			
+			// aapt resource value: 0x7f0a01c6
+			public const int actionFrame = 2131362246;
+			
+			// aapt resource value: 0x7f0a01c7
+			public const int active_left_tab = 2131362247;
+			
+			// aapt resource value: 0x7f0a01c8
+			public const int active_right_tab = 2131362248;
+			
+			// aapt resource value: 0x7f0a01c9
+			public const int active_supply_content = 2131362249;
+			
+			// aapt resource value: 0x7f0a01ca
+			public const int active_task_content = 2131362250;
+			
+			// aapt resource value: 0x7f0a01cb
+			public const int ad = 2131362251;
+			
+			// aapt resource value: 0x7f0a01cc
+			public const int add = 2131362252;
+			
+			// aapt resource value: 0x7f0a01cd
+			public const int add_member_btn = 2131362253;
+			
+			// aapt resource value: 0x7f0a01ce
+			public const int addressTextView = 2131362254;
+			
+			// aapt resource value: 0x7f0a01cf
+			public const int ajName = 2131362255;
+			
+			// aapt resource value: 0x7f0a01d0
+			public const int ajNameText = 2131362256;
+			
+			// aapt resource value: 0x7f0a01d1
+			public const int alipayLayout = 2131362257;
+			
+			// aapt resource value: 0x7f0a01d2
+			public const int alipayLayout2 = 2131362258;
+			
+			// aapt resource value: 0x7f0a01d3
+			public const int back = 2131362259;
+			
+			// aapt resource value: 0x7f0a01d4
+			public const int backBtn = 2131362260;
+			
+			// aapt resource value: 0x7f0a01d5
+			public const int backButton = 2131362261;
+			
+			// aapt resource value: 0x7f0a01d6
+			public const int backDao = 2131362262;
+			
+			// aapt resource value: 0x7f0a01d7
+			public const int backImage = 2131362263;
+			
+			// aapt resource value: 0x7f0a01d8
+			public const int back_btn = 2131362264;
+			
+			// aapt resource value: 0x7f0a01d9
+			public const int backbtn = 2131362265;
+			
+			// aapt resource value: 0x7f0a01da
+			public const int balance = 2131362266;
+			
+			// aapt resource value: 0x7f0a01db
+			public const int bt_index = 2131362267;
+			
+			// aapt resource value: 0x7f0a01dc
+			public const int bt_wxcircle = 2131362268;
+			
+			// aapt resource value: 0x7f0a01dd
+			public const int bt_wxfriend = 2131362269;
+			
+			// aapt resource value: 0x7f0a01de
+			public const int btnBack = 2131362270;
+			
+			// aapt resource value: 0x7f0a01df
+			public const int btnBook = 2131362271;
+			
+			// aapt resource value: 0x7f0a01e0
+			public const int btnCancel = 2131362272;
+			
+			// aapt resource value: 0x7f0a01e1
+			public const int btnChooseOtherCard = 2131362273;
+			
+			// aapt resource value: 0x7f0a01e2
+			public const int btnConfirm = 2131362274;
+			
+			// aapt resource value: 0x7f0a01e3
+			public const int btnDelete = 2131362275;
+			
+			// aapt resource value: 0x7f0a01e4
+			public const int btnDial0 = 2131362276;
+			
+			// aapt resource value: 0x7f0a01e5
+			public const int btnDial1 = 2131362277;
+			
+			// aapt resource value: 0x7f0a01e6
+			public const int btnDial2 = 2131362278;
+			
+			// aapt resource value: 0x7f0a01e7
+			public const int btnDial3 = 2131362279;
+			
+			// aapt resource value: 0x7f0a01e8
+			public const int btnDial4 = 2131362280;
+			
+			// aapt resource value: 0x7f0a01e9
+			public const int btnDial5 = 2131362281;
+			
+			// aapt resource value: 0x7f0a01ea
+			public const int btnDial6 = 2131362282;
+			
+			// aapt resource value: 0x7f0a01eb
+			public const int btnDial7 = 2131362283;
+			
+			// aapt resource value: 0x7f0a01ec
+			public const int btnDial8 = 2131362284;
+			
+			// aapt resource value: 0x7f0a01ed
+			public const int btnDial9 = 2131362285;
+			
+			// aapt resource value: 0x7f0a01ee
+			public const int btnDialPound = 2131362286;
+			
+			// aapt resource value: 0x7f0a01ef
+			public const int btnFollowUpCall = 2131362287;
+			
+			// aapt resource value: 0x7f0a01f0
+			public const int btnLeft = 2131362288;
+			
+			// aapt resource value: 0x7f0a01f1
+			public const int btnLeftTitle = 2131362289;
+			
+			// aapt resource value: 0x7f0a01f2
+			public const int btnMoney1 = 2131362290;
+			
+			// aapt resource value: 0x7f0a01f3
+			public const int btnMoney2 = 2131362291;
+			
+			// aapt resource value: 0x7f0a01f4
+			public const int btnMoney3 = 2131362292;
+			
+			// aapt resource value: 0x7f0a01f5
+			public const int btnMoney4 = 2131362293;
+			
+			// aapt resource value: 0x7f0a01f6
+			public const int btnMoney5 = 2131362294;
+			
+			// aapt resource value: 0x7f0a01f7
+			public const int btnMoney6 = 2131362295;
+			
+			// aapt resource value: 0x7f0a01f8
+			public const int btnMoney7 = 2131362296;
+			
+			// aapt resource value: 0x7f0a01f9
+			public const int btnMoney8 = 2131362297;
+			
+			// aapt resource value: 0x7f0a01fa
+			public const int btnNavagate = 2131362298;
+			
+			// aapt resource value: 0x7f0a01fb
+			public const int btnPay = 2131362299;
+			
+			// aapt resource value: 0x7f0a01fc
+			public const int btnRight = 2131362300;
+			
+			// aapt resource value: 0x7f0a01fd
+			public const int btnRoomBook = 2131362301;
+			
+			// aapt resource value: 0x7f0a01fe
+			public const int btnSubmit = 2131362302;
+			
+			// aapt resource value: 0x7f0a01ff
+			public const int btn_Call = 2131362303;
+			
+			// aapt resource value: 0x7f0a0200
+			public const int btn_active = 2131362304;
+			
+			// aapt resource value: 0x7f0a0201
+			public const int btn_cancel = 2131362305;
+			
+			// aapt resource value: 0x7f0a0202
+			public const int btn_close = 2131362306;
+			
+			// aapt resource value: 0x7f0a0203
+			public const int btn_closedialog = 2131362307;
+			
+			// aapt resource value: 0x7f0a0204
+			public const int btn_detail_cancel = 2131362308;
+			
+			// aapt resource value: 0x7f0a0205
+			public const int btn_no = 2131362309;
+			
+			// aapt resource value: 0x7f0a0206
+			public const int btn_num0 = 2131362310;
+			
+			// aapt resource value: 0x7f0a0207
+			public const int btn_num1 = 2131362311;
+			
+			// aapt resource value: 0x7f0a0208
+			public const int btn_num2 = 2131362312;
+			
+			// aapt resource value: 0x7f0a0209
+			public const int btn_num3 = 2131362313;
+			
+			// aapt resource value: 0x7f0a020a
+			public const int btn_num4 = 2131362314;
+			
+			// aapt resource value: 0x7f0a020b
+			public const int btn_num5 = 2131362315;
+			
+			// aapt resource value: 0x7f0a020c
+			public const int btn_num6 = 2131362316;
+			
+			// aapt resource value: 0x7f0a020d
+			public const int btn_num7 = 2131362317;
+			
+			// aapt resource value: 0x7f0a020e
+			public const int btn_num8 = 2131362318;
+			
+			// aapt resource value: 0x7f0a020f
+			public const int btn_num9 = 2131362319;
+			
+			// aapt resource value: 0x7f0a0210
+			public const int btn_nummultiply = 2131362320;
+			
+			// aapt resource value: 0x7f0a0211
+			public const int btn_numsharp = 2131362321;
+			
+			// aapt resource value: 0x7f0a0212
+			public const int btn_ok = 2131362322;
+			
+			// aapt resource value: 0x7f0a0213
+			public const int btn_size_back = 2131362323;
+			
+			// aapt resource value: 0x7f0a0214
+			public const int btn_yes = 2131362324;
+			
+			// aapt resource value: 0x7f0a0215
+			public const int busBackBtn = 2131362325;
+			
+			// aapt resource value: 0x7f0a0216
+			public const int busTimeBtn = 2131362326;
+			
+			// aapt resource value: 0x7f0a0217
+			public const int buttonCity = 2131362327;
+			
+			// aapt resource value: 0x7f0a0218
+			public const int buttonCommonRoomList = 2131362328;
+			
+			// aapt resource value: 0x7f0a0219
+			public const int buttonMeetingroom = 2131362329;
+			
+			// aapt resource value: 0x7f0a021a
+			public const int buttonMember = 2131362330;
+			
+			// aapt resource value: 0x7f0a021b
+			public const int buttonMenu = 2131362331;
+			
+			// aapt resource value: 0x7f0a021c
+			public const int buttonOrder = 2131362332;
+			
+			// aapt resource value: 0x7f0a021d
+			public const int buttonScace = 2131362333;
+			
+			// aapt resource value: 0x7f0a021e
+			public const int buttonSwitch = 2131362334;
+			
+			// aapt resource value: 0x7f0a021f
+			public const int buttonWorkstation = 2131362335;
+			
+			// aapt resource value: 0x7f0a0220
+			public const int button_cunguka = 2131362336;
+			
+			// aapt resource value: 0x7f0a0221
+			public const int button_miaobi = 2131362337;
+			
+			// aapt resource value: 0x7f0a0222
+			public const int button_weixin = 2131362338;
+			
+			// aapt resource value: 0x7f0a0223
+			public const int button_zhifubao = 2131362339;
+			
+			// aapt resource value: 0x7f0a0224
+			public const int callButton = 2131362340;
+			
+			// aapt resource value: 0x7f0a0225
+			public const int callHangUp = 2131362341;
+			
+			// aapt resource value: 0x7f0a0226
+			public const int callInTimeLength = 2131362342;
+			
+			// aapt resource value: 0x7f0a0227
+			public const int callKeyPanel = 2131362343;
+			
+			// aapt resource value: 0x7f0a0228
+			public const int callOutSpeakBtn = 2131362344;
+			
+			// aapt resource value: 0x7f0a0229
+			public const int callSilenceBtn = 2131362345;
+			
+			// aapt resource value: 0x7f0a022a
+			public const int callViewHis = 2131362346;
+			
+			// aapt resource value: 0x7f0a022b
+			public const int calledPersonName = 2131362347;
+			
+			// aapt resource value: 0x7f0a022c
+			public const int callmsg = 2131362348;
+			
+			// aapt resource value: 0x7f0a022d
+			public const int cancelInfoTextView = 2131362349;
+			
+			// aapt resource value: 0x7f0a022e
+			public const int cancel_back_lay = 2131362350;
+			
+			// aapt resource value: 0x7f0a022f
+			public const int cancel_cost_lay = 2131362351;
+			
+			// aapt resource value: 0x7f0a0230
+			public const int capacity = 2131362352;
+			
+			// aapt resource value: 0x7f0a0231
+			public const int capacityTextView = 2131362353;
+			
+			// aapt resource value: 0x7f0a0232
+			public const int card_summary = 2131362354;
+			
+			// aapt resource value: 0x7f0a0233
+			public const int catalog = 2131362355;
+			
+			// aapt resource value: 0x7f0a0234
+			public const int chargeBtn1 = 2131362356;
+			
+			// aapt resource value: 0x7f0a0235
+			public const int chargeBtn2 = 2131362357;
+			
+			// aapt resource value: 0x7f0a0236
+			public const int charge_value = 2131362358;
+			
+			// aapt resource value: 0x7f0a0237
+			public const int checkBoxWeb = 2131362359;
+			
+			// aapt resource value: 0x7f0a0238
+			public const int checkBoxWeixin = 2131362360;
+			
+			// aapt resource value: 0x7f0a0239
+			public const int checkBoxZfb = 2131362361;
+			
+			// aapt resource value: 0x7f0a023a
+			public const int check_alipay = 2131362362;
+			
+			// aapt resource value: 0x7f0a023b
+			public const int check_alipay2 = 2131362363;
+			
+			// aapt resource value: 0x7f0a023c
+			public const int check_weixin = 2131362364;
+			
+			// aapt resource value: 0x7f0a023d
+			public const int circle = 2131362365;
+			
+			// aapt resource value: 0x7f0a023e
+			public const int clean = 2131362366;
+			
+			// aapt resource value: 0x7f0a023f
+			public const int close = 2131362367;
+			
+			// aapt resource value: 0x7f0a0240
+			public const int commitBtn = 2131362368;
+			
+			// aapt resource value: 0x7f0a0241
+			public const int commondRoomList = 2131362369;
+			
+			// aapt resource value: 0x7f0a0242
+			public const int commonwebview_progress = 2131362370;
+			
+			// aapt resource value: 0x7f0a0243
+			public const int commonwebview_title = 2131362371;
+			
+			// aapt resource value: 0x7f0a0244
+			public const int commonwebview_webview = 2131362372;
+			
+			// aapt resource value: 0x7f0a0245
+			public const int companyImageView = 2131362373;
+			
+			// aapt resource value: 0x7f0a0246
+			public const int contact_btn = 2131362374;
+			
+			// aapt resource value: 0x7f0a0247
+			public const int contactor_list = 2131362375;
+			
+			// aapt resource value: 0x7f0a0248
+			public const int contacts_search_panel = 2131362376;
+			
+			// aapt resource value: 0x7f0a0249
+			public const int contract = 2131362377;
+			
+			// aapt resource value: 0x7f0a024a
+			public const int cost = 2131362378;
+			
+			// aapt resource value: 0x7f0a024b
+			public const int countTextView = 2131362379;
+			
+			// aapt resource value: 0x7f0a024c
+			public const int credit_pay_view = 2131362380;
+			
+			// aapt resource value: 0x7f0a024d
+			public const int customer = 2131362381;
+			
+			// aapt resource value: 0x7f0a024e
+			public const int datePickerLayout = 2131362382;
+			
+			// aapt resource value: 0x7f0a024f
+			public const int dateView = 2131362383;
+			
+			// aapt resource value: 0x7f0a0250
+			public const int date_list1 = 2131362384;
+			
+			// aapt resource value: 0x7f0a0251
+			public const int date_list2 = 2131362385;
+			
+			// aapt resource value: 0x7f0a0252
+			public const int date_list3 = 2131362386;
+			
+			// aapt resource value: 0x7f0a0253
+			public const int date_refreshview1 = 2131362387;
+			
+			// aapt resource value: 0x7f0a0254
+			public const int date_refreshview2 = 2131362388;
+			
+			// aapt resource value: 0x7f0a0255
+			public const int date_refreshview3 = 2131362389;
+			
+			// aapt resource value: 0x7f0a0256
+			public const int date_searchlist = 2131362390;
+			
+			// aapt resource value: 0x7f0a0257
+			public const int datesTextView = 2131362391;
+			
+			// aapt resource value: 0x7f0a0258
+			public const int daysTextView2 = 2131362392;
+			
+			// aapt resource value: 0x7f0a0259
+			public const int del = 2131362393;
+			
+			// aapt resource value: 0x7f0a025a
+			public const int deliveryinfo_paytxt = 2131362394;
+			
+			// aapt resource value: 0x7f0a025b
+			public const int deliveryinfo_timetxt = 2131362395;
+			
+			// aapt resource value: 0x7f0a025c
+			public const int deliveryinfo_tktxt = 2131362396;
+			
+			// aapt resource value: 0x7f0a025d
+			public const int detail_close_btn = 2131362397;
+			
+			// aapt resource value: 0x7f0a025e
+			public const int detail_info_text = 2131362398;
+			
+			// aapt resource value: 0x7f0a025f
+			public const int detail_list = 2131362399;
+			
+			// aapt resource value: 0x7f0a0260
+			public const int detail_load_error = 2131362400;
+			
+			// aapt resource value: 0x7f0a0261
+			public const int detail_progress = 2131362401;
+			
+			// aapt resource value: 0x7f0a0262
+			public const int detail_webview = 2131362402;
+			
+			// aapt resource value: 0x7f0a0263
+			public const int detailsImageView = 2131362403;
+			
+			// aapt resource value: 0x7f0a0264
+			public const int detailsLayout = 2131362404;
+			
+			// aapt resource value: 0x7f0a0265
+			public const int detailsPriceLayout = 2131362405;
+			
+			// aapt resource value: 0x7f0a0266
+			public const int detailsTextView = 2131362406;
+			
+			// aapt resource value: 0x7f0a0267
+			public const int dial_number = 2131362407;
+			
+			// aapt resource value: 0x7f0a0268
+			public const int dicountPriceLayout = 2131362408;
+			
+			// aapt resource value: 0x7f0a0269
+			public const int disableTextView2 = 2131362409;
+			
+			// aapt resource value: 0x7f0a026a
+			public const int discountLayout2 = 2131362410;
+			
+			// aapt resource value: 0x7f0a026b
+			public const int distanceTextView = 2131362411;
+			
+			// aapt resource value: 0x7f0a026c
+			public const int duoCallBtn = 2131362412;
+			
+			// aapt resource value: 0x7f0a026d
+			public const int edit_activate = 2131362413;
+			
+			// aapt resource value: 0x7f0a026e
+			public const int et_content = 2131362414;
+			
+			// aapt resource value: 0x7f0a026f
+			public const int facilitiesTextView = 2131362415;
+			
+			// aapt resource value: 0x7f0a0270
+			public const int facityLayout = 2131362416;
+			
+			// aapt resource value: 0x7f0a0271
+			public const int first_part = 2131362417;
+			
+			// aapt resource value: 0x7f0a0272
+			public const int firstimage = 2131362418;
+			
+			// aapt resource value: 0x7f0a0273
+			public const int fl_bottom_bar = 2131362419;
+			
+			// aapt resource value: 0x7f0a0274
+			public const int fl_norecode = 2131362420;
+			
+			// aapt resource value: 0x7f0a0275
+			public const int fl_slide_block = 2131362421;
+			
+			// aapt resource value: 0x7f0a0276
+			public const int foot_bar = 2131362422;
+			
+			// aapt resource value: 0x7f0a0277
+			public const int foot_more = 2131362423;
+			
+			// aapt resource value: 0x7f0a0278
+			public const int giveTextMoney = 2131362424;
+			
+			// aapt resource value: 0x7f0a0279
+			public const int gridCall = 2131362425;
+			
+			// aapt resource value: 0x7f0a027a
+			public const int handUpButton = 2131362426;
+			
+			// aapt resource value: 0x7f0a027b
+			public const int head_arrowImageView = 2131362427;
+			
+			// aapt resource value: 0x7f0a027c
+			public const int head_tipsTextView = 2131362428;
+			
+			// aapt resource value: 0x7f0a027d
+			public const int header_container = 2131362429;
+			
+			// aapt resource value: 0x7f0a027e
+			public const int header_left = 2131362430;
+			
+			// aapt resource value: 0x7f0a027f
+			public const int header_pager = 2131362431;
+			
+			// aapt resource value: 0x7f0a0280
+			public const int imgFirstPayOff = 2131362432;
+			
+			// aapt resource value: 0x7f0a0281
+			public const int imgLocationBtn = 2131362433;
+			
+			// aapt resource value: 0x7f0a0282
+			public const int imgRoom = 2131362434;
+			
+			// aapt resource value: 0x7f0a0283
+			public const int imgTh = 2131362435;
+			
+			// aapt resource value: 0x7f0a0284
+			public const int img_back = 2131362436;
+			
+			// aapt resource value: 0x7f0a0285
+			public const int img_contact = 2131362437;
+			
+			// aapt resource value: 0x7f0a0286
+			public const int img_right = 2131362438;
+			
+			// aapt resource value: 0x7f0a0287
+			public const int imgeback = 2131362439;
+			
+			// aapt resource value: 0x7f0a0288
+			public const int in_btn = 2131362440;
+			
+			// aapt resource value: 0x7f0a0289
+			public const int include_no_recode_commonRoom = 2131362441;
+			
+			// aapt resource value: 0x7f0a028a
+			public const int input = 2131362442;
+			
+			// aapt resource value: 0x7f0a028b
+			public const int inputText = 2131362443;
+			
+			// aapt resource value: 0x7f0a028c
+			public const int invalidMarkLayout = 2131362444;
+			
+			// aapt resource value: 0x7f0a028d
+			public const int invoicesTextView = 2131362445;
+			
+			// aapt resource value: 0x7f0a028e
+			public const int ivChecked = 2131362446;
+			
+			// aapt resource value: 0x7f0a028f
+			public const int ivMember = 2131362447;
+			
+			// aapt resource value: 0x7f0a0290
+			public const int ivMyStar = 2131362448;
+			
+			// aapt resource value: 0x7f0a0291
+			public const int iv_isOK = 2131362449;
+			
+			// aapt resource value: 0x7f0a0292
+			public const int iv_pic = 2131362450;
+			
+			// aapt resource value: 0x7f0a0293
+			public const int kuaijie_zhanghao = 2131362451;
+			
+			// aapt resource value: 0x7f0a0294
+			public const int kuaijiegwq = 2131362452;
+			
+			// aapt resource value: 0x7f0a0295
+			public const int kuaijiekz = 2131362453;
+			
+			// aapt resource value: 0x7f0a0296
+			public const int kuaijiewx = 2131362454;
+			
+			// aapt resource value: 0x7f0a0297
+			public const int kuaijiezfb = 2131362455;
+			
+			// aapt resource value: 0x7f0a0298
+			public const int kz_pay_view = 2131362456;
+			
+			// aapt resource value: 0x7f0a0299
+			public const int last_login_phone = 2131362457;
+			
+			// aapt resource value: 0x7f0a029a
+			public const int layoutCity = 2131362458;
+			
+			// aapt resource value: 0x7f0a029b
+			public const int lbl_content = 2131362459;
+			
+			// aapt resource value: 0x7f0a029c
+			public const int lbl_titile = 2131362460;
+			
+			// aapt resource value: 0x7f0a029d
+			public const int lbtnBack = 2131362461;
+			
+			// aapt resource value: 0x7f0a029e
+			public const int left_button = 2131362462;
+			
+			// aapt resource value: 0x7f0a029f
+			public const int left_head_btn = 2131362463;
+			
+			// aapt resource value: 0x7f0a02a0
+			public const int level_item_count = 2131362464;
+			
+			// aapt resource value: 0x7f0a02a1
+			public const int level_item_image = 2131362465;
+			
+			// aapt resource value: 0x7f0a02a2
+			public const int level_item_price = 2131362466;
+			
+			// aapt resource value: 0x7f0a02a3
+			public const int level_item_price_old = 2131362467;
+			
+			// aapt resource value: 0x7f0a02a4
+			public const int level_item_type_name = 2131362468;
+			
+			// aapt resource value: 0x7f0a02a5
+			public const int levelitem_sv_icon = 2131362469;
+			
+			// aapt resource value: 0x7f0a02a6
+			public const int levelitem_v_icon = 2131362470;
+			
+			// aapt resource value: 0x7f0a02a7
+			public const int levellist = 2131362471;
+			
+			// aapt resource value: 0x7f0a02a8
+			public const int linear_nonet = 2131362472;
+			
+			// aapt resource value: 0x7f0a02a9
+			public const int list = 2131362473;
+			
+			// aapt resource value: 0x7f0a02aa
+			public const int list0 = 2131362474;
+			
+			// aapt resource value: 0x7f0a02ab
+			public const int list1 = 2131362475;
+			
+			// aapt resource value: 0x7f0a02ac
+			public const int list2 = 2131362476;
+			
+			// aapt resource value: 0x7f0a02ad
+			public const int listView = 2131362477;
+			
+			// aapt resource value: 0x7f0a02ae
+			public const int listViewCity = 2131362478;
+			
+			// aapt resource value: 0x7f0a02af
+			public const int list_item = 2131362479;
+			
+			// aapt resource value: 0x7f0a02b0
+			public const int list_messages = 2131362480;
+			
+			// aapt resource value: 0x7f0a02b1
+			public const int listview = 2131362481;
+			
+			// aapt resource value: 0x7f0a02b2
+			public const int listview_footer_progressbar = 2131362482;
+			
+			// aapt resource value: 0x7f0a02b3
+			public const int listview_footer_tv = 2131362483;
+			
+			// aapt resource value: 0x7f0a02b4
+			public const int ll_activeNow = 2131362484;
+			
+			// aapt resource value: 0x7f0a02b5
+			public const int ll_card = 2131362485;
+			
+			// aapt resource value: 0x7f0a02b6
+			public const int ll_card_info = 2131362486;
+			
+			// aapt resource value: 0x7f0a02b7
+			public const int ll_phone_recharge = 2131362487;
+			
+			// aapt resource value: 0x7f0a02b8
+			public const int ll_recharge_detail = 2131362488;
+			
+			// aapt resource value: 0x7f0a02b9
+			public const int lla_keyboard = 2131362489;
+			
+			// aapt resource value: 0x7f0a02ba
+			public const int lla_keyboard2 = 2131362490;
+			
+			// aapt resource value: 0x7f0a02bb
+			public const int lla_keyboard3 = 2131362491;
+			
+			// aapt resource value: 0x7f0a02bc
+			public const int lla_keyboard4 = 2131362492;
+			
+			// aapt resource value: 0x7f0a02bd
+			public const int load_error_container = 2131362493;
+			
+			// aapt resource value: 0x7f0a02be
+			public const int loadingModal = 2131362494;
+			
+			// aapt resource value: 0x7f0a02bf
+			public const int lockStatusLayout = 2131362495;
+			
+			// aapt resource value: 0x7f0a02c0
+			public const int lockTime = 2131362496;
+			
+			// aapt resource value: 0x7f0a02c1
+			public const int locktips = 2131362497;
+			
+			// aapt resource value: 0x7f0a02c2
+			public const int log = 2131362498;
+			
+			// aapt resource value: 0x7f0a02c3
+			public const int loginLayout = 2131362499;
+			
+			// aapt resource value: 0x7f0a02c4
+			public const int loginout_btn = 2131362500;
+			
+			// aapt resource value: 0x7f0a02c5
+			public const int logoutButton = 2131362501;
+			
+			// aapt resource value: 0x7f0a02c6
+			public const int lsCallRecord = 2131362502;
+			
+			// aapt resource value: 0x7f0a02c7
+			public const int lsContacts = 2131362503;
+			
+			// aapt resource value: 0x7f0a02c8
+			public const int lvContators = 2131362504;
+			
+			// aapt resource value: 0x7f0a02c9
+			public const int lyString1 = 2131362505;
+			
+			// aapt resource value: 0x7f0a02ca
+			public const int lyString2 = 2131362506;
+			
+			// aapt resource value: 0x7f0a02cb
+			public const int lyString3 = 2131362507;
+			
+			// aapt resource value: 0x7f09000f (kept: the code also uses this id as a number literal)
+			public const int lytBack = 2131296271;
+			
+			// aapt resource value: 0x7f0a02cc
+			public const int lyt_contact = 2131362508;
+			
+			// aapt resource value: 0x7f0a02cd
+			public const int mSwipeRefreshWidget = 2131362509;
+			
+			// aapt resource value: 0x7f0a02ce
+			public const int main_ray = 2131362510;
+			
+			// aapt resource value: 0x7f0a02cf
+			public const int meeting = 2131362511;
+			
+			// aapt resource value: 0x7f0a02d0
+			public const int member = 2131362512;
+			
+			// aapt resource value: 0x7f0a02d1
+			public const int member_list = 2131362513;
+			
+			// aapt resource value: 0x7f0a02d2
+			public const int msg1 = 2131362514;
+			
+			// aapt resource value: 0x7f0a02d3
+			public const int msg2 = 2131362515;
+			
+			// aapt resource value: 0x7f0a02d4
+			public const int msg_content = 2131362516;
+			
+			// aapt resource value: 0x7f0a02d5
+			public const int my = 2131362517;
+			
+			// aapt resource value: 0x7f0a02d6
+			public const int nameedit = 2131362518;
+			
+			// aapt resource value: 0x7f0a02d7
+			public const int nav_button_left = 2131362519;
+			
+			// aapt resource value: 0x7f0a02d8
+			public const int nav_title = 2131362520;
+			
+			// aapt resource value: 0x7f0a02d9
+			public const int navegition_layout = 2131362521;
+			
+			// aapt resource value: 0x7f0a02da
+			public const int naviView = 2131362522;
+			
+			// aapt resource value: 0x7f0a02db
+			public const int networkWarning = 2131362523;
+			
+			// aapt resource value: 0x7f0a02dc
+			public const int noContactLayout = 2131362524;
+			
+			// aapt resource value: 0x7f0a02dd
+			public const int noContactText = 2131362525;
+			
+			// aapt resource value: 0x7f0a02de
+			public const int noContactView = 2131362526;
+			
+			// aapt resource value: 0x7f0a02df
+			public const int noDateLayout = 2131362527;
+			
+			// aapt resource value: 0x7f0a02e0
+			public const int noNetView = 2131362528;
+			
+			// aapt resource value: 0x7f0a02e1
+			public const int noRecode = 2131362529;
+			
+			// aapt resource value: 0x7f0a02e2
+			public const int noRecodeView = 2131362530;
+			
+			// aapt resource value: 0x7f0a02e3
+			public const int noRecord = 2131362531;
+			
+			// aapt resource value: 0x7f0a02e4
+			public const int no_content_layout = 2131362532;
+			
+			// aapt resource value: 0x7f0a02e5
+			public const int no_content_text = 2131362533;
+			
+			// aapt resource value: 0x7f0a02e6
+			public const int no_date_text = 2131362534;
+			
+			// aapt resource value: 0x7f0a02e7
+			public const int no_record = 2131362535;
+			
+			// aapt resource value: 0x7f0a02e8
+			public const int no_searchdate_layout = 2131362536;
+			
+			// aapt resource value: 0x7f0a02e9
+			public const int nocontactText = 2131362537;
+			
+			// aapt resource value: 0x7f0a02ea
+			public const int norecord_text = 2131362538;
+			
+			// aapt resource value: 0x7f0a02eb
+			public const int num_Btn = 2131362539;
+			
+			// aapt resource value: 0x7f0a02ec
+			public const int oldPriceText = 2131362540;
+			
+			// aapt resource value: 0x7f0a02ed
+			public const int openTextView = 2131362541;
+			
+			// aapt resource value: 0x7f0a02ee
+			public const int operatingHoursTextView = 2131362542;
+			
+			// aapt resource value: 0x7f0a02ef
+			public const int order = 2131362543;
+			
+			// aapt resource value: 0x7f0a02f0
+			public const int orderCreateTimeText = 2131362544;
+			
+			// aapt resource value: 0x7f0a02f1
+			public const int orderPriceText = 2131362545;
+			
+			// aapt resource value: 0x7f0a02f2
+			public const int orderTimeText = 2131362546;
+			
+			// aapt resource value: 0x7f0a02f3
+			public const int orderTitleText = 2131362547;
+			
+			// aapt resource value: 0x7f0a02f4
+			public const int order_invoice_view = 2131362548;
+			
+			// aapt resource value: 0x7f0a02f5
+			public const int order_list = 2131362549;
+			
+			// aapt resource value: 0x7f0a02f6
+			public const int order_room_view = 2131362550;
+			
+			// aapt resource value: 0x7f0a02f7
+			public const int orderinfo_orderno = 2131362551;
+			
+			// aapt resource value: 0x7f0a02f8
+			public const int orderinfo_ordertime = 2131362552;
+			
+			// aapt resource value: 0x7f0a02f9
+			public const int orderlist_listview = 2131362553;
+			
+			// aapt resource value: 0x7f0a02fa
+			public const int orderno = 2131362554;
+			
+			// aapt resource value: 0x7f0a02fb
+			public const int original = 2131362555;
+			
+			// aapt resource value: 0x7f0a02fc
+			public const int overLayer = 2131362556;
+			
+			// aapt resource value: 0x7f0a02fd
+			public const int page_indicator = 2131362557;
+			
+			// aapt resource value: 0x7f0a02fe
+			public const int pageindicator = 2131362558;
+			
+			// aapt resource value: 0x7f0a02ff
+			public const int pay_layout = 2131362559;
+			
+			// aapt resource value: 0x7f0a0300
+			public const int pay_progressBar = 2131362560;
+			
+			// aapt resource value: 0x7f0a0301
+			public const int pay_webview = 2131362561;
+			
+			// aapt resource value: 0x7f0a0302
+			public const int pb_load_footer = 2131362562;
+			
+			// aapt resource value: 0x7f0a0303
+			public const int picView = 2131362563;
+			
+			// aapt resource value: 0x7f0a0304
+			public const int playview = 2131362564;
+			
+			// aapt resource value: 0x7f0a0305
+			public const int playview_close = 2131362565;
+			
+			// aapt resource value: 0x7f0a0306
+			public const int priceTextView = 2131362566;
+			
+			// aapt resource value: 0x7f0a0307
+			public const int priceTextView2 = 2131362567;
+			
+			// aapt resource value: 0x7f0a0308
+			public const int progree = 2131362568;
+			
+			// aapt resource value: 0x7f0a0309
+			public const int progress = 2131362569;
+			
+			// aapt resource value: 0x7f0a030a
+			public const int progressBar = 2131362570;
+			
+			// aapt resource value: 0x7f0a030b
+			public const int progress_view = 2131362571;
+			
+			// aapt resource value: 0x7f0a030c
+			public const int progressbar = 2131362572;
+			
+			// aapt resource value: 0x7f0a030d
+			public const int pullDownFromBottom_progress = 2131362573;
+			
+			// aapt resource value: 0x7f0a030e
+			public const int pullDownFromBottom_text = 2131362574;
+			
+			// aapt resource value: 0x7f0a030f
+			public const int radioGroupFilter = 2131362575;
+			
+			// aapt resource value: 0x7f0a0310
+			public const int receipt = 2131362576;
+			
+			// aapt resource value: 0x7f0a0311
+			public const int rechargeSelect = 2131362577;
+			
+			// aapt resource value: 0x7f0a0312
+			public const int rechargeTextMoney = 2131362578;
+			
+			// aapt resource value: 0x7f0a0313
+			public const int recharge_button = 2131362579;
+			
+			// aapt resource value: 0x7f0a0314
+			public const int refreshOrder0 = 2131362580;
+			
+			// aapt resource value: 0x7f0a0315
+			public const int refreshOrder1 = 2131362581;
+			
+			// aapt resource value: 0x7f0a0316
+			public const int refreshOrder2 = 2131362582;
+			
+			// aapt resource value: 0x7f0a0317
+			public const int refreshview = 2131362583;
+			
+			// aapt resource value: 0x7f0a0318
+			public const int reloadButton = 2131362584;
+			
+			// aapt resource value: 0x7f0a0319
+			public const int return_main_btn = 2131362585;
+			
+			// aapt resource value: 0x7f0a031a
+			public const int roomLayout = 2131362586;
+			
+			// aapt resource value: 0x7f0a031b
+			public const int roomPrice = 2131362587;
+			
+			// aapt resource value: 0x7f0a031c
+			public const int roomProgressBar = 2131362588;
+			
+			// aapt resource value: 0x7f0a031d
+			public const int rootLayout = 2131362589;
+			
+			// aapt resource value: 0x7f0a031e
+			public const int rootMenuLayout = 2131362590;
+			
+			// aapt resource value: 0x7f0a031f
+			public const int rootViewContainer = 2131362591;
+			
+			// aapt resource value: 0x7f0a0320
+			public const int scrollView = 2131362592;
+			
+			// aapt resource value: 0x7f0a0321
+			public const int search = 2131362593;
+			
+			// aapt resource value: 0x7f0a0322
+			public const int searchLayout = 2131362594;
+			
+			// aapt resource value: 0x7f0a0323
+			public const int search_deleteText = 2131362595;
+			
+			// aapt resource value: 0x7f0a0324
+			public const int search_load_error = 2131362596;
+			
+			// aapt resource value: 0x7f0a0325
+			public const int search_loading = 2131362597;
+			
+			// aapt resource value: 0x7f0a0326
+			public const int search_loading_hint = 2131362598;
+			
+			// aapt resource value: 0x7f0a0327
+			public const int search_no_data_text = 2131362599;
+			
+			// aapt resource value: 0x7f0a0328
+			public const int searchrefreshview = 2131362600;
+			
+			// aapt resource value: 0x7f0a0329
+			public const int sectionBeginLayout = 2131362601;
+			
+			// aapt resource value: 0x7f0a032a
+			public const int sectionEndLayout = 2131362602;
+			
+			// aapt resource value: 0x7f0a032b
+			public const int serverCallBtn = 2131362603;
+			
+			// aapt resource value: 0x7f0a032c
+			public const int serverContactorBtn = 2131362604;
+			
+			// aapt resource value: 0x7f0a032d
+			public const int serverDialPadBtn = 2131362605;
+			
+			// aapt resource value: 0x7f0a032e
+			public const int serviceButton = 2131362606;
+			
+			// aapt resource value: 0x7f0a032f
+			public const int serviceRangeTextView = 2131362607;
+			
+			// aapt resource value: 0x7f0a0330
+			public const int shopImage = 2131362608;
+			
+			// aapt resource value: 0x7f0a0331
+			public const int shopNameTextView = 2131362609;
+			
+			// aapt resource value: 0x7f0a0332
+			public const int shop_listView = 2131362610;
+			
+			// aapt resource value: 0x7f0a0333
+			public const int shop_swipe_container = 2131362611;
+			
+			// aapt resource value: 0x7f0a0334
+			public const int shopweb_progress = 2131362612;
+			
+			// aapt resource value: 0x7f0a0335
+			public const int showKeyBoard = 2131362613;
+			
+			// aapt resource value: 0x7f0a0336
+			public const int slidingmenumain = 2131362614;
+			
+			// aapt resource value: 0x7f0a0337
+			public const int space = 2131362615;
+			
+			// aapt resource value: 0x7f0a0338
+			public const int spaceorder_address = 2131362616;
+			
+			// aapt resource value: 0x7f0a0339
+			public const int spaceorder_info3 = 2131362617;
+			
+			// aapt resource value: 0x7f0a033a
+			public const int spaceorder_info4 = 2131362618;
+			
+			// aapt resource value: 0x7f0a033b
+			public const int spaceorder_name = 2131362619;
+			
+			// aapt resource value: 0x7f0a033c
+			public const int spaceorder_status = 2131362620;
+			
+			// aapt resource value: 0x7f0a033d
+			public const int status = 2131362621;
+			
+			// aapt resource value: 0x7f0a033e
+			public const int statusBut = 2131362622;
+			
+			// aapt resource value: 0x7f0a033f
+			public const int summary = 2131362623;
+			
+			// aapt resource value: 0x7f0a0340
+			public const int supply = 2131362624;
+			
+			// aapt resource value: 0x7f0a0341
+			public const int supplyButton = 2131362625;
+			
+			// aapt resource value: 0x7f0a0342
+			public const int supply_order_progress = 2131362626;
+			
+			// aapt resource value: 0x7f0a0343
+			public const int supply_order_webview = 2131362627;
+			
+			// aapt resource value: 0x7f0a0344
+			public const int swipeRefreshWidget3 = 2131362628;
+			
+			// aapt resource value: 0x7f0a0345
+			public const int swipe_container = 2131362629;
+			
+			// aapt resource value: 0x7f0a0346
+			public const int swipe_refresh = 2131362630;
+			
+			// aapt resource value: 0x7f0a0347
+			public const int swipe_refresh_list = 2131362631;
+			
+			// aapt resource value: 0x7f0a0348
+			public const int swipe_refresh_widget = 2131362632;
+			
+			// aapt resource value: 0x7f0a0349
+			public const int tab0 = 2131362633;
+			
+			// aapt resource value: 0x7f0a034a
+			public const int tab1 = 2131362634;
+			
+			// aapt resource value: 0x7f0a034b
+			public const int tab2 = 2131362635;
+			
+			// aapt resource value: 0x7f0a034c
+			public const int tab_group = 2131362636;
+			
+			// aapt resource value: 0x7f0a034d
+			public const int tab_space = 2131362637;
+			
+			// aapt resource value: 0x7f0a034e
+			public const int tab_station = 2131362638;
+			
+			// aapt resource value: 0x7f0a034f
+			public const int telNum = 2131362639;
+			
+			// aapt resource value: 0x7f0a0350
+			public const int tetNowRechargeMoney = 2131362640;
+			
+			// aapt resource value: 0x7f0a0351
+			public const int text = 2131362641;
+			
+			// aapt resource value: 0x7f0a0352
+			public const int textView11 = 2131362642;
+			
+			// aapt resource value: 0x7f0a0353
+			public const int textView30 = 2131362643;
+			
+			// aapt resource value: 0x7f0a0354
+			public const int textView31 = 2131362644;
+			
+			// aapt resource value: 0x7f0a0355
+			public const int textView32 = 2131362645;
+			
+			// aapt resource value: 0x7f0a0356
+			public const int textView33 = 2131362646;
+			
+			// aapt resource value: 0x7f0a0357
+			public const int textViewAddress = 2131362647;
+			
+			// aapt resource value: 0x7f0a0358
+			public const int textViewLogin = 2131362648;
+			
+			// aapt resource value: 0x7f0a0359
+			public const int textViewPhone = 2131362649;
+			
+			// aapt resource value: 0x7f0a035a
+			public const int textViewRemain = 2131362650;
+			
+			// aapt resource value: 0x7f0a035b
+			public const int textViewTitle = 2131362651;
+			
+			// aapt resource value: 0x7f0a035c
+			public const int textViewUseTime = 2131362652;
+			
+			// aapt resource value: 0x7f0a035d
+			public const int threadInfo = 2131362653;
+			
+			// aapt resource value: 0x7f0a035e
+			public const int threadStatusBar = 2131362654;
+			
+			// aapt resource value: 0x7f0a035f
+			public const int time = 2131362655;
+			
+			// aapt resource value: 0x7f0a0360
+			public const int timeBeginText = 2131362656;
+			
+			// aapt resource value: 0x7f0a0361
+			public const int timeEndText = 2131362657;
+			
+			// aapt resource value: 0x7f0a0362
+			public const int timeLable = 2131362658;
+			
+			// aapt resource value: 0x7f0a0363
+			public const int timeLable1 = 2131362659;
+			
+			// aapt resource value: 0x7f0a0364
+			public const int timeSpaceRemainingLayout = 2131362660;
+			
+			// aapt resource value: 0x7f090015 (kept: the code also uses this id as a number literal)
+			public const int title = 2131296277;
+			
+			// aapt resource value: 0x7f0a0365
+			public const int titleContent = 2131362661;
+			
+			// aapt resource value: 0x7f0a0366
+			public const int titleTextView = 2131362662;
+			
+			// aapt resource value: 0x7f0a0367
+			public const int title_btn_back = 2131362663;
+			
+			// aapt resource value: 0x7f0a0368
+			public const int title_text = 2131362664;
+			
+			// aapt resource value: 0x7f0a0369
+			public const int titlebar_add_btn = 2131362665;
+			
+			// aapt resource value: 0x7f0a036a
+			public const int titlebar_back_btn = 2131362666;
+			
+			// aapt resource value: 0x7f0a036b
+			public const int tj_yh_tv = 2131362667;
+			
+			// aapt resource value: 0x7f0a036c
+			public const int topUpTitle = 2131362668;
+			
+			// aapt resource value: 0x7f0a036d
+			public const int topbar_title = 2131362669;
+			
+			// aapt resource value: 0x7f0a036e
+			public const int totalCount = 2131362670;
+			
+			// aapt resource value: 0x7f0a036f
+			public const int totalPriceTextView = 2131362671;
+			
+			// aapt resource value: 0x7f0a0370
+			public const int totalTextMoney = 2131362672;
+			
+			// aapt resource value: 0x7f0a0371
+			public const int tpl_index_link1 = 2131362673;
+			
+			// aapt resource value: 0x7f0a0372
+			public const int tpl_index_link2 = 2131362674;
+			
+			// aapt resource value: 0x7f0a0373
+			public const int tpl_index_link3 = 2131362675;
+			
+			// aapt resource value: 0x7f0a0374
+			public const int tpl_index_link4 = 2131362676;
+			
+			// aapt resource value: 0x7f0a0375
+			public const int tpl_index_link5 = 2131362677;
+			
+			// aapt resource value: 0x7f0a0376
+			public const int tpl_index_link6 = 2131362678;
+			
+			// aapt resource value: 0x7f0a0377
+			public const int tpl_index_more_button = 2131362679;
+			
+			// aapt resource value: 0x7f0a0378
+			public const int tpl_index_more_line = 2131362680;
+			
+			// aapt resource value: 0x7f0a0379
+			public const int tpl_index_title = 2131362681;
+			
+			// aapt resource value: 0x7f0a037a
+			public const int tpl_lint_enter_1 = 2131362682;
+			
+			// aapt resource value: 0x7f0a037b
+			public const int tpl_lint_enter_2 = 2131362683;
+			
+			// aapt resource value: 0x7f0a037c
+			public const int tpl_lint_enter_3 = 2131362684;
+			
+			// aapt resource value: 0x7f0a037d
+			public const int tvBusiness = 2131362685;
+			
+			// aapt resource value: 0x7f0a037e
+			public const int tvHotelFavorites = 2131362686;
+			
+			// aapt resource value: 0x7f0a037f
+			public const int tvHotelNameTitle = 2131362687;
+			
+			// aapt resource value: 0x7f0a0380
+			public const int tvHotelTime = 2131362688;
+			
+			// aapt resource value: 0x7f0a0381
+			public const int tvMemberName = 2131362689;
+			
+			// aapt resource value: 0x7f0a0382
+			public const int tvMemberPhone = 2131362690;
+			
+			// aapt resource value: 0x7f0a0383
+			public const int tvTitle = 2131362691;
+			
+			// aapt resource value: 0x7f0a0384
+			public const int tv_balance = 2131362692;
+			
+			// aapt resource value: 0x7f0a0385
+			public const int tv_capcity = 2131362693;
+			
+			// aapt resource value: 0x7f0a0386
+			public const int tv_cardTitle = 2131362694;
+			
+			// aapt resource value: 0x7f0a0387
+			public const int tv_cardValid = 2131362695;
+			
+			// aapt resource value: 0x7f0a0388
+			public const int tv_card_day = 2131362696;
+			
+			// aapt resource value: 0x7f0a0389
+			public const int tv_card_ex = 2131362697;
+			
+			// aapt resource value: 0x7f0a038a
+			public const int tv_load_footer = 2131362698;
+			
+			// aapt resource value: 0x7f0a038b
+			public const int tv_memberCard_buy = 2131362699;
+			
+			// aapt resource value: 0x7f0a038c
+			public const int tv_price = 2131362700;
+			
+			// aapt resource value: 0x7f0a038d
+			public const int tv_size_title = 2131362701;
+			
+			// aapt resource value: 0x7f0a038e
+			public const int tv_title = 2131362702;
+			
+			// aapt resource value: 0x7f0a038f
+			public const int txtBName = 2131362703;
+			
+			// aapt resource value: 0x7f0a0390
+			public const int txtCapacity = 2131362704;
+			
+			// aapt resource value: 0x7f0a0391
+			public const int txtDesc = 2131362705;
+			
+			// aapt resource value: 0x7f0a0392
+			public const int txtDistance = 2131362706;
+			
+			// aapt resource value: 0x7f0a0393
+			public const int txtName = 2131362707;
+			
+			// aapt resource value: 0x7f0a0394
+			public const int txtOldPrice = 2131362708;
+			
+			// aapt resource value: 0x7f0a0395
+			public const int txtPrice = 2131362709;
+			
+			// aapt resource value: 0x7f0a0396
+			public const int txtRoomAddress = 2131362710;
+			
+			// aapt resource value: 0x7f0a0397
+			public const int txtRoomCapacity = 2131362711;
+			
+			// aapt resource value: 0x7f0a0398
+			public const int txtRoomName = 2131362712;
+			
+			// aapt resource value: 0x7f0a0399
+			public const int txtRoomNo = 2131362713;
+			
+			// aapt resource value: 0x7f0a039a
+			public const int txtState = 2131362714;
+			
+			// aapt resource value: 0x7f0a039b
+			public const int txtSubName = 2131362715;
+			
+			// aapt resource value: 0x7f0a039c
+			public const int txtThPrice = 2131362716;
+			
+			// aapt resource value: 0x7f0a039d
+			public const int txt_PhoneNum = 2131362717;
+			
+			// aapt resource value: 0x7f0a039e
+			public const int txt_SearchStr = 2131362718;
+			
+			// aapt resource value: 0x7f0a039f
+			public const int txt_back = 2131362719;
+			
+			// aapt resource value: 0x7f0a03a0
+			public const int txt_balance = 2131362720;
+			
+			// aapt resource value: 0x7f0a03a1
+			public const int txt_cost = 2131362721;
+			
+			// aapt resource value: 0x7f0a03a2
+			public const int txt_discount = 2131362722;
+			
+			// aapt resource value: 0x7f0a03a3
+			public const int txt_hit_message = 2131362723;
+			
+			// aapt resource value: 0x7f0a03a4
+			public const int txt_kz_balance = 2131362724;
+			
+			// aapt resource value: 0x7f0a03a5
+			public const int txt_kz_pay_title = 2131362725;
+			
+			// aapt resource value: 0x7f0a03a6
+			public const int txt_no = 2131362726;
+			
+			// aapt resource value: 0x7f0a03a7
+			public const int txt_pay = 2131362727;
+			
+			// aapt resource value: 0x7f0a03a8
+			public const int txt_price = 2131362728;
+			
+			// aapt resource value: 0x7f0a03a9
+			public const int txt_room = 2131362729;
+			
+			// aapt resource value: 0x7f0a03aa
+			public const int txt_search_history = 2131362730;
+			
+			// aapt resource value: 0x7f0a03ab
+			public const int txt_status = 2131362731;
+			
+			// aapt resource value: 0x7f0a03ac
+			public const int txt_time = 2131362732;
+			
+			// aapt resource value: 0x7f0a03ad
+			public const int txt_title = 2131362733;
+			
+			// aapt resource value: 0x7f0a03ae
+			public const int txt_type = 2131362734;
+			
+			// aapt resource value: 0x7f0a03af
+			public const int type = 2131362735;
+			
+			// aapt resource value: 0x7f0a03b0
+			public const int userInfo = 2131362736;
+			
+			// aapt resource value: 0x7f0a03b1
+			public const int user_info_area = 2131362737;
+			
+			// aapt resource value: 0x7f0a03b2
+			public const int usernone_area = 2131362738;
+			
+			// aapt resource value: 0x7f0a03b3
+			public const int userphone = 2131362739;
+			
+			// aapt resource value: 0x7f0a03b4
+			public const int v_top_bar = 2131362740;
+			
+			// aapt resource value: 0x7f0a03b5
+			public const int verifycode_text = 2131362741;
+			
+			// aapt resource value: 0x7f0a03b6
+			public const int viewName = 2131362742;
+			
+			// aapt resource value: 0x7f0a03b7
+			public const int viewPager = 2131362743;
+			
+			// aapt resource value: 0x7f0a03b8
+			public const int view_info = 2131362744;
+			
+			// aapt resource value: 0x7f0a03b9
+			public const int view_one = 2131362745;
+			
+			// aapt resource value: 0x7f0a03ba
+			public const int view_ripplelayout = 2131362746;
+			
+			// aapt resource value: 0x7f0a03bb
+			public const int view_two = 2131362747;
+			
+			// aapt resource value: 0x7f0a03bc
+			public const int vscrollview = 2131362748;
+			
+			// aapt resource value: 0x7f0a03bd
+			public const int weLoadErrorLayout = 2131362749;
+			
+			// aapt resource value: 0x7f0a03be
+			public const int webView = 2131362750;
+			
+			// aapt resource value: 0x7f0a03bf
+			public const int web_close = 2131362751;
+			
+			// aapt resource value: 0x7f0a03c0
+			public const int web_shop_back = 2131362752;
+			
+			// aapt resource value: 0x7f0a03c1
+			public const int web_shop_webview = 2131362753;
+			
+			// aapt resource value: 0x7f0a03c2
+			public const int web_title = 2131362754;
+			
+			// aapt resource value: 0x7f0a03c3
+			public const int webview = 2131362755;
+			
+			// aapt resource value: 0x7f0a03c4
+			public const int weixinLayout = 2131362756;
+			
+			// aapt resource value: 0x7f0a03c5
+			public const int weixin_pay_view = 2131362757;
+			
+			// aapt resource value: 0x7f0a03c6
+			public const int wl_count = 2131362758;
+			
+			// aapt resource value: 0x7f0a03c7
+			public const int wl_date = 2131362759;
+			
+			// aapt resource value: 0x7f0a03c8
+			public const int wl_days = 2131362760;
+			
+			// aapt resource value: 0x7f0a03c9
+			public const int wl_selecte_date = 2131362761;
+			
+			// aapt resource value: 0x7f0a03ca
+			public const int wl_title = 2131362762;
+			
+			// aapt resource value: 0x7f0a03cb
+			public const int workDateAddressLayout = 2131362763;
+			
+			// aapt resource value: 0x7f0a03cc
+			public const int wrap_left_content = 2131362764;
+			
+			// aapt resource value: 0x7f0a03cd
+			public const int wrap_right = 2131362765;
+			
+			// aapt resource value: 0x7f0a03ce
+			public const int yonghuxieyiBtn = 2131362766;
+			
+			// aapt resource value: 0x7f0a03cf
+			public const int z_zhiwei = 2131362767;
+			
+			// aapt resource value: 0x7f0a03d0
+			public const int zfb_pay_view = 2131362768;
+			
+			// aapt resource value: 0x7f0a03d1
+			public const int zhifubaoItem = 2131362769;
+			
+			// aapt resource value: 0x7f0a03d2
+			public const int zhifubaoWebItem = 2131362770;
+			
+			// aapt resource value: 0x7f0a03d3
+			public const int daysScroll = 2131362771;
+			
+			// aapt resource value: 0x7f0a03d4
+			public const int daysWidget = 2131362772;
+			
+			// aapt resource value: 0x7f0a03d5
+			public const int txtTime = 2131362773;
+			
+			// aapt resource value: 0x7f0a03d6
+			public const int txtVersion = 2131362774;
+			
 			static Id()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -2308,6 +4297,300 @@ namespace Belritec.Client.NordaNex.UI
 			// aapt resource value: 0x7f030056
 			public const int WorkOrderInfo = 2130903126;
 			
+			// aapt resource value: 0x7f030057
+			public const int AjaxProgrssBar = 2130903127;
+			
+			// aapt resource value: 0x7f030058
+			public const int AlertConfirmDialog = 2130903128;
+			
+			// aapt resource value: 0x7f030059
+			public const int CallHistoryDetail = 2130903129;
+			
+			// aapt resource value: 0x7f03005a
+			public const int CallHistoryMemeber_Item = 2130903130;
+			
+			// aapt resource value: 0x7f03005b
+			public const int CallHistory_Item = 2130903131;
+			
+			// aapt resource value: 0x7f03005c
+			public const int CallService = 2130903132;
+			
+			// aapt resource value: 0x7f03005d
+			public const int CommonAlertDialog = 2130903133;
+			
+			// aapt resource value: 0x7f03005e
+			public const int CommonConfirmDialog = 2130903134;
+			
+			// aapt resource value: 0x7f03005f
+			public const int CommonInputDialog = 2130903135;
+			
+			// aapt resource value: 0x7f030060
+			public const int CommonOrderListView = 2130903136;
+			
+			// aapt resource value: 0x7f030061
+			public const int CommonOrderWeb = 2130903137;
+			
+			// aapt resource value: 0x7f030062
+			public const int CommonRoomListActivity = 2130903138;
+			
+			// aapt resource value: 0x7f030063
+			public const int CommonSelectDialog = 2130903139;
+			
+			// aapt resource value: 0x7f030064
+			public const int CompanyMessageCell = 2130903140;
+			
+			// aapt resource value: 0x7f030065
+			public const int ContactSelect = 2130903141;
+			
+			// aapt resource value: 0x7f030066
+			public const int FeedbackView = 2130903142;
+			
+			// aapt resource value: 0x7f030067
+			public const int FilterBusinessLayout = 2130903143;
+			
+			// aapt resource value: 0x7f030068
+			public const int FilterLayout = 2130903144;
+			
+			// aapt resource value: 0x7f030069
+			public const int H_ActivateActivity = 2130903145;
+			
+			// aapt resource value: 0x7f03006a
+			public const int H_SupplyWebActivity = 2130903146;
+			
+			// aapt resource value: 0x7f03006b
+			public const int LVFootLoading = 2130903147;
+			
+			// aapt resource value: 0x7f03006c
+			public const int ListViewFooter = 2130903148;
+			
+			// aapt resource value: 0x7f03006d
+			public const int ListViewLoading = 2130903149;
+			
+			// aapt resource value: 0x7f03006e
+			public const int LoadItem = 2130903150;
+			
+			// aapt resource value: 0x7f03006f
+			public const int LockInfo = 2130903151;
+			
+			// aapt resource value: 0x7f030070
+			public const int LockStatus = 2130903152;
+			
+			// aapt resource value: 0x7f030071
+			public const int Log = 2130903153;
+			
+			// aapt resource value: 0x7f030072
+			public const int MainLoading = 2130903154;
+			
+			// aapt resource value: 0x7f030073
+			public const int MainPage = 2130903155;
+			
+			// aapt resource value: 0x7f030074
+			public const int MainView = 2130903156;
+			
+			// aapt resource value: 0x7f030075
+			public const int Main_TopUpHeader = 2130903157;
+			
+			// aapt resource value: 0x7f030076
+			public const int MapBuildingMarker = 2130903158;
+			
+			// aapt resource value: 0x7f030077
+			public const int MeetingCalling = 2130903159;
+			
+			// aapt resource value: 0x7f030078
+			public const int MemberContactSelectLayout = 2130903160;
+			
+			// aapt resource value: 0x7f030079
+			public const int MemberListItem = 2130903161;
+			
+			// aapt resource value: 0x7f03007a
+			public const int MessageWeb = 2130903162;
+			
+			// aapt resource value: 0x7f03007b
+			public const int Myself = 2130903163;
+			
+			// aapt resource value: 0x7f03007c
+			public const int Order = 2130903164;
+			
+			// aapt resource value: 0x7f03007d
+			public const int OrderInfoView = 2130903165;
+			
+			// aapt resource value: 0x7f03007e
+			public const int OrderPay = 2130903166;
+			
+			// aapt resource value: 0x7f03007f
+			public const int OrdersLayout = 2130903167;
+			
+			// aapt resource value: 0x7f030080
+			public const int Orders_ItemView = 2130903168;
+			
+			// aapt resource value: 0x7f030081
+			public const int PaySuccessLayout = 2130903169;
+			
+			// aapt resource value: 0x7f030082
+			public const int QCodeDialog = 2130903170;
+			
+			// aapt resource value: 0x7f030083
+			public const int RechargeOnlineLayout = 2130903171;
+			
+			// aapt resource value: 0x7f030084
+			public const int RecyclerViewFooter = 2130903172;
+			
+			// aapt resource value: 0x7f030085
+			public const int RefundmentInfoView = 2130903173;
+			
+			// aapt resource value: 0x7f030086
+			public const int SRCPayDetailDialog = 2130903174;
+			
+			// aapt resource value: 0x7f030087
+			public const int SearchHistoryItem = 2130903175;
+			
+			// aapt resource value: 0x7f030088
+			public const int SearchText = 2130903176;
+			
+			// aapt resource value: 0x7f030089
+			public const int SelectCountDialog = 2130903177;
+			
+			// aapt resource value: 0x7f03008a
+			public const int SelectDateDialog = 2130903178;
+			
+			// aapt resource value: 0x7f03008b
+			public const int SelectDateItem = 2130903179;
+			
+			// aapt resource value: 0x7f03008c
+			public const int SelectPayDialog = 2130903180;
+			
+			// aapt resource value: 0x7f03008d
+			public const int SelectSDateDialog = 2130903181;
+			
+			// aapt resource value: 0x7f03008e
+			public const int ServiceTerms = 2130903182;
+			
+			// aapt resource value: 0x7f03008f
+			public const int ShopWebActivity = 2130903183;
+			
+			// aapt resource value: 0x7f030090
+			public const int Shop_Item = 2130903184;
+			
+			// aapt resource value: 0x7f030091
+			public const int Shop_List = 2130903185;
+			
+			// aapt resource value: 0x7f030092
+			public const int SpaceIndex = 2130903186;
+			
+			// aapt resource value: 0x7f030093
+			public const int TopicsMessageCell = 2130903187;
+			
+			// aapt resource value: 0x7f030094
+			public const int W_OrderDetail = 2130903188;
+			
+			// aapt resource value: 0x7f030095
+			public const int WebInApp = 2130903189;
+			
+			// aapt resource value: 0x7f030096
+			public const int WebView = 2130903190;
+			
+			// aapt resource value: 0x7f030097
+			public const int WorkDateView = 2130903191;
+			
+			// aapt resource value: 0x7f030098
+			public const int activity_addmember = 2130903192;
+			
+			// aapt resource value: 0x7f030099
+			public const int activity_index_noinfo_panel = 2130903193;
+			
+			// aapt resource value: 0x7f03009a
+			public const int activity_meetingroom = 2130903194;
+			
+			// aapt resource value: 0x7f03009b
+			public const int activity_meetingroom_detail = 2130903195;
+			
+			// aapt resource value: 0x7f03009c
+			public const int activity_member = 2130903196;
+			
+			// aapt resource value: 0x7f03009d
+			public const int activity_member_center = 2130903197;
+			
+			// aapt resource value: 0x7f03009e
+			public const int activity_navigation = 2130903198;
+			
+			// aapt resource value: 0x7f03009f
+			public const int activity_shoporder_detail = 2130903199;
+			
+			// aapt resource value: 0x7f0300a0
+			public const int activity_shoporder_order = 2130903200;
+			
+			// aapt resource value: 0x7f0300a1
+			public const int callingLayout = 2130903201;
+			
+			// aapt resource value: 0x7f0300a2
+			public const int cell_loadmore = 2130903202;
+			
+			// aapt resource value: 0x7f0300a3
+			public const int first_start_layout = 2130903203;
+			
+			// aapt resource value: 0x7f0300a4
+			public const int index_enter = 2130903204;
+			
+			// aapt resource value: 0x7f0300a5
+			public const int index_topics_loading = 2130903205;
+			
+			// aapt resource value: 0x7f0300a6
+			public const int index_topics_type1 = 2130903206;
+			
+			// aapt resource value: 0x7f0300a7
+			public const int index_topics_type2 = 2130903207;
+			
+			// aapt resource value: 0x7f0300a8
+			public const int item_calendar = 2130903208;
+			
+			// aapt resource value: 0x7f0300a9
+			public const int item_history = 2130903209;
+			
+			// aapt resource value: 0x7f0300aa
+			public const int item_meetingroom_list = 2130903210;
+			
+			// aapt resource value: 0x7f0300ab
+			public const int item_phone = 2130903211;
+			
+			// aapt resource value: 0x7f0300ac
+			public const int load_footer = 2130903212;
+			
+			// aapt resource value: 0x7f0300ad
+			public const int loginOK = 2130903213;
+			
+			// aapt resource value: 0x7f0300ae
+			public const int map_marker_cell = 2130903214;
+			
+			// aapt resource value: 0x7f0300af
+			public const int marker_cluster = 2130903215;
+			
+			// aapt resource value: 0x7f0300b0
+			public const int messageListlayout = 2130903216;
+			
+			// aapt resource value: 0x7f0300b1
+			public const int orderinfoLayout = 2130903217;
+			
+			// aapt resource value: 0x7f0300b2
+			public const int product_list_item = 2130903218;
+			
+			// aapt resource value: 0x7f0300b3
+			public const int product_list_item_head = 2130903219;
+			
+			// aapt resource value: 0x7f0300b4
+			public const int rechargeActivity = 2130903220;
+			
+			// aapt resource value: 0x7f0300b5
+			public const int view_infopanel = 2130903221;
+			
+			// aapt resource value: 0x7f0300b6
+			public const int view_play = 2130903222;
+			
+			// aapt resource value: 0x7f0300b7
+			public const int worklistitem = 2130903223;
+			
+			// aapt resource value: 0x7f0300b8
+			public const int AboutUs = 2130903224;
+			
 			static Layout()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -2438,6 +4721,168 @@ namespace Belritec.Client.NordaNex.UI
 			// aapt resource value: 0x7f080008
 			public const int version = 2131230728;
 			
+			// aapt resource value: 0x7f080027
+			public const int CommonErrorString = 2131230759;
+			
+			// aapt resource value: 0x7f080028
+			public const int LoadErrorMessage = 2131230760;
+			
+			// aapt resource value: 0x7f080029
+			public const int MSG_LOADING_TIMEOUT_MSG = 2131230761;
+			
+			// aapt resource value: 0x7f08002a
+			public const int MSG_NO_NETWORK = 2131230762;
+			
+			// aapt resource value: 0x7f08002b
+			public const int NetError = 2131230763;
+			
+			// aapt resource value: 0x7f08002c
+			public const int NetworkErrorMessage = 2131230764;
+			
+			// aapt resource value: 0x7f08002d
+			public const int NetworkExceptionMessage = 2131230765;
+			
+			// aapt resource value: 0x7f08002e
+			public const int RechargeNotNetMessage = 2131230766;
+			
+			// aapt resource value: 0x7f08002f
+			public const int Request_NetWork_Fail = 2131230767;
+			
+			// aapt resource value: 0x7f080030
+			public const int TimeoutExceptionMessage = 2131230768;
+			
+			// aapt resource value: 0x7f080031
+			public const int TimeoutMessage = 2131230769;
+			
+			// aapt resource value: 0x7f080032
+			public const int about_app_name = 2131230770;
+			
+			// aapt resource value: 0x7f080033
+			public const int belritec_client_timeout = 2131230771;
+			
+			// aapt resource value: 0x7f080034
+			public const int comLockNotAvailable = 2131230772;
+			
+			// aapt resource value: 0x7f080035
+			public const int company_phone = 2131230773;
+			
+			// aapt resource value: 0x7f080036
+			public const int connect_timeout = 2131230774;
+			
+			// aapt resource value: 0x7f080037
+			public const int connect_wifi_message = 2131230775;
+			
+			// aapt resource value: 0x7f080038
+			public const int errNetwork = 2131230776;
+			
+			// aapt resource value: 0x7f080039
+			public const int errTimeout = 2131230777;
+			
+			// aapt resource value: 0x7f08003a
+			public const int error_message_noconnection = 2131230778;
+			
+			// aapt resource value: 0x7f08003b
+			public const int error_message_timeouterror = 2131230779;
+			
+			// aapt resource value: 0x7f08003c
+			public const int error_noconnect = 2131230780;
+			
+			// aapt resource value: 0x7f08003d
+			public const int error_timeout = 2131230781;
+			
+			// aapt resource value: 0x7f08003e
+			public const int general_operationtimeout = 2131230782;
+			
+			// aapt resource value: 0x7f08003f
+			public const int global_网络连接错误 = 2131230783;
+			
+			// aapt resource value: 0x7f080040
+			public const int invalid_phone = 2131230784;
+			
+			// aapt resource value: 0x7f080041
+			public const int invalid_vcode = 2131230785;
+			
+			// aapt resource value: 0x7f080042
+			public const int m_m_menu_no_network = 2131230786;
+			
+			// aapt resource value: 0x7f080043
+			public const int m_net_error = 2131230787;
+			
+			// aapt resource value: 0x7f080044
+			public const int message_network_unconnected = 2131230788;
+			
+			// aapt resource value: 0x7f080045
+			public const int myspace_net_error = 2131230789;
+			
+			// aapt resource value: 0x7f080046
+			public const int net_connection_error = 2131230790;
+			
+			// aapt resource value: 0x7f080047
+			public const int networkNotAvailable = 2131230791;
+			
+			// aapt resource value: 0x7f080048
+			public const int network_connect_error = 2131230792;
+			
+			// aapt resource value: 0x7f080049
+			public const int network_disconnected = 2131230793;
+			
+			// aapt resource value: 0x7f08004a
+			public const int network_error = 2131230794;
+			
+			// aapt resource value: 0x7f08004b
+			public const int network_invalid = 2131230795;
+			
+			// aapt resource value: 0x7f08004c
+			public const int network_not_available = 2131230796;
+			
+			// aapt resource value: 0x7f08004d
+			public const int network_not_reachable = 2131230797;
+			
+			// aapt resource value: 0x7f08004e
+			public const int network_retry = 2131230798;
+			
+			// aapt resource value: 0x7f08004f
+			public const int network_timeout = 2131230799;
+			
+			// aapt resource value: 0x7f080050
+			public const int network_unavailable = 2131230800;
+			
+			// aapt resource value: 0x7f080051
+			public const int network_unreachable = 2131230801;
+			
+			// aapt resource value: 0x7f080052
+			public const int networkerror = 2131230802;
+			
+			// aapt resource value: 0x7f080053
+			public const int networt_time_out = 2131230803;
+			
+			// aapt resource value: 0x7f080054
+			public const int no_network = 2131230804;
+			
+			// aapt resource value: 0x7f080055
+			public const int no_network_msg = 2131230805;
+			
+			// aapt resource value: 0x7f080056
+			public const int nostable_signal = 2131230806;
+			
+			// aapt resource value: 0x7f080057
+			public const int please_check_network = 2131230807;
+			
+			// aapt resource value: 0x7f080058
+			public const int requestTimeout = 2131230808;
+			
+			// aapt resource value: 0x7f080059
+			public const int request_timeout = 2131230809;
+			
+			// aapt resource value: 0x7f08005a
+			public const int serviceTel = 2131230810;
+			
+			// aapt resource value: 0x7f08005b
+			public const int telephone_number = 2131230811;
+			
+			// aapt resource value: 0x7f08005c
+			public const int timeout = 2131230812;
+			
 			static String()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -2516,6 +4961,9 @@ namespace Belritec.Client.NordaNex.UI
 			
 			// aapt resource value: 0x7f060011
 			public const int weekHead = 2131099665;
+			
+			// aapt resource value: 0x7f060016
+			public const int full_dialog = 2131099670;
 			
 			static Style()
 			{

@@ -17,8 +17,8 @@ using IM.Delight.Android.Webview;
 using Java.Lang;
 using Math = System.Math;
 using ValueType = System.ValueType;
+using String = System.String;
 using Belritec.Client.Connector.ClientObjects;
-using Belritec.Client.ModelMapping;
 
 namespace Belritec.Client.NordaNex.UI
 {
