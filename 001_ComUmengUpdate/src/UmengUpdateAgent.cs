@@ -88,7 +88,37 @@ namespace Com.Umeng.Update {
 
 		static IntPtr id_setDialogListener_Lcom_umeng_update_UmengDialogButtonListener_;
 
+		// Metadata.xml XPath method reference: path="/package[@name='com.umeng.update']/class[@name='UmengUpdateAgent']/method[@name='setDialogListener' and count(parameter)=1]"
+		[Register ("setDialogListener", "(Lcom/umeng/update/UmengDialogButtonListener;)V", "")]
+		public static unsafe void SetDialogListener (global::Com.Umeng.Update.IUmengDialogButtonListener p0)
+		{
+			if (id_setDialogListener_Lcom_umeng_update_UmengDialogButtonListener_ == IntPtr.Zero)
+				id_setDialogListener_Lcom_umeng_update_UmengDialogButtonListener_ = JNIEnv.GetStaticMethodID (class_ref, "setDialogListener", "(Lcom/umeng/update/UmengDialogButtonListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_setDialogListener_Lcom_umeng_update_UmengDialogButtonListener_, __args);
+			} finally {
+			}
+		}
+
+
 		static IntPtr id_setDownloadListener_Lcom_umeng_update_UmengDownloadListener_;
+
+		// Metadata.xml XPath method reference: path="/package[@name='com.umeng.update']/class[@name='UmengUpdateAgent']/method[@name='setDownloadListener' and count(parameter)=1]"
+		[Register ("setDownloadListener", "(Lcom/umeng/update/UmengDownloadListener;)V", "")]
+		public static unsafe void SetDownloadListener (global::Com.Umeng.Update.IUmengDownloadListener p0)
+		{
+			if (id_setDownloadListener_Lcom_umeng_update_UmengDownloadListener_ == IntPtr.Zero)
+				id_setDownloadListener_Lcom_umeng_update_UmengDownloadListener_ = JNIEnv.GetStaticMethodID (class_ref, "setDownloadListener", "(Lcom/umeng/update/UmengDownloadListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_setDownloadListener_Lcom_umeng_update_UmengDownloadListener_, __args);
+			} finally {
+			}
+		}
+
 
 		static IntPtr id_setRichNotification_Z;
 
@@ -107,6 +137,21 @@ namespace Com.Umeng.Update {
 		static IntPtr id_startInstall_Landroid_content_Context_Ljava_io_File_;
 
 		static IntPtr id_update_Landroid_content_Context_;
+
+		// Metadata.xml XPath method reference: path="/package[@name='com.umeng.update']/class[@name='UmengUpdateAgent']/method[@name='update' and count(parameter)=1]"
+		[Register ("update", "(Landroid/content/Context;)V", "")]
+		public static unsafe void Update (global::Android.Content.Context p0)
+		{
+			if (id_update_Landroid_content_Context_ == IntPtr.Zero)
+				id_update_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "update", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_update_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
 
 		static IntPtr id_update_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_;
 

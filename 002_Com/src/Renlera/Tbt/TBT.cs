@@ -695,6 +695,25 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_IOParam_III;
+		[Register ("IOParam", "(III)I", "GetIOParam_IIIHandler")]
+		public virtual unsafe int IOParam (int p0, int p1, int p2)
+		{
+			if (id_IOParam_III == IntPtr.Zero)
+				id_IOParam_III = JNIEnv.GetMethodID (class_ref, "IOParam", "(III)I");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_IOParam_III, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "IOParam", "(III)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_closeCamera;
 #pragma warning disable 0169
 		static Delegate GetCloseCameraHandler ()
@@ -835,6 +854,24 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_createTmcBar_II;
+		[Register ("createTmcBar", "(II)[Lcom/renlera/tbt/TmcBarItem;", "GetCreateTmcBar_IIHandler")]
+		public virtual unsafe global::Com.Renlera.Tbt.TmcBarItem[] CreateTmcBar (int p0, int p1)
+		{
+			if (id_createTmcBar_II == IntPtr.Zero)
+				id_createTmcBar_II = JNIEnv.GetMethodID (class_ref, "createTmcBar", "(II)[Lcom/renlera/tbt/TmcBarItem;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return (global::Com.Renlera.Tbt.TmcBarItem[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createTmcBar_II, __args), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Renlera.Tbt.TmcBarItem));
+				else
+					return (global::Com.Renlera.Tbt.TmcBarItem[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createTmcBar", "(II)[Lcom/renlera/tbt/TmcBarItem;"), __args), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Renlera.Tbt.TmcBarItem));
+			} finally {
+			}
+		}
+
 		static Delegate cb_destroy;
 #pragma warning disable 0169
 		static Delegate GetDestroyHandler ()
@@ -912,6 +949,23 @@ namespace Com.Renlera.Tbt {
 			return JNIEnv.NewArray (__this.GetAllCameraEx (p0));
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getAllCameraEx_I;
+		[Register ("getAllCameraEx", "(I)[Lcom/renlera/tbt/Camera;", "GetGetAllCameraEx_IHandler")]
+		public virtual unsafe global::Com.Renlera.Tbt.Camera[] GetAllCameraEx (int p0)
+		{
+			if (id_getAllCameraEx_I == IntPtr.Zero)
+				id_getAllCameraEx_I = JNIEnv.GetMethodID (class_ref, "getAllCameraEx", "(I)[Lcom/renlera/tbt/Camera;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return (global::Com.Renlera.Tbt.Camera[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getAllCameraEx_I, __args), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Renlera.Tbt.Camera));
+				else
+					return (global::Com.Renlera.Tbt.Camera[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAllCameraEx", "(I)[Lcom/renlera/tbt/Camera;"), __args), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Renlera.Tbt.Camera));
+			} finally {
+			}
+		}
 
 		static Delegate cb_getAllRouteID;
 #pragma warning disable 0169
@@ -991,6 +1045,23 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getGroupSegmentListEx_I;
+		[Register ("getGroupSegmentListEx", "(I)[Lcom/renlera/tbt/GroupSegment;", "GetGetGroupSegmentListEx_IHandler")]
+		public virtual unsafe global::Com.Renlera.Tbt.GroupSegment[] GetGroupSegmentListEx (int p0)
+		{
+			if (id_getGroupSegmentListEx_I == IntPtr.Zero)
+				id_getGroupSegmentListEx_I = JNIEnv.GetMethodID (class_ref, "getGroupSegmentListEx", "(I)[Lcom/renlera/tbt/GroupSegment;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return (global::Com.Renlera.Tbt.GroupSegment[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getGroupSegmentListEx_I, __args), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Renlera.Tbt.GroupSegment));
+				else
+					return (global::Com.Renlera.Tbt.GroupSegment[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getGroupSegmentListEx", "(I)[Lcom/renlera/tbt/GroupSegment;"), __args), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Renlera.Tbt.GroupSegment));
+			} finally {
+			}
+		}
+
 		static Delegate cb_getJamInfoList;
 #pragma warning disable 0169
 		static Delegate GetGetJamInfoListHandler ()
@@ -1038,6 +1109,24 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getLinkCityCode_II;
+		[Register ("getLinkCityCode", "(II)I", "GetGetLinkCityCode_IIHandler")]
+		public virtual unsafe int GetLinkCityCode (int p0, int p1)
+		{
+			if (id_getLinkCityCode_II == IntPtr.Zero)
+				id_getLinkCityCode_II = JNIEnv.GetMethodID (class_ref, "getLinkCityCode", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkCityCode_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkCityCode", "(II)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getLinkCityCodeEx_III;
 #pragma warning disable 0169
 		static Delegate GetGetLinkCityCodeEx_IIIHandler ()
@@ -1053,6 +1142,25 @@ namespace Com.Renlera.Tbt {
 			return __this.GetLinkCityCodeEx (p0, p1, p2);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getLinkCityCodeEx_III;
+		[Register ("getLinkCityCodeEx", "(III)I", "GetGetLinkCityCodeEx_IIIHandler")]
+		public virtual unsafe int GetLinkCityCodeEx (int p0, int p1, int p2)
+		{
+			if (id_getLinkCityCodeEx_III == IntPtr.Zero)
+				id_getLinkCityCodeEx_III = JNIEnv.GetMethodID (class_ref, "getLinkCityCodeEx", "(III)I");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkCityCodeEx_III, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkCityCodeEx", "(III)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getLinkCoor_II;
 #pragma warning disable 0169
@@ -1070,6 +1178,24 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getLinkCoor_II;
+		[Register ("getLinkCoor", "(II)[D", "GetGetLinkCoor_IIHandler")]
+		public virtual unsafe double[] GetLinkCoor (int p0, int p1)
+		{
+			if (id_getLinkCoor_II == IntPtr.Zero)
+				id_getLinkCoor_II = JNIEnv.GetMethodID (class_ref, "getLinkCoor", "(II)[D");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return (double[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getLinkCoor_II, __args), JniHandleOwnership.TransferLocalRef, typeof (double));
+				else
+					return (double[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkCoor", "(II)[D"), __args), JniHandleOwnership.TransferLocalRef, typeof (double));
+			} finally {
+			}
+		}
+
 		static Delegate cb_getLinkCoorEx_III;
 #pragma warning disable 0169
 		static Delegate GetGetLinkCoorEx_IIIHandler ()
@@ -1085,6 +1211,25 @@ namespace Com.Renlera.Tbt {
 			return JNIEnv.NewArray (__this.GetLinkCoorEx (p0, p1, p2));
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getLinkCoorEx_III;
+		[Register ("getLinkCoorEx", "(III)[D", "GetGetLinkCoorEx_IIIHandler")]
+		public virtual unsafe double[] GetLinkCoorEx (int p0, int p1, int p2)
+		{
+			if (id_getLinkCoorEx_III == IntPtr.Zero)
+				id_getLinkCoorEx_III = JNIEnv.GetMethodID (class_ref, "getLinkCoorEx", "(III)[D");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return (double[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getLinkCoorEx_III, __args), JniHandleOwnership.TransferLocalRef, typeof (double));
+				else
+					return (double[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkCoorEx", "(III)[D"), __args), JniHandleOwnership.TransferLocalRef, typeof (double));
+			} finally {
+			}
+		}
 
 		static Delegate cb_getLinkFormWay_II;
 #pragma warning disable 0169
@@ -1102,6 +1247,24 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getLinkFormWay_II;
+		[Register ("getLinkFormWay", "(II)I", "GetGetLinkFormWay_IIHandler")]
+		public virtual unsafe int GetLinkFormWay (int p0, int p1)
+		{
+			if (id_getLinkFormWay_II == IntPtr.Zero)
+				id_getLinkFormWay_II = JNIEnv.GetMethodID (class_ref, "getLinkFormWay", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkFormWay_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkFormWay", "(II)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getLinkFormWayEx_III;
 #pragma warning disable 0169
 		static Delegate GetGetLinkFormWayEx_IIIHandler ()
@@ -1117,6 +1280,25 @@ namespace Com.Renlera.Tbt {
 			return __this.GetLinkFormWayEx (p0, p1, p2);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getLinkFormWayEx_III;
+		[Register ("getLinkFormWayEx", "(III)I", "GetGetLinkFormWayEx_IIIHandler")]
+		public virtual unsafe int GetLinkFormWayEx (int p0, int p1, int p2)
+		{
+			if (id_getLinkFormWayEx_III == IntPtr.Zero)
+				id_getLinkFormWayEx_III = JNIEnv.GetMethodID (class_ref, "getLinkFormWayEx", "(III)I");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkFormWayEx_III, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkFormWayEx", "(III)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getLinkIOFlag_II;
 #pragma warning disable 0169
@@ -1134,6 +1316,24 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getLinkIOFlag_II;
+		[Register ("getLinkIOFlag", "(II)I", "GetGetLinkIOFlag_IIHandler")]
+		public virtual unsafe int GetLinkIOFlag (int p0, int p1)
+		{
+			if (id_getLinkIOFlag_II == IntPtr.Zero)
+				id_getLinkIOFlag_II = JNIEnv.GetMethodID (class_ref, "getLinkIOFlag", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkIOFlag_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkIOFlag", "(II)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getLinkIOFlagEx_III;
 #pragma warning disable 0169
 		static Delegate GetGetLinkIOFlagEx_IIIHandler ()
@@ -1149,6 +1349,25 @@ namespace Com.Renlera.Tbt {
 			return __this.GetLinkIOFlagEx (p0, p1, p2);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getLinkIOFlagEx_III;
+		[Register ("getLinkIOFlagEx", "(III)I", "GetGetLinkIOFlagEx_IIIHandler")]
+		public virtual unsafe int GetLinkIOFlagEx (int p0, int p1, int p2)
+		{
+			if (id_getLinkIOFlagEx_III == IntPtr.Zero)
+				id_getLinkIOFlagEx_III = JNIEnv.GetMethodID (class_ref, "getLinkIOFlagEx", "(III)I");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkIOFlagEx_III, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkIOFlagEx", "(III)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getLinkIsBranched_II;
 #pragma warning disable 0169
@@ -1166,6 +1385,24 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getLinkIsBranched_II;
+		[Register ("getLinkIsBranched", "(II)I", "GetGetLinkIsBranched_IIHandler")]
+		public virtual unsafe int GetLinkIsBranched (int p0, int p1)
+		{
+			if (id_getLinkIsBranched_II == IntPtr.Zero)
+				id_getLinkIsBranched_II = JNIEnv.GetMethodID (class_ref, "getLinkIsBranched", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkIsBranched_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkIsBranched", "(II)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getLinkIsBranchedEx_III;
 #pragma warning disable 0169
 		static Delegate GetGetLinkIsBranchedEx_IIIHandler ()
@@ -1181,6 +1418,25 @@ namespace Com.Renlera.Tbt {
 			return __this.GetLinkIsBranchedEx (p0, p1, p2);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getLinkIsBranchedEx_III;
+		[Register ("getLinkIsBranchedEx", "(III)I", "GetGetLinkIsBranchedEx_IIIHandler")]
+		public virtual unsafe int GetLinkIsBranchedEx (int p0, int p1, int p2)
+		{
+			if (id_getLinkIsBranchedEx_III == IntPtr.Zero)
+				id_getLinkIsBranchedEx_III = JNIEnv.GetMethodID (class_ref, "getLinkIsBranchedEx", "(III)I");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkIsBranchedEx_III, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkIsBranchedEx", "(III)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getLinkLength_II;
 #pragma warning disable 0169
@@ -1198,6 +1454,24 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getLinkLength_II;
+		[Register ("getLinkLength", "(II)I", "GetGetLinkLength_IIHandler")]
+		public virtual unsafe int GetLinkLength (int p0, int p1)
+		{
+			if (id_getLinkLength_II == IntPtr.Zero)
+				id_getLinkLength_II = JNIEnv.GetMethodID (class_ref, "getLinkLength", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkLength_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkLength", "(II)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getLinkLengthEx_III;
 #pragma warning disable 0169
 		static Delegate GetGetLinkLengthEx_IIIHandler ()
@@ -1213,6 +1487,25 @@ namespace Com.Renlera.Tbt {
 			return __this.GetLinkLengthEx (p0, p1, p2);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getLinkLengthEx_III;
+		[Register ("getLinkLengthEx", "(III)I", "GetGetLinkLengthEx_IIIHandler")]
+		public virtual unsafe int GetLinkLengthEx (int p0, int p1, int p2)
+		{
+			if (id_getLinkLengthEx_III == IntPtr.Zero)
+				id_getLinkLengthEx_III = JNIEnv.GetMethodID (class_ref, "getLinkLengthEx", "(III)I");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkLengthEx_III, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkLengthEx", "(III)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getLinkOwnershipEx_III;
 #pragma warning disable 0169
@@ -1230,6 +1523,25 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getLinkOwnershipEx_III;
+		[Register ("getLinkOwnershipEx", "(III)I", "GetGetLinkOwnershipEx_IIIHandler")]
+		public virtual unsafe int GetLinkOwnershipEx (int p0, int p1, int p2)
+		{
+			if (id_getLinkOwnershipEx_III == IntPtr.Zero)
+				id_getLinkOwnershipEx_III = JNIEnv.GetMethodID (class_ref, "getLinkOwnershipEx", "(III)I");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkOwnershipEx_III, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkOwnershipEx", "(III)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getLinkRoadClass_II;
 #pragma warning disable 0169
 		static Delegate GetGetLinkRoadClass_IIHandler ()
@@ -1245,6 +1557,24 @@ namespace Com.Renlera.Tbt {
 			return __this.GetLinkRoadClass (p0, p1);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getLinkRoadClass_II;
+		[Register ("getLinkRoadClass", "(II)I", "GetGetLinkRoadClass_IIHandler")]
+		public virtual unsafe int GetLinkRoadClass (int p0, int p1)
+		{
+			if (id_getLinkRoadClass_II == IntPtr.Zero)
+				id_getLinkRoadClass_II = JNIEnv.GetMethodID (class_ref, "getLinkRoadClass", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkRoadClass_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkRoadClass", "(II)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getLinkRoadClassEx_III;
 #pragma warning disable 0169
@@ -1262,6 +1592,25 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getLinkRoadClassEx_III;
+		[Register ("getLinkRoadClassEx", "(III)I", "GetGetLinkRoadClassEx_IIIHandler")]
+		public virtual unsafe int GetLinkRoadClassEx (int p0, int p1, int p2)
+		{
+			if (id_getLinkRoadClassEx_III == IntPtr.Zero)
+				id_getLinkRoadClassEx_III = JNIEnv.GetMethodID (class_ref, "getLinkRoadClassEx", "(III)I");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkRoadClassEx_III, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkRoadClassEx", "(III)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getLinkRoadName_II;
 #pragma warning disable 0169
 		static Delegate GetGetLinkRoadName_IIHandler ()
@@ -1277,6 +1626,24 @@ namespace Com.Renlera.Tbt {
 			return JNIEnv.NewString (__this.GetLinkRoadName (p0, p1));
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getLinkRoadName_II;
+		[Register ("getLinkRoadName", "(II)Ljava/lang/String;", "GetGetLinkRoadName_IIHandler")]
+		public virtual unsafe string GetLinkRoadName (int p0, int p1)
+		{
+			if (id_getLinkRoadName_II == IntPtr.Zero)
+				id_getLinkRoadName_II = JNIEnv.GetMethodID (class_ref, "getLinkRoadName", "(II)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getLinkRoadName_II, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkRoadName", "(II)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getLinkRoadNameEx_III;
 #pragma warning disable 0169
@@ -1294,6 +1661,25 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getLinkRoadNameEx_III;
+		[Register ("getLinkRoadNameEx", "(III)Ljava/lang/String;", "GetGetLinkRoadNameEx_IIIHandler")]
+		public virtual unsafe string GetLinkRoadNameEx (int p0, int p1, int p2)
+		{
+			if (id_getLinkRoadNameEx_III == IntPtr.Zero)
+				id_getLinkRoadNameEx_III = JNIEnv.GetMethodID (class_ref, "getLinkRoadNameEx", "(III)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getLinkRoadNameEx_III, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkRoadNameEx", "(III)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getLinkTime_II;
 #pragma warning disable 0169
 		static Delegate GetGetLinkTime_IIHandler ()
@@ -1309,6 +1695,24 @@ namespace Com.Renlera.Tbt {
 			return __this.GetLinkTime (p0, p1);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getLinkTime_II;
+		[Register ("getLinkTime", "(II)I", "GetGetLinkTime_IIHandler")]
+		public virtual unsafe int GetLinkTime (int p0, int p1)
+		{
+			if (id_getLinkTime_II == IntPtr.Zero)
+				id_getLinkTime_II = JNIEnv.GetMethodID (class_ref, "getLinkTime", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkTime_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkTime", "(II)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getLinkTimeEx_III;
 #pragma warning disable 0169
@@ -1326,6 +1730,25 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getLinkTimeEx_III;
+		[Register ("getLinkTimeEx", "(III)I", "GetGetLinkTimeEx_IIIHandler")]
+		public virtual unsafe int GetLinkTimeEx (int p0, int p1, int p2)
+		{
+			if (id_getLinkTimeEx_III == IntPtr.Zero)
+				id_getLinkTimeEx_III = JNIEnv.GetMethodID (class_ref, "getLinkTimeEx", "(III)I");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkTimeEx_III, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkTimeEx", "(III)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getLinkTrafficStatus_II;
 #pragma warning disable 0169
 		static Delegate GetGetLinkTrafficStatus_IIHandler ()
@@ -1341,6 +1764,24 @@ namespace Com.Renlera.Tbt {
 			return JNIEnv.ToLocalJniHandle (__this.GetLinkTrafficStatus (p0, p1));
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getLinkTrafficStatus_II;
+		[Register ("getLinkTrafficStatus", "(II)Ljava/lang/Object;", "GetGetLinkTrafficStatus_IIHandler")]
+		public virtual unsafe global::Java.Lang.Object GetLinkTrafficStatus (int p0, int p1)
+		{
+			if (id_getLinkTrafficStatus_II == IntPtr.Zero)
+				id_getLinkTrafficStatus_II = JNIEnv.GetMethodID (class_ref, "getLinkTrafficStatus", "(II)Ljava/lang/Object;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getLinkTrafficStatus_II, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkTrafficStatus", "(II)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getLinkTrafficStatusEx_III;
 #pragma warning disable 0169
@@ -1358,6 +1799,25 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getLinkTrafficStatusEx_III;
+		[Register ("getLinkTrafficStatusEx", "(III)Ljava/lang/Object;", "GetGetLinkTrafficStatusEx_IIIHandler")]
+		public virtual unsafe global::Java.Lang.Object GetLinkTrafficStatusEx (int p0, int p1, int p2)
+		{
+			if (id_getLinkTrafficStatusEx_III == IntPtr.Zero)
+				id_getLinkTrafficStatusEx_III = JNIEnv.GetMethodID (class_ref, "getLinkTrafficStatusEx", "(III)Ljava/lang/Object;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getLinkTrafficStatusEx_III, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkTrafficStatusEx", "(III)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getLinkType_II;
 #pragma warning disable 0169
 		static Delegate GetGetLinkType_IIHandler ()
@@ -1373,6 +1833,24 @@ namespace Com.Renlera.Tbt {
 			return __this.GetLinkType (p0, p1);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getLinkType_II;
+		[Register ("getLinkType", "(II)I", "GetGetLinkType_IIHandler")]
+		public virtual unsafe int GetLinkType (int p0, int p1)
+		{
+			if (id_getLinkType_II == IntPtr.Zero)
+				id_getLinkType_II = JNIEnv.GetMethodID (class_ref, "getLinkType", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkType_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkType", "(II)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getLinkTypeEx_III;
 #pragma warning disable 0169
@@ -1390,6 +1868,25 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getLinkTypeEx_III;
+		[Register ("getLinkTypeEx", "(III)I", "GetGetLinkTypeEx_IIIHandler")]
+		public virtual unsafe int GetLinkTypeEx (int p0, int p1, int p2)
+		{
+			if (id_getLinkTypeEx_III == IntPtr.Zero)
+				id_getLinkTypeEx_III = JNIEnv.GetMethodID (class_ref, "getLinkTypeEx", "(III)I");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkTypeEx_III, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkTypeEx", "(III)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getManeuverIcon_IIIIIII;
 #pragma warning disable 0169
 		static Delegate GetGetManeuverIcon_IIIIIIIHandler ()
@@ -1405,6 +1902,29 @@ namespace Com.Renlera.Tbt {
 			return JNIEnv.NewArray (__this.GetManeuverIcon (p0, p1, p2, p3, p4, p5, p6));
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getManeuverIcon_IIIIIII;
+		[Register ("getManeuverIcon", "(IIIIIII)[B", "GetGetManeuverIcon_IIIIIIIHandler")]
+		public virtual unsafe byte[] GetManeuverIcon (int p0, int p1, int p2, int p3, int p4, int p5, int p6)
+		{
+			if (id_getManeuverIcon_IIIIIII == IntPtr.Zero)
+				id_getManeuverIcon_IIIIIII = JNIEnv.GetMethodID (class_ref, "getManeuverIcon", "(IIIIIII)[B");
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (p5);
+				__args [6] = new JValue (p6);
+				if (((object) this).GetType () == ThresholdType)
+					return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getManeuverIcon_IIIIIII, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+				else
+					return (byte[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getManeuverIcon", "(IIIIIII)[B"), __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			} finally {
+			}
+		}
 
 		static Delegate cb_getNaviEvents;
 #pragma warning disable 0169
@@ -1484,6 +2004,23 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getNaviGuideListEx_I;
+		[Register ("getNaviGuideListEx", "(I)[Lcom/renlera/tbt/NaviGuideItem;", "GetGetNaviGuideListEx_IHandler")]
+		public virtual unsafe global::Com.Renlera.Tbt.NaviGuideItem[] GetNaviGuideListEx (int p0)
+		{
+			if (id_getNaviGuideListEx_I == IntPtr.Zero)
+				id_getNaviGuideListEx_I = JNIEnv.GetMethodID (class_ref, "getNaviGuideListEx", "(I)[Lcom/renlera/tbt/NaviGuideItem;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return (global::Com.Renlera.Tbt.NaviGuideItem[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getNaviGuideListEx_I, __args), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Renlera.Tbt.NaviGuideItem));
+				else
+					return (global::Com.Renlera.Tbt.NaviGuideItem[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNaviGuideListEx", "(I)[Lcom/renlera/tbt/NaviGuideItem;"), __args), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Renlera.Tbt.NaviGuideItem));
+			} finally {
+			}
+		}
+
 		static Delegate cb_getPassPoints;
 #pragma warning disable 0169
 		static Delegate GetGetPassPointsHandler ()
@@ -1531,6 +2068,25 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getRecentGPS_III;
+		[Register ("getRecentGPS", "(III)[Lcom/renlera/tbt/GPSDataInfo;", "GetGetRecentGPS_IIIHandler")]
+		public virtual unsafe global::Com.Renlera.Tbt.GPSDataInfo[] GetRecentGPS (int p0, int p1, int p2)
+		{
+			if (id_getRecentGPS_III == IntPtr.Zero)
+				id_getRecentGPS_III = JNIEnv.GetMethodID (class_ref, "getRecentGPS", "(III)[Lcom/renlera/tbt/GPSDataInfo;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return (global::Com.Renlera.Tbt.GPSDataInfo[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getRecentGPS_III, __args), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Renlera.Tbt.GPSDataInfo));
+				else
+					return (global::Com.Renlera.Tbt.GPSDataInfo[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRecentGPS", "(III)[Lcom/renlera/tbt/GPSDataInfo;"), __args), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Renlera.Tbt.GPSDataInfo));
+			} finally {
+			}
+		}
+
 		static Delegate cb_getRestAreas_II;
 #pragma warning disable 0169
 		static Delegate GetGetRestAreas_IIHandler ()
@@ -1547,6 +2103,24 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getRestAreas_II;
+		[Register ("getRestAreas", "(II)[Lcom/renlera/tbt/RestAreaInfo;", "GetGetRestAreas_IIHandler")]
+		public virtual unsafe global::Com.Renlera.Tbt.RestAreaInfo[] GetRestAreas (int p0, int p1)
+		{
+			if (id_getRestAreas_II == IntPtr.Zero)
+				id_getRestAreas_II = JNIEnv.GetMethodID (class_ref, "getRestAreas", "(II)[Lcom/renlera/tbt/RestAreaInfo;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return (global::Com.Renlera.Tbt.RestAreaInfo[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getRestAreas_II, __args), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Renlera.Tbt.RestAreaInfo));
+				else
+					return (global::Com.Renlera.Tbt.RestAreaInfo[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRestAreas", "(II)[Lcom/renlera/tbt/RestAreaInfo;"), __args), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Renlera.Tbt.RestAreaInfo));
+			} finally {
+			}
+		}
+
 		static Delegate cb_getRestAreasEx_III;
 #pragma warning disable 0169
 		static Delegate GetGetRestAreasEx_IIIHandler ()
@@ -1562,6 +2136,25 @@ namespace Com.Renlera.Tbt {
 			return JNIEnv.NewArray (__this.GetRestAreasEx (p0, p1, p2));
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getRestAreasEx_III;
+		[Register ("getRestAreasEx", "(III)[Lcom/renlera/tbt/RestAreaInfo;", "GetGetRestAreasEx_IIIHandler")]
+		public virtual unsafe global::Com.Renlera.Tbt.RestAreaInfo[] GetRestAreasEx (int p0, int p1, int p2)
+		{
+			if (id_getRestAreasEx_III == IntPtr.Zero)
+				id_getRestAreasEx_III = JNIEnv.GetMethodID (class_ref, "getRestAreasEx", "(III)[Lcom/renlera/tbt/RestAreaInfo;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return (global::Com.Renlera.Tbt.RestAreaInfo[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getRestAreasEx_III, __args), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Renlera.Tbt.RestAreaInfo));
+				else
+					return (global::Com.Renlera.Tbt.RestAreaInfo[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRestAreasEx", "(III)[Lcom/renlera/tbt/RestAreaInfo;"), __args), JniHandleOwnership.TransferLocalRef, typeof (global::Com.Renlera.Tbt.RestAreaInfo));
+			} finally {
+			}
+		}
 
 		static Delegate cb_getRouteIncident;
 #pragma warning disable 0169
@@ -1610,6 +2203,23 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getRouteLengthEx_I;
+		[Register ("getRouteLengthEx", "(I)I", "GetGetRouteLengthEx_IHandler")]
+		public virtual unsafe int GetRouteLengthEx (int p0)
+		{
+			if (id_getRouteLengthEx_I == IntPtr.Zero)
+				id_getRouteLengthEx_I = JNIEnv.GetMethodID (class_ref, "getRouteLengthEx", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getRouteLengthEx_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRouteLengthEx", "(I)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getRouteStrategyEx_I;
 #pragma warning disable 0169
 		static Delegate GetGetRouteStrategyEx_IHandler ()
@@ -1625,6 +2235,23 @@ namespace Com.Renlera.Tbt {
 			return __this.GetRouteStrategyEx (p0);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getRouteStrategyEx_I;
+		[Register ("getRouteStrategyEx", "(I)I", "GetGetRouteStrategyEx_IHandler")]
+		public virtual unsafe int GetRouteStrategyEx (int p0)
+		{
+			if (id_getRouteStrategyEx_I == IntPtr.Zero)
+				id_getRouteStrategyEx_I = JNIEnv.GetMethodID (class_ref, "getRouteStrategyEx", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getRouteStrategyEx_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRouteStrategyEx", "(I)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getRouteTimeEx_I;
 #pragma warning disable 0169
@@ -1642,6 +2269,23 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getRouteTimeEx_I;
+		[Register ("getRouteTimeEx", "(I)I", "GetGetRouteTimeEx_IHandler")]
+		public virtual unsafe int GetRouteTimeEx (int p0)
+		{
+			if (id_getRouteTimeEx_I == IntPtr.Zero)
+				id_getRouteTimeEx_I = JNIEnv.GetMethodID (class_ref, "getRouteTimeEx", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getRouteTimeEx_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRouteTimeEx", "(I)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getSegAccessType_I;
 #pragma warning disable 0169
 		static Delegate GetGetSegAccessType_IHandler ()
@@ -1657,6 +2301,23 @@ namespace Com.Renlera.Tbt {
 			return __this.GetSegAccessType (p0);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getSegAccessType_I;
+		[Register ("getSegAccessType", "(I)I", "GetGetSegAccessType_IHandler")]
+		public virtual unsafe int GetSegAccessType (int p0)
+		{
+			if (id_getSegAccessType_I == IntPtr.Zero)
+				id_getSegAccessType_I = JNIEnv.GetMethodID (class_ref, "getSegAccessType", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSegAccessType_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegAccessType", "(I)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getSegAccessTypeEx_II;
 #pragma warning disable 0169
@@ -1674,6 +2335,24 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getSegAccessTypeEx_II;
+		[Register ("getSegAccessTypeEx", "(II)I", "GetGetSegAccessTypeEx_IIHandler")]
+		public virtual unsafe int GetSegAccessTypeEx (int p0, int p1)
+		{
+			if (id_getSegAccessTypeEx_II == IntPtr.Zero)
+				id_getSegAccessTypeEx_II = JNIEnv.GetMethodID (class_ref, "getSegAccessTypeEx", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSegAccessTypeEx_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegAccessTypeEx", "(II)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getSegChargeLength_I;
 #pragma warning disable 0169
 		static Delegate GetGetSegChargeLength_IHandler ()
@@ -1689,6 +2368,23 @@ namespace Com.Renlera.Tbt {
 			return __this.GetSegChargeLength (p0);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getSegChargeLength_I;
+		[Register ("getSegChargeLength", "(I)I", "GetGetSegChargeLength_IHandler")]
+		public virtual unsafe int GetSegChargeLength (int p0)
+		{
+			if (id_getSegChargeLength_I == IntPtr.Zero)
+				id_getSegChargeLength_I = JNIEnv.GetMethodID (class_ref, "getSegChargeLength", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSegChargeLength_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegChargeLength", "(I)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getSegChargeLengthEx_II;
 #pragma warning disable 0169
@@ -1706,6 +2402,24 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getSegChargeLengthEx_II;
+		[Register ("getSegChargeLengthEx", "(II)I", "GetGetSegChargeLengthEx_IIHandler")]
+		public virtual unsafe int GetSegChargeLengthEx (int p0, int p1)
+		{
+			if (id_getSegChargeLengthEx_II == IntPtr.Zero)
+				id_getSegChargeLengthEx_II = JNIEnv.GetMethodID (class_ref, "getSegChargeLengthEx", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSegChargeLengthEx_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegChargeLengthEx", "(II)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getSegCoor_I;
 #pragma warning disable 0169
 		static Delegate GetGetSegCoor_IHandler ()
@@ -1721,6 +2435,23 @@ namespace Com.Renlera.Tbt {
 			return JNIEnv.NewArray (__this.GetSegCoor (p0));
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getSegCoor_I;
+		[Register ("getSegCoor", "(I)[D", "GetGetSegCoor_IHandler")]
+		public virtual unsafe double[] GetSegCoor (int p0)
+		{
+			if (id_getSegCoor_I == IntPtr.Zero)
+				id_getSegCoor_I = JNIEnv.GetMethodID (class_ref, "getSegCoor", "(I)[D");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return (double[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getSegCoor_I, __args), JniHandleOwnership.TransferLocalRef, typeof (double));
+				else
+					return (double[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegCoor", "(I)[D"), __args), JniHandleOwnership.TransferLocalRef, typeof (double));
+			} finally {
+			}
+		}
 
 		static Delegate cb_getSegCoorEx_II;
 #pragma warning disable 0169
@@ -1738,6 +2469,24 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getSegCoorEx_II;
+		[Register ("getSegCoorEx", "(II)[D", "GetGetSegCoorEx_IIHandler")]
+		public virtual unsafe double[] GetSegCoorEx (int p0, int p1)
+		{
+			if (id_getSegCoorEx_II == IntPtr.Zero)
+				id_getSegCoorEx_II = JNIEnv.GetMethodID (class_ref, "getSegCoorEx", "(II)[D");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return (double[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getSegCoorEx_II, __args), JniHandleOwnership.TransferLocalRef, typeof (double));
+				else
+					return (double[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegCoorEx", "(II)[D"), __args), JniHandleOwnership.TransferLocalRef, typeof (double));
+			} finally {
+			}
+		}
+
 		static Delegate cb_getSegLength_I;
 #pragma warning disable 0169
 		static Delegate GetGetSegLength_IHandler ()
@@ -1753,6 +2502,23 @@ namespace Com.Renlera.Tbt {
 			return __this.GetSegLength (p0);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getSegLength_I;
+		[Register ("getSegLength", "(I)I", "GetGetSegLength_IHandler")]
+		public virtual unsafe int GetSegLength (int p0)
+		{
+			if (id_getSegLength_I == IntPtr.Zero)
+				id_getSegLength_I = JNIEnv.GetMethodID (class_ref, "getSegLength", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSegLength_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegLength", "(I)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getSegLengthEx_II;
 #pragma warning disable 0169
@@ -1770,6 +2536,24 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getSegLengthEx_II;
+		[Register ("getSegLengthEx", "(II)I", "GetGetSegLengthEx_IIHandler")]
+		public virtual unsafe int GetSegLengthEx (int p0, int p1)
+		{
+			if (id_getSegLengthEx_II == IntPtr.Zero)
+				id_getSegLengthEx_II = JNIEnv.GetMethodID (class_ref, "getSegLengthEx", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSegLengthEx_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegLengthEx", "(II)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getSegLinkNum_I;
 #pragma warning disable 0169
 		static Delegate GetGetSegLinkNum_IHandler ()
@@ -1785,6 +2569,23 @@ namespace Com.Renlera.Tbt {
 			return __this.GetSegLinkNum (p0);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getSegLinkNum_I;
+		[Register ("getSegLinkNum", "(I)I", "GetGetSegLinkNum_IHandler")]
+		public virtual unsafe int GetSegLinkNum (int p0)
+		{
+			if (id_getSegLinkNum_I == IntPtr.Zero)
+				id_getSegLinkNum_I = JNIEnv.GetMethodID (class_ref, "getSegLinkNum", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSegLinkNum_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegLinkNum", "(I)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getSegLinkNumEx_II;
 #pragma warning disable 0169
@@ -1802,6 +2603,24 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getSegLinkNumEx_II;
+		[Register ("getSegLinkNumEx", "(II)I", "GetGetSegLinkNumEx_IIHandler")]
+		public virtual unsafe int GetSegLinkNumEx (int p0, int p1)
+		{
+			if (id_getSegLinkNumEx_II == IntPtr.Zero)
+				id_getSegLinkNumEx_II = JNIEnv.GetMethodID (class_ref, "getSegLinkNumEx", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSegLinkNumEx_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegLinkNumEx", "(II)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getSegNaviAction_I;
 #pragma warning disable 0169
 		static Delegate GetGetSegNaviAction_IHandler ()
@@ -1817,6 +2636,23 @@ namespace Com.Renlera.Tbt {
 			return JNIEnv.ToLocalJniHandle (__this.GetSegNaviAction (p0));
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getSegNaviAction_I;
+		[Register ("getSegNaviAction", "(I)Ljava/lang/Object;", "GetGetSegNaviAction_IHandler")]
+		public virtual unsafe global::Java.Lang.Object GetSegNaviAction (int p0)
+		{
+			if (id_getSegNaviAction_I == IntPtr.Zero)
+				id_getSegNaviAction_I = JNIEnv.GetMethodID (class_ref, "getSegNaviAction", "(I)Ljava/lang/Object;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getSegNaviAction_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegNaviAction", "(I)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getSegNumEx_I;
 #pragma warning disable 0169
@@ -1834,6 +2670,23 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getSegNumEx_I;
+		[Register ("getSegNumEx", "(I)I", "GetGetSegNumEx_IHandler")]
+		public virtual unsafe int GetSegNumEx (int p0)
+		{
+			if (id_getSegNumEx_I == IntPtr.Zero)
+				id_getSegNumEx_I = JNIEnv.GetMethodID (class_ref, "getSegNumEx", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSegNumEx_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegNumEx", "(I)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getSegTime_I;
 #pragma warning disable 0169
 		static Delegate GetGetSegTime_IHandler ()
@@ -1849,6 +2702,23 @@ namespace Com.Renlera.Tbt {
 			return __this.GetSegTime (p0);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getSegTime_I;
+		[Register ("getSegTime", "(I)I", "GetGetSegTime_IHandler")]
+		public virtual unsafe int GetSegTime (int p0)
+		{
+			if (id_getSegTime_I == IntPtr.Zero)
+				id_getSegTime_I = JNIEnv.GetMethodID (class_ref, "getSegTime", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSegTime_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegTime", "(I)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getSegTimeEx_II;
 #pragma warning disable 0169
@@ -1866,6 +2736,24 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getSegTimeEx_II;
+		[Register ("getSegTimeEx", "(II)I", "GetGetSegTimeEx_IIHandler")]
+		public virtual unsafe int GetSegTimeEx (int p0, int p1)
+		{
+			if (id_getSegTimeEx_II == IntPtr.Zero)
+				id_getSegTimeEx_II = JNIEnv.GetMethodID (class_ref, "getSegTimeEx", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSegTimeEx_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegTimeEx", "(II)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getSegTollCost_I;
 #pragma warning disable 0169
 		static Delegate GetGetSegTollCost_IHandler ()
@@ -1881,6 +2769,23 @@ namespace Com.Renlera.Tbt {
 			return __this.GetSegTollCost (p0);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getSegTollCost_I;
+		[Register ("getSegTollCost", "(I)I", "GetGetSegTollCost_IHandler")]
+		public virtual unsafe int GetSegTollCost (int p0)
+		{
+			if (id_getSegTollCost_I == IntPtr.Zero)
+				id_getSegTollCost_I = JNIEnv.GetMethodID (class_ref, "getSegTollCost", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSegTollCost_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegTollCost", "(I)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getSegTollCostEx_II;
 #pragma warning disable 0169
@@ -1898,6 +2803,24 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getSegTollCostEx_II;
+		[Register ("getSegTollCostEx", "(II)I", "GetGetSegTollCostEx_IIHandler")]
+		public virtual unsafe int GetSegTollCostEx (int p0, int p1)
+		{
+			if (id_getSegTollCostEx_II == IntPtr.Zero)
+				id_getSegTollCostEx_II = JNIEnv.GetMethodID (class_ref, "getSegTollCostEx", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSegTollCostEx_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegTollCostEx", "(II)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getSegTollPathName_I;
 #pragma warning disable 0169
 		static Delegate GetGetSegTollPathName_IHandler ()
@@ -1913,6 +2836,23 @@ namespace Com.Renlera.Tbt {
 			return JNIEnv.NewString (__this.GetSegTollPathName (p0));
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_getSegTollPathName_I;
+		[Register ("getSegTollPathName", "(I)Ljava/lang/String;", "GetGetSegTollPathName_IHandler")]
+		public virtual unsafe string GetSegTollPathName (int p0)
+		{
+			if (id_getSegTollPathName_I == IntPtr.Zero)
+				id_getSegTollPathName_I = JNIEnv.GetMethodID (class_ref, "getSegTollPathName", "(I)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getSegTollPathName_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegTollPathName", "(I)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_haveTrafficLights_II;
 #pragma warning disable 0169
@@ -1930,6 +2870,24 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_haveTrafficLights_II;
+		[Register ("haveTrafficLights", "(II)I", "GetHaveTrafficLights_IIHandler")]
+		public virtual unsafe int HaveTrafficLights (int p0, int p1)
+		{
+			if (id_haveTrafficLights_II == IntPtr.Zero)
+				id_haveTrafficLights_II = JNIEnv.GetMethodID (class_ref, "haveTrafficLights", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_haveTrafficLights_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "haveTrafficLights", "(II)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_haveTrafficLightsEx_III;
 #pragma warning disable 0169
 		static Delegate GetHaveTrafficLightsEx_IIIHandler ()
@@ -1945,6 +2903,25 @@ namespace Com.Renlera.Tbt {
 			return __this.HaveTrafficLightsEx (p0, p1, p2);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_haveTrafficLightsEx_III;
+		[Register ("haveTrafficLightsEx", "(III)I", "GetHaveTrafficLightsEx_IIIHandler")]
+		public virtual unsafe int HaveTrafficLightsEx (int p0, int p1, int p2)
+		{
+			if (id_haveTrafficLightsEx_III == IntPtr.Zero)
+				id_haveTrafficLightsEx_III = JNIEnv.GetMethodID (class_ref, "haveTrafficLightsEx", "(III)I");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_haveTrafficLightsEx_III, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "haveTrafficLightsEx", "(III)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_init_Lcom_renlera_tbt_IFrameForTBT_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -1967,6 +2944,35 @@ namespace Com.Renlera.Tbt {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_init_Lcom_renlera_tbt_IFrameForTBT_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("init", "(Lcom/renlera/tbt/IFrameForTBT;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)I", "GetInit_Lcom_renlera_tbt_IFrameForTBT_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe int Init (global::Com.Renlera.Tbt.IFrameForTBT p0, string p1, string p2, string p3, string p4)
+		{
+			if (id_init_Lcom_renlera_tbt_IFrameForTBT_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_init_Lcom_renlera_tbt_IFrameForTBT_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "init", "(Lcom/renlera/tbt/IFrameForTBT;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)I");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (native_p4);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_init_Lcom_renlera_tbt_IFrameForTBT_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "init", "(Lcom/renlera/tbt/IFrameForTBT;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)I"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+				JNIEnv.DeleteLocalRef (native_p4);
+			}
+		}
 
 		static Delegate cb_manualRefreshTMC;
 #pragma warning disable 0169
@@ -2014,6 +3020,23 @@ namespace Com.Renlera.Tbt {
 			return __this.MoveToRoute (p0);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_moveToRoute_I;
+		[Register ("moveToRoute", "(I)I", "GetMoveToRoute_IHandler")]
+		public virtual unsafe int MoveToRoute (int p0)
+		{
+			if (id_moveToRoute_I == IntPtr.Zero)
+				id_moveToRoute_I = JNIEnv.GetMethodID (class_ref, "moveToRoute", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_moveToRoute_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "moveToRoute", "(I)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_openCamera;
 #pragma warning disable 0169
@@ -2217,6 +3240,23 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_playTrafficRadioManual_I;
+		[Register ("playTrafficRadioManual", "(I)I", "GetPlayTrafficRadioManual_IHandler")]
+		public virtual unsafe int PlayTrafficRadioManual (int p0)
+		{
+			if (id_playTrafficRadioManual_I == IntPtr.Zero)
+				id_playTrafficRadioManual_I = JNIEnv.GetMethodID (class_ref, "playTrafficRadioManual", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_playTrafficRadioManual_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playTrafficRadioManual", "(I)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_pushRouteData_IIarrayBI;
 #pragma warning disable 0169
 		static Delegate GetPushRouteData_IIarrayBIHandler ()
@@ -2237,6 +3277,31 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_pushRouteData_IIarrayBI;
+		[Register ("pushRouteData", "(II[BI)I", "GetPushRouteData_IIarrayBIHandler")]
+		public virtual unsafe int PushRouteData (int p0, int p1, byte[] p2, int p3)
+		{
+			if (id_pushRouteData_IIarrayBI == IntPtr.Zero)
+				id_pushRouteData_IIarrayBI = JNIEnv.GetMethodID (class_ref, "pushRouteData", "(II[BI)I");
+			IntPtr native_p2 = JNIEnv.NewArray (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pushRouteData_IIarrayBI, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pushRouteData", "(II[BI)I"), __args);
+			} finally {
+				if (p2 != null) {
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
+			}
+		}
+
 		static Delegate cb_receiveNetData_IIarrayBI;
 #pragma warning disable 0169
 		static Delegate GetReceiveNetData_IIarrayBIHandler ()
@@ -2255,6 +3320,31 @@ namespace Com.Renlera.Tbt {
 				JNIEnv.CopyArray (p2, native_p2);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_receiveNetData_IIarrayBI;
+		[Register ("receiveNetData", "(II[BI)V", "GetReceiveNetData_IIarrayBIHandler")]
+		public virtual unsafe void ReceiveNetData (int p0, int p1, byte[] p2, int p3)
+		{
+			if (id_receiveNetData_IIarrayBI == IntPtr.Zero)
+				id_receiveNetData_IIarrayBI = JNIEnv.GetMethodID (class_ref, "receiveNetData", "(II[BI)V");
+			IntPtr native_p2 = JNIEnv.NewArray (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_receiveNetData_IIarrayBI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "receiveNetData", "(II[BI)V"), __args);
+			} finally {
+				if (p2 != null) {
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
+			}
+		}
 
 		static Delegate cb_requestRoute_IIIarrayDIarrayD;
 #pragma warning disable 0169
@@ -2278,6 +3368,38 @@ namespace Com.Renlera.Tbt {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_requestRoute_IIIarrayDIarrayD;
+		[Register ("requestRoute", "(III[DI[D)I", "GetRequestRoute_IIIarrayDIarrayDHandler")]
+		public virtual unsafe int RequestRoute (int p0, int p1, int p2, double[] p3, int p4, double[] p5)
+		{
+			if (id_requestRoute_IIIarrayDIarrayD == IntPtr.Zero)
+				id_requestRoute_IIIarrayDIarrayD = JNIEnv.GetMethodID (class_ref, "requestRoute", "(III[DI[D)I");
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			IntPtr native_p5 = JNIEnv.NewArray (p5);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (native_p5);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_requestRoute_IIIarrayDIarrayD, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "requestRoute", "(III[DI[D)I"), __args);
+			} finally {
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+				if (p5 != null) {
+					JNIEnv.CopyArray (native_p5, p5);
+					JNIEnv.DeleteLocalRef (native_p5);
+				}
+			}
+		}
 
 		static Delegate cb_requestRouteWithPOI_IIIIarrayLcom_renlera_tbt_PointOfInterest_IarrayLcom_renlera_tbt_PointOfInterest_IarrayLcom_renlera_tbt_PointOfInterest_D;
 #pragma warning disable 0169
@@ -2305,6 +3427,47 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_requestRouteWithPOI_IIIIarrayLcom_renlera_tbt_PointOfInterest_IarrayLcom_renlera_tbt_PointOfInterest_IarrayLcom_renlera_tbt_PointOfInterest_D;
+		[Register ("requestRouteWithPOI", "(IIII[Lcom/renlera/tbt/PointOfInterest;I[Lcom/renlera/tbt/PointOfInterest;I[Lcom/renlera/tbt/PointOfInterest;D)I", "GetRequestRouteWithPOI_IIIIarrayLcom_renlera_tbt_PointOfInterest_IarrayLcom_renlera_tbt_PointOfInterest_IarrayLcom_renlera_tbt_PointOfInterest_DHandler")]
+		public virtual unsafe int RequestRouteWithPOI (int p0, int p1, int p2, int p3, global::Com.Renlera.Tbt.PointOfInterest[] p4, int p5, global::Com.Renlera.Tbt.PointOfInterest[] p6, int p7, global::Com.Renlera.Tbt.PointOfInterest[] p8, double p9)
+		{
+			if (id_requestRouteWithPOI_IIIIarrayLcom_renlera_tbt_PointOfInterest_IarrayLcom_renlera_tbt_PointOfInterest_IarrayLcom_renlera_tbt_PointOfInterest_D == IntPtr.Zero)
+				id_requestRouteWithPOI_IIIIarrayLcom_renlera_tbt_PointOfInterest_IarrayLcom_renlera_tbt_PointOfInterest_IarrayLcom_renlera_tbt_PointOfInterest_D = JNIEnv.GetMethodID (class_ref, "requestRouteWithPOI", "(IIII[Lcom/renlera/tbt/PointOfInterest;I[Lcom/renlera/tbt/PointOfInterest;I[Lcom/renlera/tbt/PointOfInterest;D)I");
+			IntPtr native_p4 = JNIEnv.NewArray (p4);
+			IntPtr native_p6 = JNIEnv.NewArray (p6);
+			IntPtr native_p8 = JNIEnv.NewArray (p8);
+			try {
+				JValue* __args = stackalloc JValue [10];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (native_p4);
+				__args [5] = new JValue (p5);
+				__args [6] = new JValue (native_p6);
+				__args [7] = new JValue (p7);
+				__args [8] = new JValue (native_p8);
+				__args [9] = new JValue (p9);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_requestRouteWithPOI_IIIIarrayLcom_renlera_tbt_PointOfInterest_IarrayLcom_renlera_tbt_PointOfInterest_IarrayLcom_renlera_tbt_PointOfInterest_D, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "requestRouteWithPOI", "(IIII[Lcom/renlera/tbt/PointOfInterest;I[Lcom/renlera/tbt/PointOfInterest;I[Lcom/renlera/tbt/PointOfInterest;D)I"), __args);
+			} finally {
+				if (p4 != null) {
+					JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.DeleteLocalRef (native_p4);
+				}
+				if (p6 != null) {
+					JNIEnv.CopyArray (native_p6, p6);
+					JNIEnv.DeleteLocalRef (native_p6);
+				}
+				if (p8 != null) {
+					JNIEnv.CopyArray (native_p8, p8);
+					JNIEnv.DeleteLocalRef (native_p8);
+				}
+			}
+		}
+
 		static Delegate cb_requestRouteWithStart_IIIarrayDIarrayDIarrayD;
 #pragma warning disable 0169
 		static Delegate GetRequestRouteWithStart_IIIarrayDIarrayDIarrayDHandler ()
@@ -2331,6 +3494,45 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_requestRouteWithStart_IIIarrayDIarrayDIarrayD;
+		[Register ("requestRouteWithStart", "(III[DI[DI[D)I", "GetRequestRouteWithStart_IIIarrayDIarrayDIarrayDHandler")]
+		public virtual unsafe int RequestRouteWithStart (int p0, int p1, int p2, double[] p3, int p4, double[] p5, int p6, double[] p7)
+		{
+			if (id_requestRouteWithStart_IIIarrayDIarrayDIarrayD == IntPtr.Zero)
+				id_requestRouteWithStart_IIIarrayDIarrayDIarrayD = JNIEnv.GetMethodID (class_ref, "requestRouteWithStart", "(III[DI[DI[D)I");
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			IntPtr native_p5 = JNIEnv.NewArray (p5);
+			IntPtr native_p7 = JNIEnv.NewArray (p7);
+			try {
+				JValue* __args = stackalloc JValue [8];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (native_p5);
+				__args [6] = new JValue (p6);
+				__args [7] = new JValue (native_p7);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_requestRouteWithStart_IIIarrayDIarrayDIarrayD, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "requestRouteWithStart", "(III[DI[DI[D)I"), __args);
+			} finally {
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+				if (p5 != null) {
+					JNIEnv.CopyArray (native_p5, p5);
+					JNIEnv.DeleteLocalRef (native_p5);
+				}
+				if (p7 != null) {
+					JNIEnv.CopyArray (native_p7, p7);
+					JNIEnv.DeleteLocalRef (native_p7);
+				}
+			}
+		}
+
 		static Delegate cb_reroute_II;
 #pragma warning disable 0169
 		static Delegate GetReroute_IIHandler ()
@@ -2346,6 +3548,24 @@ namespace Com.Renlera.Tbt {
 			return __this.Reroute (p0, p1);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_reroute_II;
+		[Register ("reroute", "(II)I", "GetReroute_IIHandler")]
+		public virtual unsafe int Reroute (int p0, int p1)
+		{
+			if (id_reroute_II == IntPtr.Zero)
+				id_reroute_II = JNIEnv.GetMethodID (class_ref, "reroute", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_reroute_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reroute", "(II)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_resumeNavi;
 #pragma warning disable 0169
@@ -2394,6 +3614,23 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_selectRoute_I;
+		[Register ("selectRoute", "(I)I", "GetSelectRoute_IHandler")]
+		public virtual unsafe int SelectRoute (int p0)
+		{
+			if (id_selectRoute_I == IntPtr.Zero)
+				id_selectRoute_I = JNIEnv.GetMethodID (class_ref, "selectRoute", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_selectRoute_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "selectRoute", "(I)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setCarLocation_IDD;
 #pragma warning disable 0169
 		static Delegate GetSetCarLocation_IDDHandler ()
@@ -2409,6 +3646,25 @@ namespace Com.Renlera.Tbt {
 			__this.SetCarLocation (p0, p1, p2);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_setCarLocation_IDD;
+		[Register ("setCarLocation", "(IDD)V", "GetSetCarLocation_IDDHandler")]
+		public virtual unsafe void SetCarLocation (int p0, double p1, double p2)
+		{
+			if (id_setCarLocation_IDD == IntPtr.Zero)
+				id_setCarLocation_IDD = JNIEnv.GetMethodID (class_ref, "setCarLocation", "(IDD)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCarLocation_IDD, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCarLocation", "(IDD)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setClientNetType_I;
 #pragma warning disable 0169
@@ -2426,6 +3682,23 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_setClientNetType_I;
+		[Register ("setClientNetType", "(I)V", "GetSetClientNetType_IHandler")]
+		public virtual unsafe void SetClientNetType (int p0)
+		{
+			if (id_setClientNetType_I == IntPtr.Zero)
+				id_setClientNetType_I = JNIEnv.GetMethodID (class_ref, "setClientNetType", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setClientNetType_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setClientNetType", "(I)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setCrossDisplayMode_I;
 #pragma warning disable 0169
 		static Delegate GetSetCrossDisplayMode_IHandler ()
@@ -2441,6 +3714,23 @@ namespace Com.Renlera.Tbt {
 			__this.SetCrossDisplayMode (p0);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_setCrossDisplayMode_I;
+		[Register ("setCrossDisplayMode", "(I)V", "GetSetCrossDisplayMode_IHandler")]
+		public virtual unsafe void SetCrossDisplayMode (int p0)
+		{
+			if (id_setCrossDisplayMode_I == IntPtr.Zero)
+				id_setCrossDisplayMode_I = JNIEnv.GetMethodID (class_ref, "setCrossDisplayMode", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCrossDisplayMode_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCrossDisplayMode", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setDetectedMode_I;
 #pragma warning disable 0169
@@ -2458,6 +3748,23 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_setDetectedMode_I;
+		[Register ("setDetectedMode", "(I)V", "GetSetDetectedMode_IHandler")]
+		public virtual unsafe void SetDetectedMode (int p0)
+		{
+			if (id_setDetectedMode_I == IntPtr.Zero)
+				id_setDetectedMode_I = JNIEnv.GetMethodID (class_ref, "setDetectedMode", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDetectedMode_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDetectedMode", "(I)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setEmulatorSpeed_I;
 #pragma warning disable 0169
 		static Delegate GetSetEmulatorSpeed_IHandler ()
@@ -2474,6 +3781,23 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_setEmulatorSpeed_I;
+		[Register ("setEmulatorSpeed", "(I)V", "GetSetEmulatorSpeed_IHandler")]
+		public virtual unsafe void SetEmulatorSpeed (int p0)
+		{
+			if (id_setEmulatorSpeed_I == IntPtr.Zero)
+				id_setEmulatorSpeed_I = JNIEnv.GetMethodID (class_ref, "setEmulatorSpeed", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setEmulatorSpeed_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEmulatorSpeed", "(I)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setGPSInfo_IDDDDIIIIIIIDI;
 #pragma warning disable 0169
 		static Delegate GetSetGPSInfo_IDDDDIIIIIIIDIHandler ()
@@ -2489,6 +3813,36 @@ namespace Com.Renlera.Tbt {
 			__this.SetGPSInfo (p0, p1, p2, p3, p4, p5, p6, p7, p8, p9, p10, p11, p12, p13);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_setGPSInfo_IDDDDIIIIIIIDI;
+		[Register ("setGPSInfo", "(IDDDDIIIIIIIDI)V", "GetSetGPSInfo_IDDDDIIIIIIIDIHandler")]
+		public virtual unsafe void SetGPSInfo (int p0, double p1, double p2, double p3, double p4, int p5, int p6, int p7, int p8, int p9, int p10, int p11, double p12, int p13)
+		{
+			if (id_setGPSInfo_IDDDDIIIIIIIDI == IntPtr.Zero)
+				id_setGPSInfo_IDDDDIIIIIIIDI = JNIEnv.GetMethodID (class_ref, "setGPSInfo", "(IDDDDIIIIIIIDI)V");
+			try {
+				JValue* __args = stackalloc JValue [14];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (p5);
+				__args [6] = new JValue (p6);
+				__args [7] = new JValue (p7);
+				__args [8] = new JValue (p8);
+				__args [9] = new JValue (p9);
+				__args [10] = new JValue (p10);
+				__args [11] = new JValue (p11);
+				__args [12] = new JValue (p12);
+				__args [13] = new JValue (p13);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setGPSInfo_IDDDDIIIIIIIDI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGPSInfo", "(IDDDDIIIIIIIDI)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setMotionData_Lcom_renlera_tbt_MotionVector3D_Lcom_renlera_tbt_MotionVector3D_Lcom_renlera_tbt_MotionVector3D_D;
 #pragma warning disable 0169
@@ -2509,6 +3863,26 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_setMotionData_Lcom_renlera_tbt_MotionVector3D_Lcom_renlera_tbt_MotionVector3D_Lcom_renlera_tbt_MotionVector3D_D;
+		[Register ("setMotionData", "(Lcom/renlera/tbt/MotionVector3D;Lcom/renlera/tbt/MotionVector3D;Lcom/renlera/tbt/MotionVector3D;D)V", "GetSetMotionData_Lcom_renlera_tbt_MotionVector3D_Lcom_renlera_tbt_MotionVector3D_Lcom_renlera_tbt_MotionVector3D_DHandler")]
+		public virtual unsafe void SetMotionData (global::Com.Renlera.Tbt.MotionVector3D p0, global::Com.Renlera.Tbt.MotionVector3D p1, global::Com.Renlera.Tbt.MotionVector3D p2, double p3)
+		{
+			if (id_setMotionData_Lcom_renlera_tbt_MotionVector3D_Lcom_renlera_tbt_MotionVector3D_Lcom_renlera_tbt_MotionVector3D_D == IntPtr.Zero)
+				id_setMotionData_Lcom_renlera_tbt_MotionVector3D_Lcom_renlera_tbt_MotionVector3D_Lcom_renlera_tbt_MotionVector3D_D = JNIEnv.GetMethodID (class_ref, "setMotionData", "(Lcom/renlera/tbt/MotionVector3D;Lcom/renlera/tbt/MotionVector3D;Lcom/renlera/tbt/MotionVector3D;D)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMotionData_Lcom_renlera_tbt_MotionVector3D_Lcom_renlera_tbt_MotionVector3D_Lcom_renlera_tbt_MotionVector3D_D, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMotionData", "(Lcom/renlera/tbt/MotionVector3D;Lcom/renlera/tbt/MotionVector3D;Lcom/renlera/tbt/MotionVector3D;D)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setNetRequestState_III;
 #pragma warning disable 0169
 		static Delegate GetSetNetRequestState_IIIHandler ()
@@ -2524,6 +3898,25 @@ namespace Com.Renlera.Tbt {
 			__this.SetNetRequestState (p0, p1, p2);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_setNetRequestState_III;
+		[Register ("setNetRequestState", "(III)V", "GetSetNetRequestState_IIIHandler")]
+		public virtual unsafe void SetNetRequestState (int p0, int p1, int p2)
+		{
+			if (id_setNetRequestState_III == IntPtr.Zero)
+				id_setNetRequestState_III = JNIEnv.GetMethodID (class_ref, "setNetRequestState", "(III)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setNetRequestState_III, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNetRequestState", "(III)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setParam_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -2544,6 +3937,28 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_setParam_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("setParam", "(Ljava/lang/String;Ljava/lang/String;)I", "GetSetParam_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe int SetParam (string p0, string p1)
+		{
+			if (id_setParam_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setParam_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setParam", "(Ljava/lang/String;Ljava/lang/String;)I");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_setParam_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setParam", "(Ljava/lang/String;Ljava/lang/String;)I"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate cb_setTMCRerouteStrategy_I;
 #pragma warning disable 0169
 		static Delegate GetSetTMCRerouteStrategy_IHandler ()
@@ -2560,6 +3975,23 @@ namespace Com.Renlera.Tbt {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_setTMCRerouteStrategy_I;
+		[Register ("setTMCRerouteStrategy", "(I)V", "GetSetTMCRerouteStrategy_IHandler")]
+		public virtual unsafe void SetTMCRerouteStrategy (int p0)
+		{
+			if (id_setTMCRerouteStrategy_I == IntPtr.Zero)
+				id_setTMCRerouteStrategy_I = JNIEnv.GetMethodID (class_ref, "setTMCRerouteStrategy", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTMCRerouteStrategy_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTMCRerouteStrategy", "(I)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setTimeForOneWord_I;
 #pragma warning disable 0169
 		static Delegate GetSetTimeForOneWord_IHandler ()
@@ -2575,6 +4007,23 @@ namespace Com.Renlera.Tbt {
 			__this.SetTimeForOneWord (p0);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_setTimeForOneWord_I;
+		[Register ("setTimeForOneWord", "(I)V", "GetSetTimeForOneWord_IHandler")]
+		public virtual unsafe void SetTimeForOneWord (int p0)
+		{
+			if (id_setTimeForOneWord_I == IntPtr.Zero)
+				id_setTimeForOneWord_I = JNIEnv.GetMethodID (class_ref, "setTimeForOneWord", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTimeForOneWord_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTimeForOneWord", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_startEmulatorNavi;
 #pragma warning disable 0169
@@ -2715,6 +4164,24 @@ namespace Com.Renlera.Tbt {
 			return __this.SwitchNaviRoute (p0, p1);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_switchNaviRoute_II;
+		[Register ("switchNaviRoute", "(II)I", "GetSwitchNaviRoute_IIHandler")]
+		public virtual unsafe int SwitchNaviRoute (int p0, int p1)
+		{
+			if (id_switchNaviRoute_II == IntPtr.Zero)
+				id_switchNaviRoute_II = JNIEnv.GetMethodID (class_ref, "switchNaviRoute", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_switchNaviRoute_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "switchNaviRoute", "(II)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_switchParallelRoad;
 #pragma warning disable 0169

@@ -59,6 +59,18 @@ namespace Com.Renlera.Tbt {
 				} finally {
 				}
 			}
+			[Register ("setBoardcastType", "(I)V", "GetSetBoardcastType_IHandler")]
+			set {
+				if (id_setBoardcastType_I == IntPtr.Zero)
+					id_setBoardcastType_I = JNIEnv.GetMethodID (class_ref, "setBoardcastType", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setBoardcastType_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBoardcastType", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getCoorX;
@@ -107,6 +119,18 @@ namespace Com.Renlera.Tbt {
 						return JNIEnv.CallDoubleMethod  (Handle, id_getCoorX);
 					else
 						return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCoorX", "()D"));
+				} finally {
+				}
+			}
+			[Register ("setCoorX", "(D)V", "GetSetCoorX_DHandler")]
+			set {
+				if (id_setCoorX_D == IntPtr.Zero)
+					id_setCoorX_D = JNIEnv.GetMethodID (class_ref, "setCoorX", "(D)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCoorX_D, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCoorX", "(D)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -161,6 +185,18 @@ namespace Com.Renlera.Tbt {
 				} finally {
 				}
 			}
+			[Register ("setCoorY", "(D)V", "GetSetCoorY_DHandler")]
+			set {
+				if (id_setCoorY_D == IntPtr.Zero)
+					id_setCoorY_D = JNIEnv.GetMethodID (class_ref, "setCoorY", "(D)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCoorY_D, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCoorY", "(D)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getDistance;
@@ -212,6 +248,18 @@ namespace Com.Renlera.Tbt {
 				} finally {
 				}
 			}
+			[Register ("setDistance", "(I)V", "GetSetDistance_IHandler")]
+			set {
+				if (id_setDistance_I == IntPtr.Zero)
+					id_setDistance_I = JNIEnv.GetMethodID (class_ref, "setDistance", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDistance_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDistance", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getLimitSpeed;
@@ -260,6 +308,18 @@ namespace Com.Renlera.Tbt {
 						return JNIEnv.CallIntMethod  (Handle, id_getLimitSpeed);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLimitSpeed", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setLimitSpeed", "(I)V", "GetSetLimitSpeed_IHandler")]
+			set {
+				if (id_setLimitSpeed_I == IntPtr.Zero)
+					id_setLimitSpeed_I = JNIEnv.GetMethodID (class_ref, "setLimitSpeed", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLimitSpeed_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLimitSpeed", "(I)V"), new JValue (value));
 				} finally {
 				}
 			}

@@ -109,6 +109,22 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("addAMapNaviListener", "(Lcom/amap/api/navi/AMapNaviListener;)V", "GetAddAMapNaviListener_Lcom_amap_api_navi_AMapNaviListener_Handler")]
+		public virtual unsafe void AddAMapNaviListener (global::Com.Amap.Api.Navi.IAMapNaviListener p0)
+		{
+			if (id_addAMapNaviListener_Lcom_amap_api_navi_AMapNaviListener_ == IntPtr.Zero)
+				id_addAMapNaviListener_Lcom_amap_api_navi_AMapNaviListener_ = JNIEnv.GetMethodID (class_ref, "addAMapNaviListener", "(Lcom/amap/api/navi/AMapNaviListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addAMapNaviListener_Lcom_amap_api_navi_AMapNaviListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addAMapNaviListener", "(Lcom/amap/api/navi/AMapNaviListener;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_addAMapNaviListener_Lcom_amap_api_navi_AMapNaviListener_;
 
 		static Delegate cb_arriveWay_I;
@@ -126,6 +142,22 @@ namespace Com.Renlera.Wtbt {
 			__this.ArriveWay (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("arriveWay", "(I)V", "GetArriveWay_IHandler")]
+		public virtual unsafe void ArriveWay (int p0)
+		{
+			if (id_arriveWay_I == IntPtr.Zero)
+				id_arriveWay_I = JNIEnv.GetMethodID (class_ref, "arriveWay", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_arriveWay_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "arriveWay", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_arriveWay_I;
 
@@ -146,6 +178,22 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("carLocationChange", "(Lcom/renlera/wtbt/CarLocation;)V", "GetCarLocationChange_Lcom_renlera_wtbt_CarLocation_Handler")]
+		public virtual unsafe void CarLocationChange (global::Com.Renlera.Wtbt.CarLocation p0)
+		{
+			if (id_carLocationChange_Lcom_renlera_wtbt_CarLocation_ == IntPtr.Zero)
+				id_carLocationChange_Lcom_renlera_wtbt_CarLocation_ = JNIEnv.GetMethodID (class_ref, "carLocationChange", "(Lcom/renlera/wtbt/CarLocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_carLocationChange_Lcom_renlera_wtbt_CarLocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "carLocationChange", "(Lcom/renlera/wtbt/CarLocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_carLocationChange_Lcom_renlera_wtbt_CarLocation_;
 
 		static Delegate cb_carProjectionChange_Lcom_renlera_wtbt_CarLocation_;
@@ -164,6 +212,22 @@ namespace Com.Renlera.Wtbt {
 			__this.CarProjectionChange (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("carProjectionChange", "(Lcom/renlera/wtbt/CarLocation;)V", "GetCarProjectionChange_Lcom_renlera_wtbt_CarLocation_Handler")]
+		public virtual unsafe void CarProjectionChange (global::Com.Renlera.Wtbt.CarLocation p0)
+		{
+			if (id_carProjectionChange_Lcom_renlera_wtbt_CarLocation_ == IntPtr.Zero)
+				id_carProjectionChange_Lcom_renlera_wtbt_CarLocation_ = JNIEnv.GetMethodID (class_ref, "carProjectionChange", "(Lcom/renlera/wtbt/CarLocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_carProjectionChange_Lcom_renlera_wtbt_CarLocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "carProjectionChange", "(Lcom/renlera/wtbt/CarLocation;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_carProjectionChange_Lcom_renlera_wtbt_CarLocation_;
 
@@ -280,6 +344,26 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("lockScreenNaviTips", "(Ljava/lang/String;II)V", "GetLockScreenNaviTips_Ljava_lang_String_IIHandler")]
+		public virtual unsafe void LockScreenNaviTips (string p0, int p1, int p2)
+		{
+			if (id_lockScreenNaviTips_Ljava_lang_String_II == IntPtr.Zero)
+				id_lockScreenNaviTips_Ljava_lang_String_II = JNIEnv.GetMethodID (class_ref, "lockScreenNaviTips", "(Ljava/lang/String;II)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_lockScreenNaviTips_Ljava_lang_String_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "lockScreenNaviTips", "(Ljava/lang/String;II)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static IntPtr id_lockScreenNaviTips_Ljava_lang_String_II;
 
 		static Delegate cb_matchRouteChanged_I;
@@ -297,6 +381,22 @@ namespace Com.Renlera.Wtbt {
 			return __this.MatchRouteChanged (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("matchRouteChanged", "(I)I", "GetMatchRouteChanged_IHandler")]
+		public virtual unsafe int MatchRouteChanged (int p0)
+		{
+			if (id_matchRouteChanged_I == IntPtr.Zero)
+				id_matchRouteChanged_I = JNIEnv.GetMethodID (class_ref, "matchRouteChanged", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_matchRouteChanged_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "matchRouteChanged", "(I)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_matchRouteChanged_I;
 
@@ -349,6 +449,25 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("playNaviSound", "(ILjava/lang/String;)V", "GetPlayNaviSound_ILjava_lang_String_Handler")]
+		public virtual unsafe void PlayNaviSound (int p0, string p1)
+		{
+			if (id_playNaviSound_ILjava_lang_String_ == IntPtr.Zero)
+				id_playNaviSound_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "playNaviSound", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_playNaviSound_ILjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playNaviSound", "(ILjava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static IntPtr id_playNaviSound_ILjava_lang_String_;
 
 		static Delegate cb_removeNaviListener_Lcom_amap_api_navi_AMapNaviListener_;
@@ -367,6 +486,22 @@ namespace Com.Renlera.Wtbt {
 			__this.RemoveNaviListener (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("removeNaviListener", "(Lcom/amap/api/navi/AMapNaviListener;)V", "GetRemoveNaviListener_Lcom_amap_api_navi_AMapNaviListener_Handler")]
+		public virtual unsafe void RemoveNaviListener (global::Com.Amap.Api.Navi.IAMapNaviListener p0)
+		{
+			if (id_removeNaviListener_Lcom_amap_api_navi_AMapNaviListener_ == IntPtr.Zero)
+				id_removeNaviListener_Lcom_amap_api_navi_AMapNaviListener_ = JNIEnv.GetMethodID (class_ref, "removeNaviListener", "(Lcom/amap/api/navi/AMapNaviListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeNaviListener_Lcom_amap_api_navi_AMapNaviListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeNaviListener", "(Lcom/amap/api/navi/AMapNaviListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_removeNaviListener_Lcom_amap_api_navi_AMapNaviListener_;
 
@@ -390,6 +525,37 @@ namespace Com.Renlera.Wtbt {
 				JNIEnv.CopyArray (p5, native_p5);
 		}
 #pragma warning restore 0169
+
+		[Register ("requestHttp", "(IIILjava/lang/String;Ljava/lang/String;[BI)V", "GetRequestHttp_IIILjava_lang_String_Ljava_lang_String_arrayBIHandler")]
+		public virtual unsafe void RequestHttp (int p0, int p1, int p2, string p3, string p4, byte[] p5, int p6)
+		{
+			if (id_requestHttp_IIILjava_lang_String_Ljava_lang_String_arrayBI == IntPtr.Zero)
+				id_requestHttp_IIILjava_lang_String_Ljava_lang_String_arrayBI = JNIEnv.GetMethodID (class_ref, "requestHttp", "(IIILjava/lang/String;Ljava/lang/String;[BI)V");
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			IntPtr native_p5 = JNIEnv.NewArray (p5);
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (native_p4);
+				__args [5] = new JValue (native_p5);
+				__args [6] = new JValue (p6);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_requestHttp_IIILjava_lang_String_Ljava_lang_String_arrayBI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "requestHttp", "(IIILjava/lang/String;Ljava/lang/String;[BI)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p3);
+				JNIEnv.DeleteLocalRef (native_p4);
+				if (p5 != null) {
+					JNIEnv.CopyArray (native_p5, p5);
+					JNIEnv.DeleteLocalRef (native_p5);
+				}
+			}
+		}
 
 		static IntPtr id_requestHttp_IIILjava_lang_String_Ljava_lang_String_arrayBI;
 
@@ -441,6 +607,22 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("setReCalculateRouteForYaw", "(Z)V", "GetSetReCalculateRouteForYaw_ZHandler")]
+		public virtual unsafe void SetReCalculateRouteForYaw (bool p0)
+		{
+			if (id_setReCalculateRouteForYaw_Z == IntPtr.Zero)
+				id_setReCalculateRouteForYaw_Z = JNIEnv.GetMethodID (class_ref, "setReCalculateRouteForYaw", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setReCalculateRouteForYaw_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReCalculateRouteForYaw", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setReCalculateRouteForYaw_Z;
 
 		static Delegate cb_setRouteRequestState_I;
@@ -458,6 +640,22 @@ namespace Com.Renlera.Wtbt {
 			__this.SetRouteRequestState (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("setRouteRequestState", "(I)V", "GetSetRouteRequestState_IHandler")]
+		public virtual unsafe void SetRouteRequestState (int p0)
+		{
+			if (id_setRouteRequestState_I == IntPtr.Zero)
+				id_setRouteRequestState_I = JNIEnv.GetMethodID (class_ref, "setRouteRequestState", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRouteRequestState_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRouteRequestState", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setRouteRequestState_I;
 
@@ -480,6 +678,27 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("showTrafficPanel", "([B)V", "GetShowTrafficPanel_arrayBHandler")]
+		public virtual unsafe void ShowTrafficPanel (byte[] p0)
+		{
+			if (id_showTrafficPanel_arrayB == IntPtr.Zero)
+				id_showTrafficPanel_arrayB = JNIEnv.GetMethodID (class_ref, "showTrafficPanel", "([B)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_showTrafficPanel_arrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showTrafficPanel", "([B)V"), __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
 		static IntPtr id_showTrafficPanel_arrayB;
 
 		static Delegate cb_updateNaviInfo_Lcom_renlera_wtbt_DGNaviInfo_;
@@ -499,6 +718,22 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("updateNaviInfo", "(Lcom/renlera/wtbt/DGNaviInfo;)V", "GetUpdateNaviInfo_Lcom_renlera_wtbt_DGNaviInfo_Handler")]
+		public virtual unsafe void UpdateNaviInfo (global::Com.Renlera.Wtbt.DGNaviInfo p0)
+		{
+			if (id_updateNaviInfo_Lcom_renlera_wtbt_DGNaviInfo_ == IntPtr.Zero)
+				id_updateNaviInfo_Lcom_renlera_wtbt_DGNaviInfo_ = JNIEnv.GetMethodID (class_ref, "updateNaviInfo", "(Lcom/renlera/wtbt/DGNaviInfo;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_updateNaviInfo_Lcom_renlera_wtbt_DGNaviInfo_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateNaviInfo", "(Lcom/renlera/wtbt/DGNaviInfo;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_updateNaviInfo_Lcom_renlera_wtbt_DGNaviInfo_;
 
 		static Delegate cb_vibratePhoneTips_II;
@@ -516,6 +751,23 @@ namespace Com.Renlera.Wtbt {
 			__this.VibratePhoneTips (p0, p1);
 		}
 #pragma warning restore 0169
+
+		[Register ("vibratePhoneTips", "(II)V", "GetVibratePhoneTips_IIHandler")]
+		public virtual unsafe void VibratePhoneTips (int p0, int p1)
+		{
+			if (id_vibratePhoneTips_II == IntPtr.Zero)
+				id_vibratePhoneTips_II = JNIEnv.GetMethodID (class_ref, "vibratePhoneTips", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_vibratePhoneTips_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "vibratePhoneTips", "(II)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_vibratePhoneTips_II;
 

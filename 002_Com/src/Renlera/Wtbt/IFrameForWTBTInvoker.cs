@@ -128,6 +128,18 @@ namespace Com.Renlera.Wtbt
 			__this.ArriveWay (p0);
 		}
 
+		public unsafe void ArriveWay (int p0)
+		{
+			if (id_arriveWay_I == IntPtr.Zero)
+				id_arriveWay_I = JNIEnv.GetMethodID (class_ref, "arriveWay", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_arriveWay_I, __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetCarLocationChange_Lcom_renlera_wtbt_CarLocation_Handler ()
 		{
 			if (cb_carLocationChange_Lcom_renlera_wtbt_CarLocation_ == null)
@@ -142,6 +154,18 @@ namespace Com.Renlera.Wtbt
 			__this.CarLocationChange (p0);
 		}
 
+		public unsafe void CarLocationChange (global::Com.Renlera.Wtbt.CarLocation p0)
+		{
+			if (id_carLocationChange_Lcom_renlera_wtbt_CarLocation_ == IntPtr.Zero)
+				id_carLocationChange_Lcom_renlera_wtbt_CarLocation_ = JNIEnv.GetMethodID (class_ref, "carLocationChange", "(Lcom/renlera/wtbt/CarLocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_carLocationChange_Lcom_renlera_wtbt_CarLocation_, __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetCarProjectionChange_Lcom_renlera_wtbt_CarLocation_Handler ()
 		{
 			if (cb_carProjectionChange_Lcom_renlera_wtbt_CarLocation_ == null)
@@ -154,6 +178,18 @@ namespace Com.Renlera.Wtbt
 			global::Com.Renlera.Wtbt.IFrameForWTBT __this = global::Java.Lang.Object.GetObject<global::Com.Renlera.Wtbt.IFrameForWTBT> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Renlera.Wtbt.CarLocation p0 = global::Java.Lang.Object.GetObject<global::Com.Renlera.Wtbt.CarLocation> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.CarProjectionChange (p0);
+		}
+
+		public unsafe void CarProjectionChange (global::Com.Renlera.Wtbt.CarLocation p0)
+		{
+			if (id_carProjectionChange_Lcom_renlera_wtbt_CarLocation_ == IntPtr.Zero)
+				id_carProjectionChange_Lcom_renlera_wtbt_CarLocation_ = JNIEnv.GetMethodID (class_ref, "carProjectionChange", "(Lcom/renlera/wtbt/CarLocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_carProjectionChange_Lcom_renlera_wtbt_CarLocation_, __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetEndEmulatorNaviHandler ()
@@ -190,6 +226,22 @@ namespace Com.Renlera.Wtbt
 			__this.LockScreenNaviTips (p0, p1, p2);
 		}
 
+		public unsafe void LockScreenNaviTips (string p0, int p1, int p2)
+		{
+			if (id_lockScreenNaviTips_Ljava_lang_String_II == IntPtr.Zero)
+				id_lockScreenNaviTips_Ljava_lang_String_II = JNIEnv.GetMethodID (class_ref, "lockScreenNaviTips", "(Ljava/lang/String;II)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_lockScreenNaviTips_Ljava_lang_String_II, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate GetOffRouteHandler ()
 		{
 			if (cb_offRoute == null)
@@ -224,6 +276,21 @@ namespace Com.Renlera.Wtbt
 			__this.PlayNaviSound (p0, p1);
 		}
 
+		public unsafe void PlayNaviSound (int p0, string p1)
+		{
+			if (id_playNaviSound_ILjava_lang_String_ == IntPtr.Zero)
+				id_playNaviSound_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "playNaviSound", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_playNaviSound_ILjava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate GetRequestHttp_IIILjava_lang_String_Ljava_lang_String_arrayBIHandler ()
 		{
 			if (cb_requestHttp_IIILjava_lang_String_Ljava_lang_String_arrayBI == null)
@@ -240,6 +307,33 @@ namespace Com.Renlera.Wtbt
 			__this.RequestHttp (p0, p1, p2, p3, p4, p5, p6);
 			if (p5 != null)
 				JNIEnv.CopyArray (p5, native_p5);
+		}
+
+		public unsafe void RequestHttp (int p0, int p1, int p2, string p3, string p4, byte[] p5, int p6)
+		{
+			if (id_requestHttp_IIILjava_lang_String_Ljava_lang_String_arrayBI == IntPtr.Zero)
+				id_requestHttp_IIILjava_lang_String_Ljava_lang_String_arrayBI = JNIEnv.GetMethodID (class_ref, "requestHttp", "(IIILjava/lang/String;Ljava/lang/String;[BI)V");
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			IntPtr native_p5 = JNIEnv.NewArray (p5);
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (native_p4);
+				__args [5] = new JValue (native_p5);
+				__args [6] = new JValue (p6);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_requestHttp_IIILjava_lang_String_Ljava_lang_String_arrayBI, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p3);
+				JNIEnv.DeleteLocalRef (native_p4);
+				if (p5 != null) {
+					JNIEnv.CopyArray (native_p5, p5);
+					JNIEnv.DeleteLocalRef (native_p5);
+				}
+			}
 		}
 
 		static Delegate GetRouteDestroyHandler ()
@@ -275,6 +369,18 @@ namespace Com.Renlera.Wtbt
 			__this.SetRouteRequestState (p0);
 		}
 
+		public unsafe void SetRouteRequestState (int p0)
+		{
+			if (id_setRouteRequestState_I == IntPtr.Zero)
+				id_setRouteRequestState_I = JNIEnv.GetMethodID (class_ref, "setRouteRequestState", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRouteRequestState_I, __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetUpdateNaviInfo_Lcom_renlera_wtbt_DGNaviInfo_Handler ()
 		{
 			if (cb_updateNaviInfo_Lcom_renlera_wtbt_DGNaviInfo_ == null)
@@ -289,6 +395,18 @@ namespace Com.Renlera.Wtbt
 			__this.UpdateNaviInfo (p0);
 		}
 
+		public unsafe void UpdateNaviInfo (global::Com.Renlera.Wtbt.DGNaviInfo p0)
+		{
+			if (id_updateNaviInfo_Lcom_renlera_wtbt_DGNaviInfo_ == IntPtr.Zero)
+				id_updateNaviInfo_Lcom_renlera_wtbt_DGNaviInfo_ = JNIEnv.GetMethodID (class_ref, "updateNaviInfo", "(Lcom/renlera/wtbt/DGNaviInfo;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_updateNaviInfo_Lcom_renlera_wtbt_DGNaviInfo_, __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetVibratePhoneTips_IIHandler ()
 		{
 			if (cb_vibratePhoneTips_II == null)
@@ -300,6 +418,19 @@ namespace Com.Renlera.Wtbt
 		{
 			global::Com.Renlera.Wtbt.IFrameForWTBT __this = global::Java.Lang.Object.GetObject<global::Com.Renlera.Wtbt.IFrameForWTBT> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.VibratePhoneTips (p0, p1);
+		}
+
+		public unsafe void VibratePhoneTips (int p0, int p1)
+		{
+			if (id_vibratePhoneTips_II == IntPtr.Zero)
+				id_vibratePhoneTips_II = JNIEnv.GetMethodID (class_ref, "vibratePhoneTips", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_vibratePhoneTips_II, __args);
+			} finally {
+			}
 		}
 
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/renlera/wtbt/IFrameForWTBT");

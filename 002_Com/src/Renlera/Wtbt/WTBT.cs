@@ -578,6 +578,23 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("getLinkCoor", "(II)[D", "GetGetLinkCoor_IIHandler")]
+		public virtual unsafe double[] GetLinkCoor (int p0, int p1)
+		{
+			if (id_getLinkCoor_II == IntPtr.Zero)
+				id_getLinkCoor_II = JNIEnv.GetMethodID (class_ref, "getLinkCoor", "(II)[D");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return (double[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getLinkCoor_II, __args), JniHandleOwnership.TransferLocalRef, typeof (double));
+				else
+					return (double[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkCoor", "(II)[D"), __args), JniHandleOwnership.TransferLocalRef, typeof (double));
+			} finally {
+			}
+		}
+
 		static IntPtr id_getLinkCoor_II;
 
 		static Delegate cb_getLinkFormWay_II;
@@ -595,6 +612,23 @@ namespace Com.Renlera.Wtbt {
 			return __this.GetLinkFormWay (p0, p1);
 		}
 #pragma warning restore 0169
+
+		[Register ("getLinkFormWay", "(II)I", "GetGetLinkFormWay_IIHandler")]
+		public virtual unsafe int GetLinkFormWay (int p0, int p1)
+		{
+			if (id_getLinkFormWay_II == IntPtr.Zero)
+				id_getLinkFormWay_II = JNIEnv.GetMethodID (class_ref, "getLinkFormWay", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkFormWay_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkFormWay", "(II)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_getLinkFormWay_II;
 
@@ -614,6 +648,23 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("getLinkIOFlag", "(II)I", "GetGetLinkIOFlag_IIHandler")]
+		public virtual unsafe int GetLinkIOFlag (int p0, int p1)
+		{
+			if (id_getLinkIOFlag_II == IntPtr.Zero)
+				id_getLinkIOFlag_II = JNIEnv.GetMethodID (class_ref, "getLinkIOFlag", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkIOFlag_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkIOFlag", "(II)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_getLinkIOFlag_II;
 
 		static Delegate cb_getLinkIsBranched_II;
@@ -631,6 +682,23 @@ namespace Com.Renlera.Wtbt {
 			return __this.GetLinkIsBranched (p0, p1);
 		}
 #pragma warning restore 0169
+
+		[Register ("getLinkIsBranched", "(II)I", "GetGetLinkIsBranched_IIHandler")]
+		public virtual unsafe int GetLinkIsBranched (int p0, int p1)
+		{
+			if (id_getLinkIsBranched_II == IntPtr.Zero)
+				id_getLinkIsBranched_II = JNIEnv.GetMethodID (class_ref, "getLinkIsBranched", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkIsBranched_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkIsBranched", "(II)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_getLinkIsBranched_II;
 
@@ -650,6 +718,23 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("getLinkLength", "(II)I", "GetGetLinkLength_IIHandler")]
+		public virtual unsafe int GetLinkLength (int p0, int p1)
+		{
+			if (id_getLinkLength_II == IntPtr.Zero)
+				id_getLinkLength_II = JNIEnv.GetMethodID (class_ref, "getLinkLength", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkLength_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkLength", "(II)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_getLinkLength_II;
 
 		static Delegate cb_getLinkRoadClass_II;
@@ -667,6 +752,23 @@ namespace Com.Renlera.Wtbt {
 			return __this.GetLinkRoadClass (p0, p1);
 		}
 #pragma warning restore 0169
+
+		[Register ("getLinkRoadClass", "(II)I", "GetGetLinkRoadClass_IIHandler")]
+		public virtual unsafe int GetLinkRoadClass (int p0, int p1)
+		{
+			if (id_getLinkRoadClass_II == IntPtr.Zero)
+				id_getLinkRoadClass_II = JNIEnv.GetMethodID (class_ref, "getLinkRoadClass", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkRoadClass_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkRoadClass", "(II)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_getLinkRoadClass_II;
 
@@ -686,6 +788,23 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("getLinkRoadName", "(II)Ljava/lang/String;", "GetGetLinkRoadName_IIHandler")]
+		public virtual unsafe string GetLinkRoadName (int p0, int p1)
+		{
+			if (id_getLinkRoadName_II == IntPtr.Zero)
+				id_getLinkRoadName_II = JNIEnv.GetMethodID (class_ref, "getLinkRoadName", "(II)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getLinkRoadName_II, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkRoadName", "(II)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_getLinkRoadName_II;
 
 		static Delegate cb_getLinkTime_II;
@@ -704,6 +823,23 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("getLinkTime", "(II)I", "GetGetLinkTime_IIHandler")]
+		public virtual unsafe int GetLinkTime (int p0, int p1)
+		{
+			if (id_getLinkTime_II == IntPtr.Zero)
+				id_getLinkTime_II = JNIEnv.GetMethodID (class_ref, "getLinkTime", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkTime_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkTime", "(II)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_getLinkTime_II;
 
 		static Delegate cb_getLinkType_II;
@@ -721,6 +857,23 @@ namespace Com.Renlera.Wtbt {
 			return __this.GetLinkType (p0, p1);
 		}
 #pragma warning restore 0169
+
+		[Register ("getLinkType", "(II)I", "GetGetLinkType_IIHandler")]
+		public virtual unsafe int GetLinkType (int p0, int p1)
+		{
+			if (id_getLinkType_II == IntPtr.Zero)
+				id_getLinkType_II = JNIEnv.GetMethodID (class_ref, "getLinkType", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLinkType_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLinkType", "(II)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_getLinkType_II;
 
@@ -806,6 +959,24 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("getRecentGPS", "(III)[D", "GetGetRecentGPS_IIIHandler")]
+		public virtual unsafe double[] GetRecentGPS (int p0, int p1, int p2)
+		{
+			if (id_getRecentGPS_III == IntPtr.Zero)
+				id_getRecentGPS_III = JNIEnv.GetMethodID (class_ref, "getRecentGPS", "(III)[D");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return (double[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getRecentGPS_III, __args), JniHandleOwnership.TransferLocalRef, typeof (double));
+				else
+					return (double[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRecentGPS", "(III)[D"), __args), JniHandleOwnership.TransferLocalRef, typeof (double));
+			} finally {
+			}
+		}
+
 		static IntPtr id_getRecentGPS_III;
 
 		static Delegate cb_getSegChargeLength_I;
@@ -823,6 +994,22 @@ namespace Com.Renlera.Wtbt {
 			return __this.GetSegChargeLength (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("getSegChargeLength", "(I)I", "GetGetSegChargeLength_IHandler")]
+		public virtual unsafe int GetSegChargeLength (int p0)
+		{
+			if (id_getSegChargeLength_I == IntPtr.Zero)
+				id_getSegChargeLength_I = JNIEnv.GetMethodID (class_ref, "getSegChargeLength", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSegChargeLength_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegChargeLength", "(I)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_getSegChargeLength_I;
 
@@ -842,6 +1029,22 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("getSegCoor", "(I)[D", "GetGetSegCoor_IHandler")]
+		public virtual unsafe double[] GetSegCoor (int p0)
+		{
+			if (id_getSegCoor_I == IntPtr.Zero)
+				id_getSegCoor_I = JNIEnv.GetMethodID (class_ref, "getSegCoor", "(I)[D");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return (double[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getSegCoor_I, __args), JniHandleOwnership.TransferLocalRef, typeof (double));
+				else
+					return (double[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegCoor", "(I)[D"), __args), JniHandleOwnership.TransferLocalRef, typeof (double));
+			} finally {
+			}
+		}
+
 		static IntPtr id_getSegCoor_I;
 
 		static Delegate cb_getSegIndoor_I;
@@ -859,6 +1062,22 @@ namespace Com.Renlera.Wtbt {
 			return __this.GetSegIndoor (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("getSegIndoor", "(I)I", "GetGetSegIndoor_IHandler")]
+		public virtual unsafe int GetSegIndoor (int p0)
+		{
+			if (id_getSegIndoor_I == IntPtr.Zero)
+				id_getSegIndoor_I = JNIEnv.GetMethodID (class_ref, "getSegIndoor", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSegIndoor_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegIndoor", "(I)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_getSegIndoor_I;
 
@@ -878,6 +1097,22 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("getSegLength", "(I)I", "GetGetSegLength_IHandler")]
+		public virtual unsafe int GetSegLength (int p0)
+		{
+			if (id_getSegLength_I == IntPtr.Zero)
+				id_getSegLength_I = JNIEnv.GetMethodID (class_ref, "getSegLength", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSegLength_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegLength", "(I)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_getSegLength_I;
 
 		static Delegate cb_getSegLinkNum_I;
@@ -895,6 +1130,22 @@ namespace Com.Renlera.Wtbt {
 			return __this.GetSegLinkNum (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("getSegLinkNum", "(I)I", "GetGetSegLinkNum_IHandler")]
+		public virtual unsafe int GetSegLinkNum (int p0)
+		{
+			if (id_getSegLinkNum_I == IntPtr.Zero)
+				id_getSegLinkNum_I = JNIEnv.GetMethodID (class_ref, "getSegLinkNum", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSegLinkNum_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegLinkNum", "(I)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_getSegLinkNum_I;
 
@@ -914,6 +1165,22 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("getSegTime", "(I)I", "GetGetSegTime_IHandler")]
+		public virtual unsafe int GetSegTime (int p0)
+		{
+			if (id_getSegTime_I == IntPtr.Zero)
+				id_getSegTime_I = JNIEnv.GetMethodID (class_ref, "getSegTime", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSegTime_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegTime", "(I)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_getSegTime_I;
 
 		static Delegate cb_getSegTollCost_I;
@@ -931,6 +1198,22 @@ namespace Com.Renlera.Wtbt {
 			return __this.GetSegTollCost (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("getSegTollCost", "(I)I", "GetGetSegTollCost_IHandler")]
+		public virtual unsafe int GetSegTollCost (int p0)
+		{
+			if (id_getSegTollCost_I == IntPtr.Zero)
+				id_getSegTollCost_I = JNIEnv.GetMethodID (class_ref, "getSegTollCost", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSegTollCost_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSegTollCost", "(I)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_getSegTollCost_I;
 
@@ -983,6 +1266,23 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("haveTrafficLights", "(II)I", "GetHaveTrafficLights_IIHandler")]
+		public virtual unsafe int HaveTrafficLights (int p0, int p1)
+		{
+			if (id_haveTrafficLights_II == IntPtr.Zero)
+				id_haveTrafficLights_II = JNIEnv.GetMethodID (class_ref, "haveTrafficLights", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_haveTrafficLights_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "haveTrafficLights", "(II)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_haveTrafficLights_II;
 
 		static Delegate cb_init_Lcom_renlera_wtbt_IFrameForWTBT_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
@@ -1006,6 +1306,34 @@ namespace Com.Renlera.Wtbt {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("init", "(Lcom/renlera/wtbt/IFrameForWTBT;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)I", "GetInit_Lcom_renlera_wtbt_IFrameForWTBT_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe int Init (global::Com.Renlera.Wtbt.IFrameForWTBT p0, string p1, string p2, string p3, string p4)
+		{
+			if (id_init_Lcom_renlera_wtbt_IFrameForWTBT_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_init_Lcom_renlera_wtbt_IFrameForWTBT_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "init", "(Lcom/renlera/wtbt/IFrameForWTBT;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)I");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (native_p4);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_init_Lcom_renlera_wtbt_IFrameForWTBT_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "init", "(Lcom/renlera/wtbt/IFrameForWTBT;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)I"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+				JNIEnv.DeleteLocalRef (native_p4);
+			}
+		}
 
 		static IntPtr id_init_Lcom_renlera_wtbt_IFrameForWTBT_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 
@@ -1124,6 +1452,22 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("playTrafficRadioManual", "(I)I", "GetPlayTrafficRadioManual_IHandler")]
+		public virtual unsafe int PlayTrafficRadioManual (int p0)
+		{
+			if (id_playTrafficRadioManual_I == IntPtr.Zero)
+				id_playTrafficRadioManual_I = JNIEnv.GetMethodID (class_ref, "playTrafficRadioManual", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_playTrafficRadioManual_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playTrafficRadioManual", "(I)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_playTrafficRadioManual_I;
 
 		static Delegate cb_pushRouteData_IIarrayBI;
@@ -1146,6 +1490,30 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("pushRouteData", "(II[BI)I", "GetPushRouteData_IIarrayBIHandler")]
+		public virtual unsafe int PushRouteData (int p0, int p1, byte[] p2, int p3)
+		{
+			if (id_pushRouteData_IIarrayBI == IntPtr.Zero)
+				id_pushRouteData_IIarrayBI = JNIEnv.GetMethodID (class_ref, "pushRouteData", "(II[BI)I");
+			IntPtr native_p2 = JNIEnv.NewArray (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pushRouteData_IIarrayBI, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pushRouteData", "(II[BI)I"), __args);
+			} finally {
+				if (p2 != null) {
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
+			}
+		}
+
 		static IntPtr id_pushRouteData_IIarrayBI;
 
 		static Delegate cb_receiveNetData_IIarrayBI;
@@ -1166,6 +1534,30 @@ namespace Com.Renlera.Wtbt {
 				JNIEnv.CopyArray (p2, native_p2);
 		}
 #pragma warning restore 0169
+
+		[Register ("receiveNetData", "(II[BI)V", "GetReceiveNetData_IIarrayBIHandler")]
+		public virtual unsafe void ReceiveNetData (int p0, int p1, byte[] p2, int p3)
+		{
+			if (id_receiveNetData_IIarrayBI == IntPtr.Zero)
+				id_receiveNetData_IIarrayBI = JNIEnv.GetMethodID (class_ref, "receiveNetData", "(II[BI)V");
+			IntPtr native_p2 = JNIEnv.NewArray (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_receiveNetData_IIarrayBI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "receiveNetData", "(II[BI)V"), __args);
+			} finally {
+				if (p2 != null) {
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
+			}
+		}
 
 		static IntPtr id_receiveNetData_IIarrayBI;
 
@@ -1191,6 +1583,37 @@ namespace Com.Renlera.Wtbt {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("requestRoute", "(III[DI[D)I", "GetRequestRoute_IIIarrayDIarrayDHandler")]
+		public virtual unsafe int RequestRoute (int p0, int p1, int p2, double[] p3, int p4, double[] p5)
+		{
+			if (id_requestRoute_IIIarrayDIarrayD == IntPtr.Zero)
+				id_requestRoute_IIIarrayDIarrayD = JNIEnv.GetMethodID (class_ref, "requestRoute", "(III[DI[D)I");
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			IntPtr native_p5 = JNIEnv.NewArray (p5);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (native_p5);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_requestRoute_IIIarrayDIarrayD, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "requestRoute", "(III[DI[D)I"), __args);
+			} finally {
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+				if (p5 != null) {
+					JNIEnv.CopyArray (native_p5, p5);
+					JNIEnv.DeleteLocalRef (native_p5);
+				}
+			}
+		}
 
 		static IntPtr id_requestRoute_IIIarrayDIarrayD;
 
@@ -1220,6 +1643,44 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("requestRouteWithStart", "(III[DI[DI[D)I", "GetRequestRouteWithStart_IIIarrayDIarrayDIarrayDHandler")]
+		public virtual unsafe int RequestRouteWithStart (int p0, int p1, int p2, double[] p3, int p4, double[] p5, int p6, double[] p7)
+		{
+			if (id_requestRouteWithStart_IIIarrayDIarrayDIarrayD == IntPtr.Zero)
+				id_requestRouteWithStart_IIIarrayDIarrayDIarrayD = JNIEnv.GetMethodID (class_ref, "requestRouteWithStart", "(III[DI[DI[D)I");
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			IntPtr native_p5 = JNIEnv.NewArray (p5);
+			IntPtr native_p7 = JNIEnv.NewArray (p7);
+			try {
+				JValue* __args = stackalloc JValue [8];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (native_p5);
+				__args [6] = new JValue (p6);
+				__args [7] = new JValue (native_p7);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_requestRouteWithStart_IIIarrayDIarrayDIarrayD, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "requestRouteWithStart", "(III[DI[DI[D)I"), __args);
+			} finally {
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+				if (p5 != null) {
+					JNIEnv.CopyArray (native_p5, p5);
+					JNIEnv.DeleteLocalRef (native_p5);
+				}
+				if (p7 != null) {
+					JNIEnv.CopyArray (native_p7, p7);
+					JNIEnv.DeleteLocalRef (native_p7);
+				}
+			}
+		}
+
 		static IntPtr id_requestRouteWithStart_IIIarrayDIarrayDIarrayD;
 
 		static Delegate cb_reroute_II;
@@ -1237,6 +1698,23 @@ namespace Com.Renlera.Wtbt {
 			return __this.Reroute (p0, p1);
 		}
 #pragma warning restore 0169
+
+		[Register ("reroute", "(II)I", "GetReroute_IIHandler")]
+		public virtual unsafe int Reroute (int p0, int p1)
+		{
+			if (id_reroute_II == IntPtr.Zero)
+				id_reroute_II = JNIEnv.GetMethodID (class_ref, "reroute", "(II)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_reroute_II, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reroute", "(II)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_reroute_II;
 
@@ -1289,6 +1767,22 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("selectRoute", "(I)I", "GetSelectRoute_IHandler")]
+		public virtual unsafe int SelectRoute (int p0)
+		{
+			if (id_selectRoute_I == IntPtr.Zero)
+				id_selectRoute_I = JNIEnv.GetMethodID (class_ref, "selectRoute", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_selectRoute_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "selectRoute", "(I)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_selectRoute_I;
 
 		static Delegate cb_setCarLocation_IDD;
@@ -1306,6 +1800,24 @@ namespace Com.Renlera.Wtbt {
 			__this.SetCarLocation (p0, p1, p2);
 		}
 #pragma warning restore 0169
+
+		[Register ("setCarLocation", "(IDD)V", "GetSetCarLocation_IDDHandler")]
+		public virtual unsafe void SetCarLocation (int p0, double p1, double p2)
+		{
+			if (id_setCarLocation_IDD == IntPtr.Zero)
+				id_setCarLocation_IDD = JNIEnv.GetMethodID (class_ref, "setCarLocation", "(IDD)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCarLocation_IDD, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCarLocation", "(IDD)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setCarLocation_IDD;
 
@@ -1325,6 +1837,22 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("setEmulatorSpeed", "(I)V", "GetSetEmulatorSpeed_IHandler")]
+		public virtual unsafe void SetEmulatorSpeed (int p0)
+		{
+			if (id_setEmulatorSpeed_I == IntPtr.Zero)
+				id_setEmulatorSpeed_I = JNIEnv.GetMethodID (class_ref, "setEmulatorSpeed", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setEmulatorSpeed_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEmulatorSpeed", "(I)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setEmulatorSpeed_I;
 
 		static Delegate cb_setGPSInfo_IIDDDDDIIIIII;
@@ -1342,6 +1870,34 @@ namespace Com.Renlera.Wtbt {
 			__this.SetGPSInfo (p0, p1, p2, p3, p4, p5, p6, p7, p8, p9, p10, p11, p12);
 		}
 #pragma warning restore 0169
+
+		[Register ("setGPSInfo", "(IIDDDDDIIIIII)V", "GetSetGPSInfo_IIDDDDDIIIIIIHandler")]
+		public virtual unsafe void SetGPSInfo (int p0, int p1, double p2, double p3, double p4, double p5, double p6, int p7, int p8, int p9, int p10, int p11, int p12)
+		{
+			if (id_setGPSInfo_IIDDDDDIIIIII == IntPtr.Zero)
+				id_setGPSInfo_IIDDDDDIIIIII = JNIEnv.GetMethodID (class_ref, "setGPSInfo", "(IIDDDDDIIIIII)V");
+			try {
+				JValue* __args = stackalloc JValue [13];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (p5);
+				__args [6] = new JValue (p6);
+				__args [7] = new JValue (p7);
+				__args [8] = new JValue (p8);
+				__args [9] = new JValue (p9);
+				__args [10] = new JValue (p10);
+				__args [11] = new JValue (p11);
+				__args [12] = new JValue (p12);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setGPSInfo_IIDDDDDIIIIII, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGPSInfo", "(IIDDDDDIIIIII)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setGPSInfo_IIDDDDDIIIIII;
 
@@ -1361,6 +1917,24 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("setNaviEnd", "(IDD)V", "GetSetNaviEnd_IDDHandler")]
+		public virtual unsafe void SetNaviEnd (int p0, double p1, double p2)
+		{
+			if (id_setNaviEnd_IDD == IntPtr.Zero)
+				id_setNaviEnd_IDD = JNIEnv.GetMethodID (class_ref, "setNaviEnd", "(IDD)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setNaviEnd_IDD, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNaviEnd", "(IDD)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setNaviEnd_IDD;
 
 		static Delegate cb_setNetRequestState_III;
@@ -1378,6 +1952,24 @@ namespace Com.Renlera.Wtbt {
 			__this.SetNetRequestState (p0, p1, p2);
 		}
 #pragma warning restore 0169
+
+		[Register ("setNetRequestState", "(III)V", "GetSetNetRequestState_IIIHandler")]
+		public virtual unsafe void SetNetRequestState (int p0, int p1, int p2)
+		{
+			if (id_setNetRequestState_III == IntPtr.Zero)
+				id_setNetRequestState_III = JNIEnv.GetMethodID (class_ref, "setNetRequestState", "(III)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setNetRequestState_III, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNetRequestState", "(III)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setNetRequestState_III;
 
@@ -1400,6 +1992,27 @@ namespace Com.Renlera.Wtbt {
 		}
 #pragma warning restore 0169
 
+		[Register ("setParam", "(Ljava/lang/String;Ljava/lang/String;)I", "GetSetParam_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe int SetParam (string p0, string p1)
+		{
+			if (id_setParam_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setParam_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setParam", "(Ljava/lang/String;Ljava/lang/String;)I");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_setParam_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setParam", "(Ljava/lang/String;Ljava/lang/String;)I"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static IntPtr id_setParam_Ljava_lang_String_Ljava_lang_String_;
 
 		static Delegate cb_setTimeForOneWord_I;
@@ -1417,6 +2030,22 @@ namespace Com.Renlera.Wtbt {
 			__this.SetTimeForOneWord (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("setTimeForOneWord", "(I)V", "GetSetTimeForOneWord_IHandler")]
+		public virtual unsafe void SetTimeForOneWord (int p0)
+		{
+			if (id_setTimeForOneWord_I == IntPtr.Zero)
+				id_setTimeForOneWord_I = JNIEnv.GetMethodID (class_ref, "setTimeForOneWord", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTimeForOneWord_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTimeForOneWord", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setTimeForOneWord_I;
 

@@ -155,6 +155,22 @@ namespace Com.GL.Softphone
 		}
 #pragma warning restore 0169
 
+		[Register ("sm_voeEnableAudioPlayod", "(Z)V", "GetSm_voeEnableAudioPlayod_ZHandler")]
+		public virtual unsafe void Sm_voeEnableAudioPlayod (bool p0)
+		{
+			if (id_sm_voeEnableAudioPlayod_Z == IntPtr.Zero)
+				id_sm_voeEnableAudioPlayod_Z = JNIEnv.GetMethodID (class_ref, "sm_voeEnableAudioPlayod", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_sm_voeEnableAudioPlayod_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sm_voeEnableAudioPlayod", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_sm_voeEnableAudioReceive_Z;
 		static IntPtr id_sm_voeEnableAudioReceive_Z;
 #pragma warning disable 0169
@@ -172,6 +188,22 @@ namespace Com.GL.Softphone
 		}
 #pragma warning restore 0169
 
+		[Register ("sm_voeEnableAudioReceive", "(Z)V", "GetSm_voeEnableAudioReceive_ZHandler")]
+		public virtual unsafe void Sm_voeEnableAudioReceive (bool p0)
+		{
+			if (id_sm_voeEnableAudioReceive_Z == IntPtr.Zero)
+				id_sm_voeEnableAudioReceive_Z = JNIEnv.GetMethodID (class_ref, "sm_voeEnableAudioReceive", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_sm_voeEnableAudioReceive_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sm_voeEnableAudioReceive", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_sm_voeEnableAudioSend_Z;
 		static IntPtr id_sm_voeEnableAudioSend_Z;
 #pragma warning disable 0169
@@ -188,6 +220,22 @@ namespace Com.GL.Softphone
 			__this.Sm_voeEnableAudioSend (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("sm_voeEnableAudioSend", "(Z)V", "GetSm_voeEnableAudioSend_ZHandler")]
+		public virtual unsafe void Sm_voeEnableAudioSend (bool p0)
+		{
+			if (id_sm_voeEnableAudioSend_Z == IntPtr.Zero)
+				id_sm_voeEnableAudioSend_Z = JNIEnv.GetMethodID (class_ref, "sm_voeEnableAudioSend", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_sm_voeEnableAudioSend_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sm_voeEnableAudioSend", "(Z)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_sm_voeGetConfig_ILjava_lang_Object_I;
 		static IntPtr id_sm_voeGetConfig_ILjava_lang_Object_I;
@@ -207,6 +255,24 @@ namespace Com.GL.Softphone
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("sm_voeGetConfig", "(ILjava/lang/Object;I)I", "GetSm_voeGetConfig_ILjava_lang_Object_IHandler")]
+		public virtual unsafe int Sm_voeGetConfig (int p0, global::Java.Lang.Object p1, int p2)
+		{
+			if (id_sm_voeGetConfig_ILjava_lang_Object_I == IntPtr.Zero)
+				id_sm_voeGetConfig_ILjava_lang_Object_I = JNIEnv.GetMethodID (class_ref, "sm_voeGetConfig", "(ILjava/lang/Object;I)I");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_sm_voeGetConfig_ILjava_lang_Object_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sm_voeGetConfig", "(ILjava/lang/Object;I)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_sm_voeGetState;
 		static IntPtr id_sm_voeGetState;
@@ -349,6 +415,22 @@ namespace Com.GL.Softphone
 		}
 #pragma warning restore 0169
 
+		[Register ("sm_voeMuteMic", "(Z)V", "GetSm_voeMuteMic_ZHandler")]
+		public virtual unsafe void Sm_voeMuteMic (bool p0)
+		{
+			if (id_sm_voeMuteMic_Z == IntPtr.Zero)
+				id_sm_voeMuteMic_Z = JNIEnv.GetMethodID (class_ref, "sm_voeMuteMic", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_sm_voeMuteMic_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sm_voeMuteMic", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_sm_voePlayFile_Lcom_gl_softphone_MediaFilePlayPara_;
 		static IntPtr id_sm_voePlayFile_Lcom_gl_softphone_MediaFilePlayPara_;
 #pragma warning disable 0169
@@ -368,6 +450,22 @@ namespace Com.GL.Softphone
 		}
 #pragma warning restore 0169
 
+		[Register ("sm_voePlayFile", "(Lcom/gl/softphone/MediaFilePlayPara;)I", "GetSm_voePlayFile_Lcom_gl_softphone_MediaFilePlayPara_Handler")]
+		public virtual unsafe int Sm_voePlayFile (global::Com.GL.Softphone.MediaFilePlayPara p0)
+		{
+			if (id_sm_voePlayFile_Lcom_gl_softphone_MediaFilePlayPara_ == IntPtr.Zero)
+				id_sm_voePlayFile_Lcom_gl_softphone_MediaFilePlayPara_ = JNIEnv.GetMethodID (class_ref, "sm_voePlayFile", "(Lcom/gl/softphone/MediaFilePlayPara;)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_sm_voePlayFile_Lcom_gl_softphone_MediaFilePlayPara_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sm_voePlayFile", "(Lcom/gl/softphone/MediaFilePlayPara;)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_sm_voeSendDTMF_C;
 		static IntPtr id_sm_voeSendDTMF_C;
 #pragma warning disable 0169
@@ -385,6 +483,22 @@ namespace Com.GL.Softphone
 		}
 #pragma warning restore 0169
 
+		[Register ("sm_voeSendDTMF", "(C)V", "GetSm_voeSendDTMF_CHandler")]
+		public virtual unsafe void Sm_voeSendDTMF (char p0)
+		{
+			if (id_sm_voeSendDTMF_C == IntPtr.Zero)
+				id_sm_voeSendDTMF_C = JNIEnv.GetMethodID (class_ref, "sm_voeSendDTMF", "(C)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_sm_voeSendDTMF_C, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sm_voeSendDTMF", "(C)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_sm_voeSetAndroidApi_I;
 		static IntPtr id_sm_voeSetAndroidApi_I;
 #pragma warning disable 0169
@@ -401,6 +515,22 @@ namespace Com.GL.Softphone
 			return __this.Sm_voeSetAndroidApi (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("sm_voeSetAndroidApi", "(I)I", "GetSm_voeSetAndroidApi_IHandler")]
+		public virtual unsafe int Sm_voeSetAndroidApi (int p0)
+		{
+			if (id_sm_voeSetAndroidApi_I == IntPtr.Zero)
+				id_sm_voeSetAndroidApi_I = JNIEnv.GetMethodID (class_ref, "sm_voeSetAndroidApi", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_sm_voeSetAndroidApi_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sm_voeSetAndroidApi", "(I)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_sm_voeSetAndroidContext_Landroid_content_Context_;
 		static IntPtr id_sm_voeSetAndroidContext_Landroid_content_Context_;
@@ -420,6 +550,22 @@ namespace Com.GL.Softphone
 		}
 #pragma warning restore 0169
 
+		[Register ("sm_voeSetAndroidContext", "(Landroid/content/Context;)V", "GetSm_voeSetAndroidContext_Landroid_content_Context_Handler")]
+		public virtual unsafe void Sm_voeSetAndroidContext (global::Android.Content.Context p0)
+		{
+			if (id_sm_voeSetAndroidContext_Landroid_content_Context_ == IntPtr.Zero)
+				id_sm_voeSetAndroidContext_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "sm_voeSetAndroidContext", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_sm_voeSetAndroidContext_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sm_voeSetAndroidContext", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_sm_voeSetAudioStream_Lcom_gl_softphone_AudioInfo_;
 		static IntPtr id_sm_voeSetAudioStream_Lcom_gl_softphone_AudioInfo_;
 #pragma warning disable 0169
@@ -438,6 +584,22 @@ namespace Com.GL.Softphone
 		}
 #pragma warning restore 0169
 
+		[Register ("sm_voeSetAudioStream", "(Lcom/gl/softphone/AudioInfo;)V", "GetSm_voeSetAudioStream_Lcom_gl_softphone_AudioInfo_Handler")]
+		public virtual unsafe void Sm_voeSetAudioStream (global::Com.GL.Softphone.AudioInfo p0)
+		{
+			if (id_sm_voeSetAudioStream_Lcom_gl_softphone_AudioInfo_ == IntPtr.Zero)
+				id_sm_voeSetAudioStream_Lcom_gl_softphone_AudioInfo_ = JNIEnv.GetMethodID (class_ref, "sm_voeSetAudioStream", "(Lcom/gl/softphone/AudioInfo;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_sm_voeSetAudioStream_Lcom_gl_softphone_AudioInfo_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sm_voeSetAudioStream", "(Lcom/gl/softphone/AudioInfo;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_sm_voeSetConfig_ILjava_lang_Object_I;
 		static IntPtr id_sm_voeSetConfig_ILjava_lang_Object_I;
 #pragma warning disable 0169
@@ -455,6 +617,24 @@ namespace Com.GL.Softphone
 			__this.Sm_voeSetConfig (p0, p1, p2);
 		}
 #pragma warning restore 0169
+
+		[Register ("sm_voeSetConfig", "(ILjava/lang/Object;I)V", "GetSm_voeSetConfig_ILjava_lang_Object_IHandler")]
+		public virtual unsafe void Sm_voeSetConfig (int p0, global::Java.Lang.Object p1, int p2)
+		{
+			if (id_sm_voeSetConfig_ILjava_lang_Object_I == IntPtr.Zero)
+				id_sm_voeSetConfig_ILjava_lang_Object_I = JNIEnv.GetMethodID (class_ref, "sm_voeSetConfig", "(ILjava/lang/Object;I)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_sm_voeSetConfig_ILjava_lang_Object_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sm_voeSetConfig", "(ILjava/lang/Object;I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_sm_voeSetLogCfg_Lcom_gl_softphone_LogCfg_;
 		static IntPtr id_sm_voeSetLogCfg_Lcom_gl_softphone_LogCfg_;
@@ -475,6 +655,22 @@ namespace Com.GL.Softphone
 		}
 #pragma warning restore 0169
 
+		[Register ("sm_voeSetLogCfg", "(Lcom/gl/softphone/LogCfg;)I", "GetSm_voeSetLogCfg_Lcom_gl_softphone_LogCfg_Handler")]
+		public virtual unsafe int Sm_voeSetLogCfg (global::Com.GL.Softphone.LogCfg p0)
+		{
+			if (id_sm_voeSetLogCfg_Lcom_gl_softphone_LogCfg_ == IntPtr.Zero)
+				id_sm_voeSetLogCfg_Lcom_gl_softphone_LogCfg_ = JNIEnv.GetMethodID (class_ref, "sm_voeSetLogCfg", "(Lcom/gl/softphone/LogCfg;)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_sm_voeSetLogCfg_Lcom_gl_softphone_LogCfg_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sm_voeSetLogCfg", "(Lcom/gl/softphone/LogCfg;)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_sm_voeSetMicMute_Z;
 		static IntPtr id_sm_voeSetMicMute_Z;
 #pragma warning disable 0169
@@ -491,6 +687,22 @@ namespace Com.GL.Softphone
 			__this.Sm_voeSetMicMute (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("sm_voeSetMicMute", "(Z)V", "GetSm_voeSetMicMute_ZHandler")]
+		public virtual unsafe void Sm_voeSetMicMute (bool p0)
+		{
+			if (id_sm_voeSetMicMute_Z == IntPtr.Zero)
+				id_sm_voeSetMicMute_Z = JNIEnv.GetMethodID (class_ref, "sm_voeSetMicMute", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_sm_voeSetMicMute_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sm_voeSetMicMute", "(Z)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_sm_voeSetMicVoulme_I;
 		static IntPtr id_sm_voeSetMicVoulme_I;
@@ -509,6 +721,22 @@ namespace Com.GL.Softphone
 		}
 #pragma warning restore 0169
 
+		[Register ("sm_voeSetMicVoulme", "(I)I", "GetSm_voeSetMicVoulme_IHandler")]
+		public virtual unsafe int Sm_voeSetMicVoulme (int p0)
+		{
+			if (id_sm_voeSetMicVoulme_I == IntPtr.Zero)
+				id_sm_voeSetMicVoulme_I = JNIEnv.GetMethodID (class_ref, "sm_voeSetMicVoulme", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_sm_voeSetMicVoulme_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sm_voeSetMicVoulme", "(I)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_sm_voeSetSpeakerMute_Z;
 		static IntPtr id_sm_voeSetSpeakerMute_Z;
 #pragma warning disable 0169
@@ -525,6 +753,22 @@ namespace Com.GL.Softphone
 			__this.Sm_voeSetSpeakerMute (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("sm_voeSetSpeakerMute", "(Z)V", "GetSm_voeSetSpeakerMute_ZHandler")]
+		public virtual unsafe void Sm_voeSetSpeakerMute (bool p0)
+		{
+			if (id_sm_voeSetSpeakerMute_Z == IntPtr.Zero)
+				id_sm_voeSetSpeakerMute_Z = JNIEnv.GetMethodID (class_ref, "sm_voeSetSpeakerMute", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_sm_voeSetSpeakerMute_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sm_voeSetSpeakerMute", "(Z)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_sm_voeSetSpeakerVolume_I;
 		static IntPtr id_sm_voeSetSpeakerVolume_I;
@@ -543,6 +787,22 @@ namespace Com.GL.Softphone
 		}
 #pragma warning restore 0169
 
+		[Register ("sm_voeSetSpeakerVolume", "(I)I", "GetSm_voeSetSpeakerVolume_IHandler")]
+		public virtual unsafe int Sm_voeSetSpeakerVolume (int p0)
+		{
+			if (id_sm_voeSetSpeakerVolume_I == IntPtr.Zero)
+				id_sm_voeSetSpeakerVolume_I = JNIEnv.GetMethodID (class_ref, "sm_voeSetSpeakerVolume", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_sm_voeSetSpeakerVolume_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sm_voeSetSpeakerVolume", "(I)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_sm_voeSetState_I;
 		static IntPtr id_sm_voeSetState_I;
 #pragma warning disable 0169
@@ -559,6 +819,22 @@ namespace Com.GL.Softphone
 			__this.Sm_voeSetState (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("sm_voeSetState", "(I)V", "GetSm_voeSetState_IHandler")]
+		public virtual unsafe void Sm_voeSetState (int p0)
+		{
+			if (id_sm_voeSetState_I == IntPtr.Zero)
+				id_sm_voeSetState_I = JNIEnv.GetMethodID (class_ref, "sm_voeSetState", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_sm_voeSetState_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sm_voeSetState", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_sm_voeSoundStarted;
 		static IntPtr id_sm_voeSoundStarted;

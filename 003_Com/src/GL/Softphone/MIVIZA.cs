@@ -118,6 +118,22 @@ namespace Com.GL.Softphone {
 		}
 #pragma warning restore 0169
 
+		[Register ("pub_UGoCallPush", "(Lcom/gl/softphone/CallPushPara;)I", "GetPub_UGoCallPush_Lcom_gl_softphone_CallPushPara_Handler")]
+		public virtual unsafe int Pub_UGoCallPush (global::Com.GL.Softphone.CallPushPara p0)
+		{
+			if (id_pub_UGoCallPush_Lcom_gl_softphone_CallPushPara_ == IntPtr.Zero)
+				id_pub_UGoCallPush_Lcom_gl_softphone_CallPushPara_ = JNIEnv.GetMethodID (class_ref, "pub_UGoCallPush", "(Lcom/gl/softphone/CallPushPara;)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoCallPush_Lcom_gl_softphone_CallPushPara_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoCallPush", "(Lcom/gl/softphone/CallPushPara;)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_pub_UGoCallPush_Lcom_gl_softphone_CallPushPara_;
 
 		static Delegate cb_pub_UGoConferenceDial_Ljava_lang_Object_I;
@@ -138,6 +154,23 @@ namespace Com.GL.Softphone {
 		}
 #pragma warning restore 0169
 
+		[Register ("pub_UGoConferenceDial", "(Ljava/lang/Object;I)I", "GetPub_UGoConferenceDial_Ljava_lang_Object_IHandler")]
+		public virtual unsafe int Pub_UGoConferenceDial (global::Java.Lang.Object p0, int p1)
+		{
+			if (id_pub_UGoConferenceDial_Ljava_lang_Object_I == IntPtr.Zero)
+				id_pub_UGoConferenceDial_Ljava_lang_Object_I = JNIEnv.GetMethodID (class_ref, "pub_UGoConferenceDial", "(Ljava/lang/Object;I)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoConferenceDial_Ljava_lang_Object_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoConferenceDial", "(Ljava/lang/Object;I)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_pub_UGoConferenceDial_Ljava_lang_Object_I;
 
 		static Delegate cb_pub_UGoDebugEnabled_Z;
@@ -155,6 +188,22 @@ namespace Com.GL.Softphone {
 			return __this.Pub_UGoDebugEnabled (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("pub_UGoDebugEnabled", "(Z)I", "GetPub_UGoDebugEnabled_ZHandler")]
+		public virtual unsafe int Pub_UGoDebugEnabled (bool p0)
+		{
+			if (id_pub_UGoDebugEnabled_Z == IntPtr.Zero)
+				id_pub_UGoDebugEnabled_Z = JNIEnv.GetMethodID (class_ref, "pub_UGoDebugEnabled", "(Z)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoDebugEnabled_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoDebugEnabled", "(Z)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_pub_UGoDebugEnabled_Z;
 
@@ -209,6 +258,23 @@ namespace Com.GL.Softphone {
 		}
 #pragma warning restore 0169
 
+		[Register ("pub_UGoDial", "(Lcom/gl/softphone/CallDialPara;I)I", "GetPub_UGoDial_Lcom_gl_softphone_CallDialPara_IHandler")]
+		public virtual unsafe int Pub_UGoDial (global::Com.GL.Softphone.CallDialPara p0, int p1)
+		{
+			if (id_pub_UGoDial_Lcom_gl_softphone_CallDialPara_I == IntPtr.Zero)
+				id_pub_UGoDial_Lcom_gl_softphone_CallDialPara_I = JNIEnv.GetMethodID (class_ref, "pub_UGoDial", "(Lcom/gl/softphone/CallDialPara;I)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoDial_Lcom_gl_softphone_CallDialPara_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoDial", "(Lcom/gl/softphone/CallDialPara;I)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_pub_UGoDial_Lcom_gl_softphone_CallDialPara_I;
 
 		static Delegate cb_pub_UGoGetConfig_ILjava_lang_Object_I;
@@ -228,6 +294,24 @@ namespace Com.GL.Softphone {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("pub_UGoGetConfig", "(ILjava/lang/Object;I)I", "GetPub_UGoGetConfig_ILjava_lang_Object_IHandler")]
+		public virtual unsafe int Pub_UGoGetConfig (int p0, global::Java.Lang.Object p1, int p2)
+		{
+			if (id_pub_UGoGetConfig_ILjava_lang_Object_I == IntPtr.Zero)
+				id_pub_UGoGetConfig_ILjava_lang_Object_I = JNIEnv.GetMethodID (class_ref, "pub_UGoGetConfig", "(ILjava/lang/Object;I)I");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoGetConfig_ILjava_lang_Object_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoGetConfig", "(ILjava/lang/Object;I)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_pub_UGoGetConfig_ILjava_lang_Object_I;
 
@@ -249,6 +333,22 @@ namespace Com.GL.Softphone {
 		}
 #pragma warning restore 0169
 
+		[Register ("pub_UGoGetCurrentUsedCamerainfo", "(Lcom/gl/softphone/VideoCameraPara;)I", "GetPub_UGoGetCurrentUsedCamerainfo_Lcom_gl_softphone_VideoCameraPara_Handler")]
+		public virtual unsafe int Pub_UGoGetCurrentUsedCamerainfo (global::Com.GL.Softphone.VideoCameraPara p0)
+		{
+			if (id_pub_UGoGetCurrentUsedCamerainfo_Lcom_gl_softphone_VideoCameraPara_ == IntPtr.Zero)
+				id_pub_UGoGetCurrentUsedCamerainfo_Lcom_gl_softphone_VideoCameraPara_ = JNIEnv.GetMethodID (class_ref, "pub_UGoGetCurrentUsedCamerainfo", "(Lcom/gl/softphone/VideoCameraPara;)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoGetCurrentUsedCamerainfo_Lcom_gl_softphone_VideoCameraPara_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoGetCurrentUsedCamerainfo", "(Lcom/gl/softphone/VideoCameraPara;)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_pub_UGoGetCurrentUsedCamerainfo_Lcom_gl_softphone_VideoCameraPara_;
 
 		static Delegate cb_pub_UGoGetEmodelValue_Lcom_gl_softphone_EmodelValue_;
@@ -268,6 +368,22 @@ namespace Com.GL.Softphone {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("pub_UGoGetEmodelValue", "(Lcom/gl/softphone/EmodelValue;)I", "GetPub_UGoGetEmodelValue_Lcom_gl_softphone_EmodelValue_Handler")]
+		public virtual unsafe int Pub_UGoGetEmodelValue (global::Com.GL.Softphone.EmodelValue p0)
+		{
+			if (id_pub_UGoGetEmodelValue_Lcom_gl_softphone_EmodelValue_ == IntPtr.Zero)
+				id_pub_UGoGetEmodelValue_Lcom_gl_softphone_EmodelValue_ = JNIEnv.GetMethodID (class_ref, "pub_UGoGetEmodelValue", "(Lcom/gl/softphone/EmodelValue;)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoGetEmodelValue_Lcom_gl_softphone_EmodelValue_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoGetEmodelValue", "(Lcom/gl/softphone/EmodelValue;)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_pub_UGoGetEmodelValue_Lcom_gl_softphone_EmodelValue_;
 
@@ -419,6 +535,22 @@ namespace Com.GL.Softphone {
 		}
 #pragma warning restore 0169
 
+		[Register ("pub_UGoHangup", "(I)I", "GetPub_UGoHangup_IHandler")]
+		public virtual unsafe int Pub_UGoHangup (int p0)
+		{
+			if (id_pub_UGoHangup_I == IntPtr.Zero)
+				id_pub_UGoHangup_I = JNIEnv.GetMethodID (class_ref, "pub_UGoHangup", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoHangup_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoHangup", "(I)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_pub_UGoHangup_I;
 
 		static Delegate cb_pub_UGoInit;
@@ -470,6 +602,22 @@ namespace Com.GL.Softphone {
 		}
 #pragma warning restore 0169
 
+		[Register ("pub_UGoLoadMediaEngine", "(I)I", "GetPub_UGoLoadMediaEngine_IHandler")]
+		public virtual unsafe int Pub_UGoLoadMediaEngine (int p0)
+		{
+			if (id_pub_UGoLoadMediaEngine_I == IntPtr.Zero)
+				id_pub_UGoLoadMediaEngine_I = JNIEnv.GetMethodID (class_ref, "pub_UGoLoadMediaEngine", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoLoadMediaEngine_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoLoadMediaEngine", "(I)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_pub_UGoLoadMediaEngine_I;
 
 		static Delegate cb_pub_UGoPlayFile_Lcom_gl_softphone_MediaFilePlayPara_;
@@ -489,6 +637,22 @@ namespace Com.GL.Softphone {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("pub_UGoPlayFile", "(Lcom/gl/softphone/MediaFilePlayPara;)I", "GetPub_UGoPlayFile_Lcom_gl_softphone_MediaFilePlayPara_Handler")]
+		public virtual unsafe int Pub_UGoPlayFile (global::Com.GL.Softphone.MediaFilePlayPara p0)
+		{
+			if (id_pub_UGoPlayFile_Lcom_gl_softphone_MediaFilePlayPara_ == IntPtr.Zero)
+				id_pub_UGoPlayFile_Lcom_gl_softphone_MediaFilePlayPara_ = JNIEnv.GetMethodID (class_ref, "pub_UGoPlayFile", "(Lcom/gl/softphone/MediaFilePlayPara;)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoPlayFile_Lcom_gl_softphone_MediaFilePlayPara_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoPlayFile", "(Lcom/gl/softphone/MediaFilePlayPara;)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_pub_UGoPlayFile_Lcom_gl_softphone_MediaFilePlayPara_;
 
@@ -510,6 +674,25 @@ namespace Com.GL.Softphone {
 		}
 #pragma warning restore 0169
 
+		[Register ("pub_UGoRigister", "(Ljava/lang/String;I)I", "GetPub_UGoRigister_Ljava_lang_String_IHandler")]
+		public virtual unsafe int Pub_UGoRigister (string p0, int p1)
+		{
+			if (id_pub_UGoRigister_Ljava_lang_String_I == IntPtr.Zero)
+				id_pub_UGoRigister_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "pub_UGoRigister", "(Ljava/lang/String;I)I");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoRigister_Ljava_lang_String_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoRigister", "(Ljava/lang/String;I)I"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static IntPtr id_pub_UGoRigister_Ljava_lang_String_I;
 
 		static Delegate cb_pub_UGoSendDTMF_C;
@@ -528,6 +711,22 @@ namespace Com.GL.Softphone {
 		}
 #pragma warning restore 0169
 
+		[Register ("pub_UGoSendDTMF", "(C)I", "GetPub_UGoSendDTMF_CHandler")]
+		public virtual unsafe int Pub_UGoSendDTMF (char p0)
+		{
+			if (id_pub_UGoSendDTMF_C == IntPtr.Zero)
+				id_pub_UGoSendDTMF_C = JNIEnv.GetMethodID (class_ref, "pub_UGoSendDTMF", "(C)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoSendDTMF_C, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoSendDTMF", "(C)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_pub_UGoSendDTMF_C;
 
 		static Delegate cb_pub_UGoSetApi_I;
@@ -545,6 +744,22 @@ namespace Com.GL.Softphone {
 			return __this.Pub_UGoSetApi (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("pub_UGoSetApi", "(I)I", "GetPub_UGoSetApi_IHandler")]
+		public virtual unsafe int Pub_UGoSetApi (int p0)
+		{
+			if (id_pub_UGoSetApi_I == IntPtr.Zero)
+				id_pub_UGoSetApi_I = JNIEnv.GetMethodID (class_ref, "pub_UGoSetApi", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoSetApi_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoSetApi", "(I)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_pub_UGoSetApi_I;
 
@@ -566,6 +781,24 @@ namespace Com.GL.Softphone {
 		}
 #pragma warning restore 0169
 
+		[Register ("pub_UGoSetConfig", "(ILjava/lang/Object;I)I", "GetPub_UGoSetConfig_ILjava_lang_Object_IHandler")]
+		public virtual unsafe int Pub_UGoSetConfig (int p0, global::Java.Lang.Object p1, int p2)
+		{
+			if (id_pub_UGoSetConfig_ILjava_lang_Object_I == IntPtr.Zero)
+				id_pub_UGoSetConfig_ILjava_lang_Object_I = JNIEnv.GetMethodID (class_ref, "pub_UGoSetConfig", "(ILjava/lang/Object;I)I");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoSetConfig_ILjava_lang_Object_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoSetConfig", "(ILjava/lang/Object;I)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_pub_UGoSetConfig_ILjava_lang_Object_I;
 
 		static Delegate cb_pub_UGoSetLogFile_Lcom_gl_softphone_LogTracePara_I;
@@ -586,6 +819,23 @@ namespace Com.GL.Softphone {
 		}
 #pragma warning restore 0169
 
+		[Register ("pub_UGoSetLogFile", "(Lcom/gl/softphone/LogTracePara;I)I", "GetPub_UGoSetLogFile_Lcom_gl_softphone_LogTracePara_IHandler")]
+		public virtual unsafe int Pub_UGoSetLogFile (global::Com.GL.Softphone.LogTracePara p0, int p1)
+		{
+			if (id_pub_UGoSetLogFile_Lcom_gl_softphone_LogTracePara_I == IntPtr.Zero)
+				id_pub_UGoSetLogFile_Lcom_gl_softphone_LogTracePara_I = JNIEnv.GetMethodID (class_ref, "pub_UGoSetLogFile", "(Lcom/gl/softphone/LogTracePara;I)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoSetLogFile_Lcom_gl_softphone_LogTracePara_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoSetLogFile", "(Lcom/gl/softphone/LogTracePara;I)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_pub_UGoSetLogFile_Lcom_gl_softphone_LogTracePara_I;
 
 		static Delegate cb_pub_UGoSetLoudSpeakerStatus_Z;
@@ -604,6 +854,22 @@ namespace Com.GL.Softphone {
 		}
 #pragma warning restore 0169
 
+		[Register ("pub_UGoSetLoudSpeakerStatus", "(Z)I", "GetPub_UGoSetLoudSpeakerStatus_ZHandler")]
+		public virtual unsafe int Pub_UGoSetLoudSpeakerStatus (bool p0)
+		{
+			if (id_pub_UGoSetLoudSpeakerStatus_Z == IntPtr.Zero)
+				id_pub_UGoSetLoudSpeakerStatus_Z = JNIEnv.GetMethodID (class_ref, "pub_UGoSetLoudSpeakerStatus", "(Z)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoSetLoudSpeakerStatus_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoSetLoudSpeakerStatus", "(Z)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_pub_UGoSetLoudSpeakerStatus_Z;
 
 		static Delegate cb_pub_UGoSetMicMute_Z;
@@ -621,6 +887,22 @@ namespace Com.GL.Softphone {
 			return __this.Pub_UGoSetMicMute (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("pub_UGoSetMicMute", "(Z)I", "GetPub_UGoSetMicMute_ZHandler")]
+		public virtual unsafe int Pub_UGoSetMicMute (bool p0)
+		{
+			if (id_pub_UGoSetMicMute_Z == IntPtr.Zero)
+				id_pub_UGoSetMicMute_Z = JNIEnv.GetMethodID (class_ref, "pub_UGoSetMicMute", "(Z)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoSetMicMute_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoSetMicMute", "(Z)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_pub_UGoSetMicMute_Z;
 
@@ -642,6 +924,22 @@ namespace Com.GL.Softphone {
 		}
 #pragma warning restore 0169
 
+		[Register ("pub_UGoSetVideoDevice", "(Lcom/gl/softphone/VideoCameraPara;)I", "GetPub_UGoSetVideoDevice_Lcom_gl_softphone_VideoCameraPara_Handler")]
+		public virtual unsafe int Pub_UGoSetVideoDevice (global::Com.GL.Softphone.VideoCameraPara p0)
+		{
+			if (id_pub_UGoSetVideoDevice_Lcom_gl_softphone_VideoCameraPara_ == IntPtr.Zero)
+				id_pub_UGoSetVideoDevice_Lcom_gl_softphone_VideoCameraPara_ = JNIEnv.GetMethodID (class_ref, "pub_UGoSetVideoDevice", "(Lcom/gl/softphone/VideoCameraPara;)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoSetVideoDevice_Lcom_gl_softphone_VideoCameraPara_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoSetVideoDevice", "(Lcom/gl/softphone/VideoCameraPara;)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_pub_UGoSetVideoDevice_Lcom_gl_softphone_VideoCameraPara_;
 
 		static Delegate cb_pub_UGoStartRecord_Lcom_gl_softphone_MediaFileRecordPara_;
@@ -662,6 +960,22 @@ namespace Com.GL.Softphone {
 		}
 #pragma warning restore 0169
 
+		[Register ("pub_UGoStartRecord", "(Lcom/gl/softphone/MediaFileRecordPara;)I", "GetPub_UGoStartRecord_Lcom_gl_softphone_MediaFileRecordPara_Handler")]
+		public virtual unsafe int Pub_UGoStartRecord (global::Com.GL.Softphone.MediaFileRecordPara p0)
+		{
+			if (id_pub_UGoStartRecord_Lcom_gl_softphone_MediaFileRecordPara_ == IntPtr.Zero)
+				id_pub_UGoStartRecord_Lcom_gl_softphone_MediaFileRecordPara_ = JNIEnv.GetMethodID (class_ref, "pub_UGoStartRecord", "(Lcom/gl/softphone/MediaFileRecordPara;)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoStartRecord_Lcom_gl_softphone_MediaFileRecordPara_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoStartRecord", "(Lcom/gl/softphone/MediaFileRecordPara;)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_pub_UGoStartRecord_Lcom_gl_softphone_MediaFileRecordPara_;
 
 		static Delegate cb_pub_UGoStartVideo_I;
@@ -679,6 +993,22 @@ namespace Com.GL.Softphone {
 			return __this.Pub_UGoStartVideo (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("pub_UGoStartVideo", "(I)I", "GetPub_UGoStartVideo_IHandler")]
+		public virtual unsafe int Pub_UGoStartVideo (int p0)
+		{
+			if (id_pub_UGoStartVideo_I == IntPtr.Zero)
+				id_pub_UGoStartVideo_I = JNIEnv.GetMethodID (class_ref, "pub_UGoStartVideo", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoStartVideo_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoStartVideo", "(I)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_pub_UGoStartVideo_I;
 
@@ -764,6 +1094,22 @@ namespace Com.GL.Softphone {
 		}
 #pragma warning restore 0169
 
+		[Register ("pub_UGoStopVideo", "(I)I", "GetPub_UGoStopVideo_IHandler")]
+		public virtual unsafe int Pub_UGoStopVideo (int p0)
+		{
+			if (id_pub_UGoStopVideo_I == IntPtr.Zero)
+				id_pub_UGoStopVideo_I = JNIEnv.GetMethodID (class_ref, "pub_UGoStopVideo", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoStopVideo_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoStopVideo", "(I)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_pub_UGoStopVideo_I;
 
 		static Delegate cb_pub_UGoTcpRecvMsg_IarrayB;
@@ -785,6 +1131,28 @@ namespace Com.GL.Softphone {
 		}
 #pragma warning restore 0169
 
+		[Register ("pub_UGoTcpRecvMsg", "(I[B)I", "GetPub_UGoTcpRecvMsg_IarrayBHandler")]
+		public virtual unsafe int Pub_UGoTcpRecvMsg (int p0, byte[] p1)
+		{
+			if (id_pub_UGoTcpRecvMsg_IarrayB == IntPtr.Zero)
+				id_pub_UGoTcpRecvMsg_IarrayB = JNIEnv.GetMethodID (class_ref, "pub_UGoTcpRecvMsg", "(I[B)I");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoTcpRecvMsg_IarrayB, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoTcpRecvMsg", "(I[B)I"), __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
+
 		static IntPtr id_pub_UGoTcpRecvMsg_IarrayB;
 
 		static Delegate cb_pub_UGoTcpUpdateState_I;
@@ -802,6 +1170,22 @@ namespace Com.GL.Softphone {
 			return __this.Pub_UGoTcpUpdateState (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("pub_UGoTcpUpdateState", "(I)I", "GetPub_UGoTcpUpdateState_IHandler")]
+		public virtual unsafe int Pub_UGoTcpUpdateState (int p0)
+		{
+			if (id_pub_UGoTcpUpdateState_I == IntPtr.Zero)
+				id_pub_UGoTcpUpdateState_I = JNIEnv.GetMethodID (class_ref, "pub_UGoTcpUpdateState", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoTcpUpdateState_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoTcpUpdateState", "(I)I"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_pub_UGoTcpUpdateState_I;
 
@@ -854,6 +1238,22 @@ namespace Com.GL.Softphone {
 		}
 #pragma warning restore 0169
 
+		[Register ("pub_UGoUpdateSystemState", "(I)I", "GetPub_UGoUpdateSystemState_IHandler")]
+		public virtual unsafe int Pub_UGoUpdateSystemState (int p0)
+		{
+			if (id_pub_UGoUpdateSystemState_I == IntPtr.Zero)
+				id_pub_UGoUpdateSystemState_I = JNIEnv.GetMethodID (class_ref, "pub_UGoUpdateSystemState", "(I)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_pub_UGoUpdateSystemState_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_UGoUpdateSystemState", "(I)I"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_pub_UGoUpdateSystemState_I;
 
 		static Delegate cb_pub_setAndroidContext_Landroid_content_Context_;
@@ -872,6 +1272,22 @@ namespace Com.GL.Softphone {
 			__this.Pub_setAndroidContext (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("pub_setAndroidContext", "(Landroid/content/Context;)V", "GetPub_setAndroidContext_Landroid_content_Context_Handler")]
+		public virtual unsafe void Pub_setAndroidContext (global::Android.Content.Context p0)
+		{
+			if (id_pub_setAndroidContext_Landroid_content_Context_ == IntPtr.Zero)
+				id_pub_setAndroidContext_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "pub_setAndroidContext", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_pub_setAndroidContext_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pub_setAndroidContext", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_pub_setAndroidContext_Landroid_content_Context_;
 	}

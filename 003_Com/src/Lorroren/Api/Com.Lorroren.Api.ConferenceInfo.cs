@@ -102,6 +102,18 @@ namespace Com.Lorroren.Api
 				} finally {
 				}
 			}
+			[Register ("setConferenceState", "(Lcom/lorroren/api/ConferenceState;)V", "GetSetConferenceState_Lcom_lorroren_api_ConferenceState_Handler")]
+			set {
+				if (id_setConferenceState_Lcom_lorroren_api_ConferenceState_ == IntPtr.Zero)
+					id_setConferenceState_Lcom_lorroren_api_ConferenceState_ = JNIEnv.GetMethodID (class_ref, "setConferenceState", "(Lcom/lorroren/api/ConferenceState;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setConferenceState_Lcom_lorroren_api_ConferenceState_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConferenceState", "(Lcom/lorroren/api/ConferenceState;)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getJoinConferenceNumber;
@@ -152,6 +164,20 @@ namespace Com.Lorroren.Api
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getJoinConferenceNumber", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setJoinConferenceNumber", "(Ljava/lang/String;)V", "GetSetJoinConferenceNumber_Ljava_lang_String_Handler")]
+			set {
+				if (id_setJoinConferenceNumber_Ljava_lang_String_ == IntPtr.Zero)
+					id_setJoinConferenceNumber_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setJoinConferenceNumber", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setJoinConferenceNumber_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setJoinConferenceNumber", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

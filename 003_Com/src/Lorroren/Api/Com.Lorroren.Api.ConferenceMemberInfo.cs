@@ -102,6 +102,18 @@ namespace Com.Lorroren.Api
 				} finally {
 				}
 			}
+			[Register ("setCallType", "(Lcom/lorroren/api/CallType;)V", "GetSetCallType_Lcom_lorroren_api_CallType_Handler")]
+			set {
+				if (id_setCallType_Lcom_lorroren_api_CallType_ == IntPtr.Zero)
+					id_setCallType_Lcom_lorroren_api_CallType_ = JNIEnv.GetMethodID (class_ref, "setCallType", "(Lcom/lorroren/api/CallType;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCallType_Lcom_lorroren_api_CallType_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCallType", "(Lcom/lorroren/api/CallType;)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getPhone;
@@ -154,6 +166,20 @@ namespace Com.Lorroren.Api
 				} finally {
 				}
 			}
+			[Register ("setPhone", "(Ljava/lang/String;)V", "GetSetPhone_Ljava_lang_String_Handler")]
+			set {
+				if (id_setPhone_Ljava_lang_String_ == IntPtr.Zero)
+					id_setPhone_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPhone", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setPhone_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPhone", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getUid;
@@ -204,6 +230,20 @@ namespace Com.Lorroren.Api
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUid", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setUid", "(Ljava/lang/String;)V", "GetSetUid_Ljava_lang_String_Handler")]
+			set {
+				if (id_setUid_Ljava_lang_String_ == IntPtr.Zero)
+					id_setUid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUid", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setUid_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUid", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

@@ -536,7 +536,7 @@ namespace Com.Lorroren.Api {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorroren.api']/class[@name='UCSCall']/method[@name='callPush' and count(parameter)=1 and parameter[1][@type='com.gl.softphone.CallPushPara']]"
 		[Register ("callPush", "(Lcom/gl/softphone/CallPushPara;)V", "")]
-		public unsafe void CallPush (global::Com.Gl.Softphone.CallPushPara para)
+		public unsafe void CallPush (global::Com.GL.Softphone.CallPushPara para)
 		{
 			if (id_callPush_Lcom_gl_softphone_CallPushPara_ == IntPtr.Zero)
 				id_callPush_Lcom_gl_softphone_CallPushPara_ = JNIEnv.GetMethodID (class_ref, "callPush", "(Lcom/gl/softphone/CallPushPara;)V");
@@ -616,15 +616,15 @@ namespace Com.Lorroren.Api {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorroren.api']/class[@name='UCSCall']/method[@name='hangUp' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("hangUp", "(Ljava/lang/String;)V", "")]
-		public unsafe void HangUp (string callId)
+		public static unsafe void HangUp (string callId)
 		{
 			if (id_hangUp_Ljava_lang_String_ == IntPtr.Zero)
-				id_hangUp_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "hangUp", "(Ljava/lang/String;)V");
+				id_hangUp_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "hangUp", "(Ljava/lang/String;)V");
 			IntPtr native_callId = JNIEnv.NewString (callId);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_callId);
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_hangUp_Ljava_lang_String_, __args);
+				JNIEnv.CallStaticVoidMethod (class_ref, id_hangUp_Ljava_lang_String_, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_callId);
 				GC.KeepAlive (callId);
@@ -633,16 +633,16 @@ namespace Com.Lorroren.Api {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorroren.api']/class[@name='UCSCall']/method[@name='sendDTMF' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='int'] and parameter[3][@type='android.widget.EditText']]"
 		[Register ("sendDTMF", "(Landroid/content/Context;ILandroid/widget/EditText;)V", "")]
-		public unsafe void SendDTMF (global::Android.Content.Context context, int id, global::Android.Widget.EditText editText)
+		public static unsafe void SendDTMF (global::Android.Content.Context context, int id, global::Android.Widget.EditText editText)
 		{
 			if (id_sendDTMF_Landroid_content_Context_ILandroid_widget_EditText_ == IntPtr.Zero)
-				id_sendDTMF_Landroid_content_Context_ILandroid_widget_EditText_ = JNIEnv.GetMethodID (class_ref, "sendDTMF", "(Landroid/content/Context;ILandroid/widget/EditText;)V");
+				id_sendDTMF_Landroid_content_Context_ILandroid_widget_EditText_ = JNIEnv.GetStaticMethodID (class_ref, "sendDTMF", "(Landroid/content/Context;ILandroid/widget/EditText;)V");
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (context);
 			__args [1] = new JValue (id);
 			__args [2] = new JValue (editText);
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_sendDTMF_Landroid_content_Context_ILandroid_widget_EditText_, __args);
+				JNIEnv.CallStaticVoidMethod (class_ref, id_sendDTMF_Landroid_content_Context_ILandroid_widget_EditText_, __args);
 			} finally {
 				GC.KeepAlive (context);
 				GC.KeepAlive (editText);
@@ -695,14 +695,14 @@ namespace Com.Lorroren.Api {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorroren.api']/class[@name='UCSCall']/method[@name='setSpeakerphone' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("setSpeakerphone", "(Z)V", "")]
-		public unsafe void SetSpeakerphone (bool isSpeakerphone)
+		public static unsafe void SetSpeakerphone (bool isSpeakerphone)
 		{
 			if (id_setSpeakerphone_Z == IntPtr.Zero)
-				id_setSpeakerphone_Z = JNIEnv.GetMethodID (class_ref, "setSpeakerphone", "(Z)V");
+				id_setSpeakerphone_Z = JNIEnv.GetStaticMethodID (class_ref, "setSpeakerphone", "(Z)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (isSpeakerphone);
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setSpeakerphone_Z, __args);
+				JNIEnv.CallStaticVoidMethod (class_ref, id_setSpeakerphone_Z, __args);
 			} finally {
 			}
 		}

@@ -52,6 +52,20 @@ namespace Com.Lorroren.ListenerInterface
 			__this.OnAlerting (p0);
 		}
 #pragma warning restore 0169
+
+		public unsafe void OnAlerting (string p0)
+		{
+			if (id_onAlerting_Ljava_lang_String_ == IntPtr.Zero)
+				id_onAlerting_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onAlerting", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAlerting_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		static Delegate cb_onAnswer_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetOnAnswer_Ljava_lang_String_Handler ()
@@ -68,6 +82,20 @@ namespace Com.Lorroren.ListenerInterface
 			__this.OnAnswer (p0);
 		}
 #pragma warning restore 0169
+
+		public unsafe void OnAnswer (string p0)
+		{
+			if (id_onAnswer_Ljava_lang_String_ == IntPtr.Zero)
+				id_onAnswer_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onAnswer", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAnswer_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		IntPtr id_onAlerting_Ljava_lang_String_;
 		IntPtr id_onAnswer_Ljava_lang_String_;
@@ -115,6 +143,32 @@ namespace Com.Lorroren.ListenerInterface
 			__this.OnChatRoomIncomingCall (sessionId, p1, from, to, callType);
 		}
 #pragma warning restore 0169
+
+		public unsafe void OnChatRoomIncomingCall (string sessionId, string p1, string from, string to, string callType)
+		{
+			if (id_onChatRoomIncomingCall_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_onChatRoomIncomingCall_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onChatRoomIncomingCall", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_sessionId = JNIEnv.NewString (sessionId);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_from = JNIEnv.NewString (from);
+			IntPtr native_to = JNIEnv.NewString (to);
+			IntPtr native_callType = JNIEnv.NewString (callType);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (native_sessionId);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_from);
+				__args [3] = new JValue (native_to);
+				__args [4] = new JValue (native_callType);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onChatRoomIncomingCall_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_sessionId);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_from);
+				JNIEnv.DeleteLocalRef (native_to);
+				JNIEnv.DeleteLocalRef (native_callType);
+			}
+		}
 		static Delegate cb_onChatRoomModeConvert_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetOnChatRoomModeConvert_Ljava_lang_String_Handler ()
@@ -131,6 +185,20 @@ namespace Com.Lorroren.ListenerInterface
 			__this.OnChatRoomModeConvert (p0);
 		}
 #pragma warning restore 0169
+
+		public unsafe void OnChatRoomModeConvert (string p0)
+		{
+			if (id_onChatRoomModeConvert_Ljava_lang_String_ == IntPtr.Zero)
+				id_onChatRoomModeConvert_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onChatRoomModeConvert", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onChatRoomModeConvert_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		static Delegate cb_onChatRoomState_Ljava_lang_String_Ljava_util_ArrayList_;
 #pragma warning disable 0169
 		static Delegate GetOnChatRoomState_Ljava_lang_String_Ljava_util_ArrayList_Handler ()
@@ -148,6 +216,23 @@ namespace Com.Lorroren.ListenerInterface
 			__this.OnChatRoomState (p0, p1);
 		}
 #pragma warning restore 0169
+
+		public unsafe void OnChatRoomState (string p0, System.Collections.IList p1)
+		{
+			if (id_onChatRoomState_Ljava_lang_String_Ljava_util_ArrayList_ == IntPtr.Zero)
+				id_onChatRoomState_Ljava_lang_String_Ljava_util_ArrayList_ = JNIEnv.GetMethodID (class_ref, "onChatRoomState", "(Ljava/lang/String;Ljava/util/ArrayList;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList.ToLocalJniHandle (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onChatRoomState_Ljava_lang_String_Ljava_util_ArrayList_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 		static Delegate cb_onConferenceModeConvert_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetOnConferenceModeConvert_Ljava_lang_String_Handler ()
@@ -164,6 +249,20 @@ namespace Com.Lorroren.ListenerInterface
 			__this.OnConferenceModeConvert (p0);
 		}
 #pragma warning restore 0169
+
+		public unsafe void OnConferenceModeConvert (string p0)
+		{
+			if (id_onConferenceModeConvert_Ljava_lang_String_ == IntPtr.Zero)
+				id_onConferenceModeConvert_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onConferenceModeConvert", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onConferenceModeConvert_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		static Delegate cb_onConferenceState_Ljava_lang_String_Ljava_util_ArrayList_;
 #pragma warning disable 0169
 		static Delegate GetOnConferenceState_Ljava_lang_String_Ljava_util_ArrayList_Handler ()
@@ -181,6 +280,23 @@ namespace Com.Lorroren.ListenerInterface
 			__this.OnConferenceState (p0, p1);
 		}
 #pragma warning restore 0169
+
+		public unsafe void OnConferenceState (string p0, System.Collections.IList p1)
+		{
+			if (id_onConferenceState_Ljava_lang_String_Ljava_util_ArrayList_ == IntPtr.Zero)
+				id_onConferenceState_Ljava_lang_String_Ljava_util_ArrayList_ = JNIEnv.GetMethodID (class_ref, "onConferenceState", "(Ljava/lang/String;Ljava/util/ArrayList;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList.ToLocalJniHandle (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onConferenceState_Ljava_lang_String_Ljava_util_ArrayList_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 		static Delegate cb_onDTMF_I;
 #pragma warning disable 0169
 		static Delegate GetOnDTMF_IHandler ()
@@ -196,6 +312,18 @@ namespace Com.Lorroren.ListenerInterface
 			__this.OnDTMF (p0);
 		}
 #pragma warning restore 0169
+
+		public unsafe void OnDTMF (int p0)
+		{
+			if (id_onDTMF_I == IntPtr.Zero)
+				id_onDTMF_I = JNIEnv.GetMethodID (class_ref, "onDTMF", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onDTMF_I, __args);
+			} finally {
+			}
+		}
 		static Delegate cb_onDialFailed_Ljava_lang_String_Lcom_lorroren_listenerInterface_UcsReason_;
 #pragma warning disable 0169
 		static Delegate GetOnDialFailed_Ljava_lang_String_Lcom_lorroren_listenerInterface_UcsReason_Handler ()
@@ -213,6 +341,21 @@ namespace Com.Lorroren.ListenerInterface
 			__this.OnDialFailed (p0, p1);
 		}
 #pragma warning restore 0169
+
+		public unsafe void OnDialFailed (string p0, global::Com.Lorroren.ListenerInterface.UcsReason p1)
+		{
+			if (id_onDialFailed_Ljava_lang_String_Lcom_lorroren_listenerInterface_UcsReason_ == IntPtr.Zero)
+				id_onDialFailed_Ljava_lang_String_Lcom_lorroren_listenerInterface_UcsReason_ = JNIEnv.GetMethodID (class_ref, "onDialFailed", "(Ljava/lang/String;Lcom/lorroren/listenerInterface/UcsReason;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onDialFailed_Ljava_lang_String_Lcom_lorroren_listenerInterface_UcsReason_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		static Delegate cb_onHangUp_Ljava_lang_String_Lcom_lorroren_listenerInterface_UcsReason_;
 #pragma warning disable 0169
 		static Delegate GetOnHangUp_Ljava_lang_String_Lcom_lorroren_listenerInterface_UcsReason_Handler ()
@@ -230,6 +373,21 @@ namespace Com.Lorroren.ListenerInterface
 			__this.OnHangUp (p0, p1);
 		}
 #pragma warning restore 0169
+
+		public unsafe void OnHangUp (string p0, global::Com.Lorroren.ListenerInterface.UcsReason p1)
+		{
+			if (id_onHangUp_Ljava_lang_String_Lcom_lorroren_listenerInterface_UcsReason_ == IntPtr.Zero)
+				id_onHangUp_Ljava_lang_String_Lcom_lorroren_listenerInterface_UcsReason_ = JNIEnv.GetMethodID (class_ref, "onHangUp", "(Ljava/lang/String;Lcom/lorroren/listenerInterface/UcsReason;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onHangUp_Ljava_lang_String_Lcom_lorroren_listenerInterface_UcsReason_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		static Delegate cb_onIncomingCall_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetOnIncomingCall_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()
@@ -250,6 +408,32 @@ namespace Com.Lorroren.ListenerInterface
 			__this.OnIncomingCall (sessionId, p1, from, to, callType);
 		}
 #pragma warning restore 0169
+
+		public unsafe void OnIncomingCall (string sessionId, string p1, string from, string to, string callType)
+		{
+			if (id_onIncomingCall_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_onIncomingCall_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onIncomingCall", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_sessionId = JNIEnv.NewString (sessionId);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_from = JNIEnv.NewString (from);
+			IntPtr native_to = JNIEnv.NewString (to);
+			IntPtr native_callType = JNIEnv.NewString (callType);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (native_sessionId);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_from);
+				__args [3] = new JValue (native_to);
+				__args [4] = new JValue (native_callType);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onIncomingCall_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_sessionId);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_from);
+				JNIEnv.DeleteLocalRef (native_to);
+				JNIEnv.DeleteLocalRef (native_callType);
+			}
+		}
 
 		IntPtr id_onChatRoomIncomingCall_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		IntPtr id_onChatRoomModeConvert_Ljava_lang_String_;

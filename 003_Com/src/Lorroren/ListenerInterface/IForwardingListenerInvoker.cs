@@ -56,6 +56,18 @@ namespace Com.Lorroren.ListenerInterface {
 		}
 		#pragma warning restore 0169
 
+		public unsafe void OnCallForwardingIndicatorChanged (global::Com.Lorroren.ListenerInterface.UcsReason p0)
+		{
+			if (id_onCallForwardingIndicatorChanged_Lcom_lorroren_listenerInterface_UcsReason_ == IntPtr.Zero)
+				id_onCallForwardingIndicatorChanged_Lcom_lorroren_listenerInterface_UcsReason_ = JNIEnv.GetMethodID (class_ref, "onCallForwardingIndicatorChanged", "(Lcom/lorroren/listenerInterface/UcsReason;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onCallForwardingIndicatorChanged_Lcom_lorroren_listenerInterface_UcsReason_, __args);
+			} finally {
+			}
+		}
+
 		IntPtr id_onCallForwardingIndicatorChanged_Lcom_lorroren_listenerInterface_UcsReason_;
 		public IForwardingListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{

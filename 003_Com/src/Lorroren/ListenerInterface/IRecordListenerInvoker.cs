@@ -71,6 +71,18 @@ namespace Com.Lorroren.ListenerInterface {
 		}
 		#pragma warning restore 0169
 
+		public unsafe void OnFinishedRecordingVoice (int p0)
+		{
+			if (id_onFinishedRecordingVoice_I == IntPtr.Zero)
+				id_onFinishedRecordingVoice_I = JNIEnv.GetMethodID (class_ref, "onFinishedRecordingVoice", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onFinishedRecordingVoice_I, __args);
+			} finally {
+			}
+		}
+
 		IntPtr id_onFinishedPlayingVoice;
 		IntPtr id_onFinishedRecordingVoice_I;
 		public IRecordListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)

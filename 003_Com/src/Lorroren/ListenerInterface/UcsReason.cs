@@ -108,6 +108,24 @@ namespace Com.Lorroren.ListenerInterface {
 		}
 		#pragma warning restore 0169
 
+		[Register ("setMsg", "(Ljava/lang/String;)Lcom/lorroren/listenerInterface/UcsReason;", "GetSetMsg_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Lorroren.ListenerInterface.UcsReason SetMsg (string p0)
+		{
+			if (id_setMsg_Ljava_lang_String_ == IntPtr.Zero)
+				id_setMsg_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMsg", "(Ljava/lang/String;)Lcom/lorroren/listenerInterface/UcsReason;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Lorroren.ListenerInterface.UcsReason> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setMsg_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Lorroren.ListenerInterface.UcsReason> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMsg", "(Ljava/lang/String;)Lcom/lorroren/listenerInterface/UcsReason;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static IntPtr id_setMsg_Ljava_lang_String_;
 
 		static Delegate cb_setReason_I;
@@ -125,6 +143,22 @@ namespace Com.Lorroren.ListenerInterface {
 			return JNIEnv.ToLocalJniHandle (__this.SetReason (p0));
 		}
 		#pragma warning restore 0169
+
+		[Register ("setReason", "(I)Lcom/lorroren/listenerInterface/UcsReason;", "GetSetReason_IHandler")]
+		public virtual unsafe global::Com.Lorroren.ListenerInterface.UcsReason SetReason (int p0)
+		{
+			if (id_setReason_I == IntPtr.Zero)
+				id_setReason_I = JNIEnv.GetMethodID (class_ref, "setReason", "(I)Lcom/lorroren/listenerInterface/UcsReason;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Lorroren.ListenerInterface.UcsReason> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setReason_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Lorroren.ListenerInterface.UcsReason> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReason", "(I)Lcom/lorroren/listenerInterface/UcsReason;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setReason_I;
 

@@ -65,6 +65,23 @@ namespace Com.Testin.Agent {
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.OnUpdate (p0, p1);
 		}
+
+		public unsafe void OnUpdate (string p0, string p1)
+		{
+			if (id_onUpdate_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_onUpdate_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onUpdate", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onUpdate_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 		IntPtr id_onUpdate_Ljava_lang_String_Ljava_lang_String_;
 	
 	}

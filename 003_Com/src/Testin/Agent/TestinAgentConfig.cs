@@ -615,6 +615,61 @@ namespace Com.Testin.Agent
 					JNIEnv.DeleteLocalRef (native_arg0);
 				}
 			}
+
+			global::Com.Testin.Agent.Config.IBuilder global::Com.Testin.Agent.Config.IBuilder.WithAppChannel (string p0)
+			{
+				return WithAppChannel (p0);
+			}
+
+			global::Com.Testin.Agent.Config.IBuilder global::Com.Testin.Agent.Config.IBuilder.WithAppKey (string p0)
+			{
+				return WithAppKey (p0);
+			}
+
+			global::Com.Testin.Agent.Config.IBuilder global::Com.Testin.Agent.Config.IBuilder.WithCollectNDKCrash (bool p0)
+			{
+				return WithCollectNDKCrash (p0);
+			}
+
+			global::Com.Testin.Agent.Config.IBuilder global::Com.Testin.Agent.Config.IBuilder.WithDebugModel (bool p0)
+			{
+				return WithDebugModel (p0);
+			}
+
+			global::Com.Testin.Agent.Config.IBuilder global::Com.Testin.Agent.Config.IBuilder.WithErrorActivity (bool p0)
+			{
+				return WithErrorActivity (p0);
+			}
+
+			global::Com.Testin.Agent.Config.IBuilder global::Com.Testin.Agent.Config.IBuilder.WithLogCat (bool p0)
+			{
+				return WithLogCat (p0);
+			}
+
+			global::Com.Testin.Agent.Config.IBuilder global::Com.Testin.Agent.Config.IBuilder.WithOpenCrash (bool p0)
+			{
+				return WithOpenCrash (p0);
+			}
+
+			global::Com.Testin.Agent.Config.IBuilder global::Com.Testin.Agent.Config.IBuilder.WithOpenEx (bool p0)
+			{
+				return WithOpenEx (p0);
+			}
+
+			global::Com.Testin.Agent.Config.IBuilder global::Com.Testin.Agent.Config.IBuilder.WithReportOnBack (bool p0)
+			{
+				return WithReportOnBack (p0);
+			}
+
+			global::Com.Testin.Agent.Config.IBuilder global::Com.Testin.Agent.Config.IBuilder.WithReportOnlyWifi (bool p0)
+			{
+				return WithReportOnlyWifi (p0);
+			}
+
+			global::Com.Testin.Agent.Config.IBuilder global::Com.Testin.Agent.Config.IBuilder.WithUserInfo (string p0)
+			{
+				return WithUserInfo (p0);
+			}
 		}
 	}
 

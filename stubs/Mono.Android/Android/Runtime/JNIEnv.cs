@@ -199,7 +199,8 @@ namespace Android.Runtime
 			if (key != null && ps.Count == 1) {
 				lock (e.Values)
 					e.Values [key] = JniSignature.Unpack (ps [0], args.Length > 0 ? args [0] : default (JValue));
-				return null;
+				// a setter that returns its own class (builder style) gives back the object itself
+				return ret == "L" + e.ClassName + ";" ? (object) target : NewReturn (ret);
 			}
 			if (key != null) {
 				lock (e.Values) {
@@ -216,7 +217,7 @@ namespace Android.Runtime
 
 		static string PropertyKey (string name, int parameters, string ret)
 		{
-			if (parameters == 1 && ret == "V" && name.Length > 3 && name.StartsWith ("set", StringComparison.Ordinal))
+			if (parameters == 1 && name.Length > 3 && name.StartsWith ("set", StringComparison.Ordinal))
 				return name.Substring (3);
 			if (parameters == 0 && ret != "V" && name.Length > 3 && name.StartsWith ("get", StringComparison.Ordinal))
 				return name.Substring (3);

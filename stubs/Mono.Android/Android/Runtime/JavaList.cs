@@ -37,6 +37,13 @@ namespace Android.Runtime
 			return Java.Lang.Object.GetObject<JavaList> (handle, transfer);
 		}
 
+		public static IntPtr ToLocalJniHandle (IList items)
+		{
+			if (items is JavaList list)
+				return list.Handle;
+			return NewList ("java/util/ArrayList", items);
+		}
+
 		internal static IntPtr NewList (string className, IEnumerable items)
 		{
 			if (items == null)

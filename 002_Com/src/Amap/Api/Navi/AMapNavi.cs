@@ -424,6 +424,20 @@ namespace Com.Amap.Api.Navi {
 		static IntPtr id_destroy;
 
 		static IntPtr id_getInstance_Landroid_content_Context_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.navi']/class[@name='AMapNavi']/method[@name='getInstance' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register ("getInstance", "(Landroid/content/Context;)Lcom/amap/api/navi/AMapNavi;", "")]
+		public static unsafe global::Com.Amap.Api.Navi.AMapNavi GetInstance (global::Android.Content.Context p0)
+		{
+			if (id_getInstance_Landroid_content_Context_ == IntPtr.Zero)
+				id_getInstance_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "getInstance", "(Landroid/content/Context;)Lcom/amap/api/navi/AMapNavi;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Navi.AMapNavi> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getInstance_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 
 		static Delegate cb_getTrafficStatuses_II;
 		static IntPtr id_getTrafficStatuses_II;
@@ -584,6 +598,18 @@ namespace Com.Amap.Api.Navi {
 				} finally {
 				}
 			}
+			[Register ("setIsUseExtraGPSData", "(Z)V", "GetSetIsUseExtraGPSData_ZHandler")]
+			set {
+				if (id_setIsUseExtraGPSData_Z == IntPtr.Zero)
+					id_setIsUseExtraGPSData_Z = JNIEnv.GetMethodID (class_ref, "setIsUseExtraGPSData", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setIsUseExtraGPSData_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIsUseExtraGPSData", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -713,6 +739,22 @@ namespace Com.Amap.Api.Navi {
 			__this.AddAMapNaviListener (p0);
 		}
 
+		[Register ("addAMapNaviListener", "(Lcom/amap/api/navi/AMapNaviListener;)V", "GetAddAMapNaviListener_Lcom_amap_api_navi_AMapNaviListener_Handler")]
+		public virtual unsafe void AddAMapNaviListener (global::Com.Amap.Api.Navi.IAMapNaviListener p0)
+		{
+			if (id_addAMapNaviListener_Lcom_amap_api_navi_AMapNaviListener_ == IntPtr.Zero)
+				id_addAMapNaviListener_Lcom_amap_api_navi_AMapNaviListener_ = JNIEnv.GetMethodID (class_ref, "addAMapNaviListener", "(Lcom/amap/api/navi/AMapNaviListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addAMapNaviListener_Lcom_amap_api_navi_AMapNaviListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addAMapNaviListener", "(Lcom/amap/api/navi/AMapNaviListener;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetCalculateDriveRoute_Ljava_util_List_Ljava_util_List_IHandler ()
 		{
 			if (cb_calculateDriveRoute_Ljava_util_List_Ljava_util_List_I == null)
@@ -727,6 +769,28 @@ namespace Com.Amap.Api.Navi {
 			global::System.Collections.Generic.IList<global::Com.Amap.Api.Navi.Model.NaviLatLng> p1 = JavaList<global::Com.Amap.Api.Navi.Model.NaviLatLng>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.CalculateDriveRoute (p0, p1, (int) p2);
 			return __ret;
+		}
+
+		[Register ("calculateDriveRoute", "(Ljava/util/List;Ljava/util/List;I)Z", "GetCalculateDriveRoute_Ljava_util_List_Ljava_util_List_IHandler")]
+		public virtual unsafe bool CalculateDriveRoute (global::System.Collections.Generic.IList<global::Com.Amap.Api.Navi.Model.NaviLatLng> p0, global::System.Collections.Generic.IList<global::Com.Amap.Api.Navi.Model.NaviLatLng> p1, int p2)
+		{
+			if (id_calculateDriveRoute_Ljava_util_List_Ljava_util_List_I == IntPtr.Zero)
+				id_calculateDriveRoute_Ljava_util_List_Ljava_util_List_I = JNIEnv.GetMethodID (class_ref, "calculateDriveRoute", "(Ljava/util/List;Ljava/util/List;I)Z");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Amap.Api.Navi.Model.NaviLatLng>.ToLocalJniHandle (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Amap.Api.Navi.Model.NaviLatLng>.ToLocalJniHandle (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_calculateDriveRoute_Ljava_util_List_Ljava_util_List_I, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "calculateDriveRoute", "(Ljava/util/List;Ljava/util/List;I)Z"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate GetCalculateDriveRoute_Ljava_util_List_Ljava_util_List_Ljava_util_List_IHandler ()
@@ -746,6 +810,31 @@ namespace Com.Amap.Api.Navi {
 			return __ret;
 		}
 
+		[Register ("calculateDriveRoute", "(Ljava/util/List;Ljava/util/List;Ljava/util/List;I)Z", "GetCalculateDriveRoute_Ljava_util_List_Ljava_util_List_Ljava_util_List_IHandler")]
+		public virtual unsafe bool CalculateDriveRoute (global::System.Collections.Generic.IList<global::Com.Amap.Api.Navi.Model.NaviLatLng> p0, global::System.Collections.Generic.IList<global::Com.Amap.Api.Navi.Model.NaviLatLng> p1, global::System.Collections.Generic.IList<global::Com.Amap.Api.Navi.Model.NaviLatLng> p2, int p3)
+		{
+			if (id_calculateDriveRoute_Ljava_util_List_Ljava_util_List_Ljava_util_List_I == IntPtr.Zero)
+				id_calculateDriveRoute_Ljava_util_List_Ljava_util_List_Ljava_util_List_I = JNIEnv.GetMethodID (class_ref, "calculateDriveRoute", "(Ljava/util/List;Ljava/util/List;Ljava/util/List;I)Z");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Amap.Api.Navi.Model.NaviLatLng>.ToLocalJniHandle (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Amap.Api.Navi.Model.NaviLatLng>.ToLocalJniHandle (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaList<global::Com.Amap.Api.Navi.Model.NaviLatLng>.ToLocalJniHandle (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_calculateDriveRoute_Ljava_util_List_Ljava_util_List_Ljava_util_List_I, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "calculateDriveRoute", "(Ljava/util/List;Ljava/util/List;Ljava/util/List;I)Z"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		static Delegate GetCalculateWalkRoute_Lcom_amap_api_navi_model_NaviLatLng_Handler ()
 		{
 			if (cb_calculateWalkRoute_Lcom_amap_api_navi_model_NaviLatLng_ == null)
@@ -759,6 +848,22 @@ namespace Com.Amap.Api.Navi {
 			global::Com.Amap.Api.Navi.Model.NaviLatLng p0 = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Navi.Model.NaviLatLng> (native_p0, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.CalculateWalkRoute (p0);
 			return __ret;
+		}
+
+		[Register ("calculateWalkRoute", "(Lcom/amap/api/navi/model/NaviLatLng;)Z", "GetCalculateWalkRoute_Lcom_amap_api_navi_model_NaviLatLng_Handler")]
+		public virtual unsafe bool CalculateWalkRoute (global::Com.Amap.Api.Navi.Model.NaviLatLng p0)
+		{
+			if (id_calculateWalkRoute_Lcom_amap_api_navi_model_NaviLatLng_ == IntPtr.Zero)
+				id_calculateWalkRoute_Lcom_amap_api_navi_model_NaviLatLng_ = JNIEnv.GetMethodID (class_ref, "calculateWalkRoute", "(Lcom/amap/api/navi/model/NaviLatLng;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_calculateWalkRoute_Lcom_amap_api_navi_model_NaviLatLng_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "calculateWalkRoute", "(Lcom/amap/api/navi/model/NaviLatLng;)Z"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetCalculateWalkRoute_Lcom_amap_api_navi_model_NaviLatLng_Lcom_amap_api_navi_model_NaviLatLng_Handler ()
@@ -775,6 +880,23 @@ namespace Com.Amap.Api.Navi {
 			global::Com.Amap.Api.Navi.Model.NaviLatLng p1 = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Navi.Model.NaviLatLng> (native_p1, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.CalculateWalkRoute (p0, p1);
 			return __ret;
+		}
+
+		[Register ("calculateWalkRoute", "(Lcom/amap/api/navi/model/NaviLatLng;Lcom/amap/api/navi/model/NaviLatLng;)Z", "GetCalculateWalkRoute_Lcom_amap_api_navi_model_NaviLatLng_Lcom_amap_api_navi_model_NaviLatLng_Handler")]
+		public virtual unsafe bool CalculateWalkRoute (global::Com.Amap.Api.Navi.Model.NaviLatLng p0, global::Com.Amap.Api.Navi.Model.NaviLatLng p1)
+		{
+			if (id_calculateWalkRoute_Lcom_amap_api_navi_model_NaviLatLng_Lcom_amap_api_navi_model_NaviLatLng_ == IntPtr.Zero)
+				id_calculateWalkRoute_Lcom_amap_api_navi_model_NaviLatLng_Lcom_amap_api_navi_model_NaviLatLng_ = JNIEnv.GetMethodID (class_ref, "calculateWalkRoute", "(Lcom/amap/api/navi/model/NaviLatLng;Lcom/amap/api/navi/model/NaviLatLng;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_calculateWalkRoute_Lcom_amap_api_navi_model_NaviLatLng_Lcom_amap_api_navi_model_NaviLatLng_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "calculateWalkRoute", "(Lcom/amap/api/navi/model/NaviLatLng;Lcom/amap/api/navi/model/NaviLatLng;)Z"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetDestroyHandler ()
@@ -822,6 +944,23 @@ namespace Com.Amap.Api.Navi {
 			return JavaList<global::Com.Amap.Api.Navi.Model.AMapTrafficStatus>.ToLocalJniHandle (__this.GetTrafficStatuses (p0, p1));
 		}
 
+		[Register ("getTrafficStatuses", "(II)Ljava/util/List;", "GetGetTrafficStatuses_IIHandler")]
+		public virtual unsafe System.Collections.Generic.IList<global::Com.Amap.Api.Navi.Model.AMapTrafficStatus> GetTrafficStatuses (int p0, int p1)
+		{
+			if (id_getTrafficStatuses_II == IntPtr.Zero)
+				id_getTrafficStatuses_II = JNIEnv.GetMethodID (class_ref, "getTrafficStatuses", "(II)Ljava/util/List;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Android.Runtime.JavaList<global::Com.Amap.Api.Navi.Model.AMapTrafficStatus>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getTrafficStatuses_II, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Android.Runtime.JavaList<global::Com.Amap.Api.Navi.Model.AMapTrafficStatus>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTrafficStatuses", "(II)Ljava/util/List;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate GetPauseNaviHandler ()
 		{
 			if (cb_pauseNavi == null)
@@ -867,6 +1006,22 @@ namespace Com.Amap.Api.Navi {
 			return __this.ReCalculateRoute (p0);
 		}
 
+		[Register ("reCalculateRoute", "(I)Z", "GetReCalculateRoute_IHandler")]
+		public virtual unsafe bool ReCalculateRoute (int p0)
+		{
+			if (id_reCalculateRoute_I == IntPtr.Zero)
+				id_reCalculateRoute_I = JNIEnv.GetMethodID (class_ref, "reCalculateRoute", "(I)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_reCalculateRoute_I, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reCalculateRoute", "(I)Z"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetReadNaviInfoHandler ()
 		{
 			if (cb_readNaviInfo == null)
@@ -910,6 +1065,22 @@ namespace Com.Amap.Api.Navi {
 		{
 			global::Com.Amap.Api.Navi.AMapNavi __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Navi.AMapNavi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.ReadTrafficInfo (p0);
+		}
+
+		[Register ("readTrafficInfo", "(I)Z", "GetReadTrafficInfo_IHandler")]
+		public virtual unsafe bool ReadTrafficInfo (int p0)
+		{
+			if (id_readTrafficInfo_I == IntPtr.Zero)
+				id_readTrafficInfo_I = JNIEnv.GetMethodID (class_ref, "readTrafficInfo", "(I)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_readTrafficInfo_I, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "readTrafficInfo", "(I)Z"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetRefreshTrafficStatusesHandler ()
@@ -958,6 +1129,22 @@ namespace Com.Amap.Api.Navi {
 			__this.RemoveAMapNaviListener (p0);
 		}
 
+		[Register ("removeAMapNaviListener", "(Lcom/amap/api/navi/AMapNaviListener;)V", "GetRemoveAMapNaviListener_Lcom_amap_api_navi_AMapNaviListener_Handler")]
+		public virtual unsafe void RemoveAMapNaviListener (global::Com.Amap.Api.Navi.IAMapNaviListener p0)
+		{
+			if (id_removeAMapNaviListener_Lcom_amap_api_navi_AMapNaviListener_ == IntPtr.Zero)
+				id_removeAMapNaviListener_Lcom_amap_api_navi_AMapNaviListener_ = JNIEnv.GetMethodID (class_ref, "removeAMapNaviListener", "(Lcom/amap/api/navi/AMapNaviListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeAMapNaviListener_Lcom_amap_api_navi_AMapNaviListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeAMapNaviListener", "(Lcom/amap/api/navi/AMapNaviListener;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetResumeNaviHandler ()
 		{
 			if (cb_resumeNavi == null)
@@ -1003,6 +1190,22 @@ namespace Com.Amap.Api.Navi {
 			return __this.SelectRouteId (p0);
 		}
 
+		[Register ("selectRouteId", "(I)Z", "GetSelectRouteId_IHandler")]
+		public virtual unsafe bool SelectRouteId (int p0)
+		{
+			if (id_selectRouteId_I == IntPtr.Zero)
+				id_selectRouteId_I = JNIEnv.GetMethodID (class_ref, "selectRouteId", "(I)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_selectRouteId_I, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "selectRouteId", "(I)Z"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetSetAMapNaviListener_Lcom_amap_api_navi_AMapNaviListener_Handler ()
 		{
 			if (cb_setAMapNaviListener_Lcom_amap_api_navi_AMapNaviListener_ == null)
@@ -1015,6 +1218,22 @@ namespace Com.Amap.Api.Navi {
 			global::Com.Amap.Api.Navi.AMapNavi __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Navi.AMapNavi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Amap.Api.Navi.IAMapNaviListener p0 = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Navi.IAMapNaviListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetAMapNaviListener (p0);
+		}
+
+		[Register ("setAMapNaviListener", "(Lcom/amap/api/navi/AMapNaviListener;)V", "GetSetAMapNaviListener_Lcom_amap_api_navi_AMapNaviListener_Handler")]
+		public virtual unsafe void SetAMapNaviListener (global::Com.Amap.Api.Navi.IAMapNaviListener p0)
+		{
+			if (id_setAMapNaviListener_Lcom_amap_api_navi_AMapNaviListener_ == IntPtr.Zero)
+				id_setAMapNaviListener_Lcom_amap_api_navi_AMapNaviListener_ = JNIEnv.GetMethodID (class_ref, "setAMapNaviListener", "(Lcom/amap/api/navi/AMapNaviListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setAMapNaviListener_Lcom_amap_api_navi_AMapNaviListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAMapNaviListener", "(Lcom/amap/api/navi/AMapNaviListener;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetSetBroadcastMode_IHandler ()
@@ -1030,6 +1249,22 @@ namespace Com.Amap.Api.Navi {
 			return __this.SetBroadcastMode (p0);
 		}
 
+		[Register ("setBroadcastMode", "(I)Z", "GetSetBroadcastMode_IHandler")]
+		public virtual unsafe bool SetBroadcastMode (int p0)
+		{
+			if (id_setBroadcastMode_I == IntPtr.Zero)
+				id_setBroadcastMode_I = JNIEnv.GetMethodID (class_ref, "setBroadcastMode", "(I)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_setBroadcastMode_I, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBroadcastMode", "(I)Z"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetSetConnectionTimeout_IHandler ()
 		{
 			if (cb_setConnectionTimeout_I == null)
@@ -1041,6 +1276,22 @@ namespace Com.Amap.Api.Navi {
 		{
 			global::Com.Amap.Api.Navi.AMapNavi __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Navi.AMapNavi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetConnectionTimeout (p0);
+		}
+
+		[Register ("setConnectionTimeout", "(I)V", "GetSetConnectionTimeout_IHandler")]
+		public virtual unsafe void SetConnectionTimeout (int p0)
+		{
+			if (id_setConnectionTimeout_I == IntPtr.Zero)
+				id_setConnectionTimeout_I = JNIEnv.GetMethodID (class_ref, "setConnectionTimeout", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setConnectionTimeout_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConnectionTimeout", "(I)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetSetDetectedMode_IHandler ()
@@ -1056,6 +1307,22 @@ namespace Com.Amap.Api.Navi {
 			__this.SetDetectedMode (p0);
 		}
 
+		[Register ("setDetectedMode", "(I)V", "GetSetDetectedMode_IHandler")]
+		public virtual unsafe void SetDetectedMode (int p0)
+		{
+			if (id_setDetectedMode_I == IntPtr.Zero)
+				id_setDetectedMode_I = JNIEnv.GetMethodID (class_ref, "setDetectedMode", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDetectedMode_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDetectedMode", "(I)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetSetEmulatorNaviSpeed_IHandler ()
 		{
 			if (cb_setEmulatorNaviSpeed_I == null)
@@ -1067,6 +1334,22 @@ namespace Com.Amap.Api.Navi {
 		{
 			global::Com.Amap.Api.Navi.AMapNavi __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Navi.AMapNavi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetEmulatorNaviSpeed (p0);
+		}
+
+		[Register ("setEmulatorNaviSpeed", "(I)V", "GetSetEmulatorNaviSpeed_IHandler")]
+		public virtual unsafe void SetEmulatorNaviSpeed (int p0)
+		{
+			if (id_setEmulatorNaviSpeed_I == IntPtr.Zero)
+				id_setEmulatorNaviSpeed_I = JNIEnv.GetMethodID (class_ref, "setEmulatorNaviSpeed", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setEmulatorNaviSpeed_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEmulatorNaviSpeed", "(I)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetSetExtraGPSData_Landroid_location_Location_Handler ()
@@ -1085,6 +1368,22 @@ namespace Com.Amap.Api.Navi {
 
 #pragma warning restore 0169
 
+		[Register ("setExtraGPSData", "(Landroid/location/Location;)V", "GetSetExtraGPSData_Landroid_location_Location_Handler")]
+		public virtual unsafe void SetExtraGPSData (global::Android.Locations.Location p0)
+		{
+			if (id_setExtraGPSData_Landroid_location_Location_ == IntPtr.Zero)
+				id_setExtraGPSData_Landroid_location_Location_ = JNIEnv.GetMethodID (class_ref, "setExtraGPSData", "(Landroid/location/Location;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setExtraGPSData_Landroid_location_Location_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtraGPSData", "(Landroid/location/Location;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetSetReCalculateRouteForTrafficJam_ZHandler ()
 		{
 			if (cb_setReCalculateRouteForTrafficJam_Z == null)
@@ -1096,6 +1395,22 @@ namespace Com.Amap.Api.Navi {
 		{
 			global::Com.Amap.Api.Navi.AMapNavi __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Navi.AMapNavi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetReCalculateRouteForTrafficJam (p0);
+		}
+
+		[Register ("setReCalculateRouteForTrafficJam", "(Z)V", "GetSetReCalculateRouteForTrafficJam_ZHandler")]
+		public virtual unsafe void SetReCalculateRouteForTrafficJam (bool p0)
+		{
+			if (id_setReCalculateRouteForTrafficJam_Z == IntPtr.Zero)
+				id_setReCalculateRouteForTrafficJam_Z = JNIEnv.GetMethodID (class_ref, "setReCalculateRouteForTrafficJam", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setReCalculateRouteForTrafficJam_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReCalculateRouteForTrafficJam", "(Z)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetSetReCalculateRouteForYaw_ZHandler ()
@@ -1111,6 +1426,22 @@ namespace Com.Amap.Api.Navi {
 			__this.SetReCalculateRouteForYaw (p0);
 		}
 
+		[Register ("setReCalculateRouteForYaw", "(Z)V", "GetSetReCalculateRouteForYaw_ZHandler")]
+		public virtual unsafe void SetReCalculateRouteForYaw (bool p0)
+		{
+			if (id_setReCalculateRouteForYaw_Z == IntPtr.Zero)
+				id_setReCalculateRouteForYaw_Z = JNIEnv.GetMethodID (class_ref, "setReCalculateRouteForYaw", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setReCalculateRouteForYaw_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReCalculateRouteForYaw", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetSetSoTimeout_IHandler ()
 		{
 			if (cb_setSoTimeout_I == null)
@@ -1124,6 +1455,22 @@ namespace Com.Amap.Api.Navi {
 			__this.SetSoTimeout (p0);
 		}
 
+		[Register ("setSoTimeout", "(I)V", "GetSetSoTimeout_IHandler")]
+		public virtual unsafe void SetSoTimeout (int p0)
+		{
+			if (id_setSoTimeout_I == IntPtr.Zero)
+				id_setSoTimeout_I = JNIEnv.GetMethodID (class_ref, "setSoTimeout", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setSoTimeout_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSoTimeout", "(I)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetSetTimeForOneWord_IHandler ()
 		{
 			if (cb_setTimeForOneWord_I == null)
@@ -1135,6 +1482,22 @@ namespace Com.Amap.Api.Navi {
 		{
 			global::Com.Amap.Api.Navi.AMapNavi __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Navi.AMapNavi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetTimeForOneWord (p0);
+		}
+
+		[Register ("setTimeForOneWord", "(I)V", "GetSetTimeForOneWord_IHandler")]
+		public virtual unsafe void SetTimeForOneWord (int p0)
+		{
+			if (id_setTimeForOneWord_I == IntPtr.Zero)
+				id_setTimeForOneWord_I = JNIEnv.GetMethodID (class_ref, "setTimeForOneWord", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTimeForOneWord_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTimeForOneWord", "(I)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetStartGPSHandler ()
@@ -1182,6 +1545,23 @@ namespace Com.Amap.Api.Navi {
 			return __this.StartGPS (p0, p1);
 		}
 
+		[Register ("startGPS", "(JI)Z", "GetStartGPS_JIHandler")]
+		public virtual unsafe bool StartGPS (long p0, int p1)
+		{
+			if (id_startGPS_JI == IntPtr.Zero)
+				id_startGPS_JI = JNIEnv.GetMethodID (class_ref, "startGPS", "(JI)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_startGPS_JI, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "startGPS", "(JI)Z"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetStartNavi_IHandler ()
 		{
 			if (cb_startNavi_I == null)
@@ -1193,6 +1573,22 @@ namespace Com.Amap.Api.Navi {
 		{
 			global::Com.Amap.Api.Navi.AMapNavi __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Navi.AMapNavi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.StartNavi (p0);
+		}
+
+		[Register ("startNavi", "(I)Z", "GetStartNavi_IHandler")]
+		public virtual unsafe bool StartNavi (int p0)
+		{
+			if (id_startNavi_I == IntPtr.Zero)
+				id_startNavi_I = JNIEnv.GetMethodID (class_ref, "startNavi", "(I)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_startNavi_I, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "startNavi", "(I)Z"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetStopGPSHandler ()

@@ -21,6 +21,18 @@ namespace Com.Amap.Api.Navi
         {
             get { return p0; }
         }
+
+        AMapNaviTrafficFacilityInfo info;
+
+        public UpdateTrafficFacilityEventArgs(AMapNaviTrafficFacilityInfo p0)
+        {
+            this.info = p0;
+        }
+
+        public AMapNaviTrafficFacilityInfo Info
+        {
+            get { return info; }
+        }
     }
 
     public class NotifyParallelRoadEventArgs : EventArgs

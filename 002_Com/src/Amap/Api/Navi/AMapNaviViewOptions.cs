@@ -116,6 +116,18 @@ namespace Com.Amap.Api.Navi {
 				} finally {
 				}
 			}
+			[Register ("setAutoChangeZoom", "(Z)V", "GetSetAutoChangeZoom_ZHandler")]
+			set {
+				if (id_setAutoChangeZoom_Z == IntPtr.Zero)
+					id_setAutoChangeZoom_Z = JNIEnv.GetMethodID (class_ref, "setAutoChangeZoom", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAutoChangeZoom_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAutoChangeZoom", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isAutoDrawRoute;
@@ -163,6 +175,18 @@ namespace Com.Amap.Api.Navi {
 						return JNIEnv.CallBooleanMethod  (Handle, id_isAutoDrawRoute);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isAutoDrawRoute", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setAutoDrawRoute", "(Z)V", "GetSetAutoDrawRoute_ZHandler")]
+			set {
+				if (id_setAutoDrawRoute_Z == IntPtr.Zero)
+					id_setAutoDrawRoute_Z = JNIEnv.GetMethodID (class_ref, "setAutoDrawRoute", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAutoDrawRoute_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAutoDrawRoute", "(Z)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -216,6 +240,18 @@ namespace Com.Amap.Api.Navi {
 				} finally {
 				}
 			}
+			[Register ("setCameraInfoUpdateEnabled", "(Z)V", "GetSetCameraInfoUpdateEnabled_ZHandler")]
+			set {
+				if (id_setCameraInfoUpdateEnabled_Z == IntPtr.Zero)
+					id_setCameraInfoUpdateEnabled_Z = JNIEnv.GetMethodID (class_ref, "setCameraInfoUpdateEnabled", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCameraInfoUpdateEnabled_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCameraInfoUpdateEnabled", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isCrossDisplayEnabled;
@@ -266,6 +302,18 @@ namespace Com.Amap.Api.Navi {
 				} finally {
 				}
 			}
+			[Register ("setCrossDisplayEnabled", "(Z)V", "GetSetCrossDisplayEnabled_ZHandler")]
+			set {
+				if (id_setCrossDisplayEnabled_Z == IntPtr.Zero)
+					id_setCrossDisplayEnabled_Z = JNIEnv.GetMethodID (class_ref, "setCrossDisplayEnabled", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCrossDisplayEnabled_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCrossDisplayEnabled", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isCrossDisplayShow;
@@ -313,6 +361,18 @@ namespace Com.Amap.Api.Navi {
 						return JNIEnv.CallBooleanMethod  (Handle, id_isCrossDisplayShow);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isCrossDisplayShow", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setCrossDisplayShow", "(Z)V", "GetSetCrossDisplayShow_ZHandler")]
+			set {
+				if (id_setCrossDisplayShow_Z == IntPtr.Zero)
+					id_setCrossDisplayShow_Z = JNIEnv.GetMethodID (class_ref, "setCrossDisplayShow", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCrossDisplayShow_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCrossDisplayShow", "(Z)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -630,6 +690,18 @@ namespace Com.Amap.Api.Navi {
 				} finally {
 				}
 			}
+			[Register ("setLaneInfoShow", "(Z)V", "GetSetLaneInfoShow_ZHandler")]
+			set {
+				if (id_setLaneInfoShow_Z == IntPtr.Zero)
+					id_setLaneInfoShow_Z = JNIEnv.GetMethodID (class_ref, "setLaneInfoShow", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLaneInfoShow_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLaneInfoShow", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isLayoutVisible;
@@ -680,6 +752,18 @@ namespace Com.Amap.Api.Navi {
 				} finally {
 				}
 			}
+			[Register ("setLayoutVisible", "(Z)V", "GetSetLayoutVisible_ZHandler")]
+			set {
+				if (id_setLayoutVisible_Z == IntPtr.Zero)
+					id_setLayoutVisible_Z = JNIEnv.GetMethodID (class_ref, "setLayoutVisible", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLayoutVisible_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLayoutVisible", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getLockMapDelayed;
@@ -727,6 +811,18 @@ namespace Com.Amap.Api.Navi {
 						return JNIEnv.CallLongMethod  (Handle, id_getLockMapDelayed);
 					else
 						return JNIEnv.CallNonvirtualLongMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLockMapDelayed", "()J"));
+				} finally {
+				}
+			}
+			[Register ("setLockMapDelayed", "(J)V", "GetSetLockMapDelayed_JHandler")]
+			set {
+				if (id_setLockMapDelayed_J == IntPtr.Zero)
+					id_setLockMapDelayed_J = JNIEnv.GetMethodID (class_ref, "setLockMapDelayed", "(J)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLockMapDelayed_J, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLockMapDelayed", "(J)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -846,6 +942,18 @@ namespace Com.Amap.Api.Navi {
 				} finally {
 				}
 			}
+			[Register ("setNaviNight", "(Z)V", "GetSetNaviNight_ZHandler")]
+			set {
+				if (id_setNaviNight_Z == IntPtr.Zero)
+					id_setNaviNight_Z = JNIEnv.GetMethodID (class_ref, "setNaviNight", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setNaviNight_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNaviNight", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getNaviViewTopic;
@@ -893,6 +1001,18 @@ namespace Com.Amap.Api.Navi {
 						return JNIEnv.CallIntMethod  (Handle, id_getNaviViewTopic);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNaviViewTopic", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setNaviViewTopic", "(I)V", "GetSetNaviViewTopic_IHandler")]
+			set {
+				if (id_setNaviViewTopic_I == IntPtr.Zero)
+					id_setNaviViewTopic_I = JNIEnv.GetMethodID (class_ref, "setNaviViewTopic", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setNaviViewTopic_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNaviViewTopic", "(I)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -946,6 +1066,18 @@ namespace Com.Amap.Api.Navi {
 				} finally {
 				}
 			}
+			[Register ("setRouteListButtonShow", "(Z)V", "GetSetRouteListButtonShow_ZHandler")]
+			set {
+				if (id_setRouteListButtonShow_Z == IntPtr.Zero)
+					id_setRouteListButtonShow_Z = JNIEnv.GetMethodID (class_ref, "setRouteListButtonShow", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setRouteListButtonShow_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRouteListButtonShow", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isScreenAlwaysBright;
@@ -993,6 +1125,18 @@ namespace Com.Amap.Api.Navi {
 						return JNIEnv.CallBooleanMethod  (Handle, id_isScreenAlwaysBright);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isScreenAlwaysBright", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setScreenAlwaysBright", "(Z)V", "GetSetScreenAlwaysBright_ZHandler")]
+			set {
+				if (id_setScreenAlwaysBright_Z == IntPtr.Zero)
+					id_setScreenAlwaysBright_Z = JNIEnv.GetMethodID (class_ref, "setScreenAlwaysBright", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setScreenAlwaysBright_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScreenAlwaysBright", "(Z)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -1046,6 +1190,18 @@ namespace Com.Amap.Api.Navi {
 				} finally {
 				}
 			}
+			[Register ("setTilt", "(I)V", "GetSetTilt_IHandler")]
+			set {
+				if (id_setTilt_I == IntPtr.Zero)
+					id_setTilt_I = JNIEnv.GetMethodID (class_ref, "setTilt", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setTilt_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTilt", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isTrafficInfoUpdateEnabled;
@@ -1093,6 +1249,18 @@ namespace Com.Amap.Api.Navi {
 						return JNIEnv.CallBooleanMethod  (Handle, id_isTrafficInfoUpdateEnabled);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isTrafficInfoUpdateEnabled", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setTrafficInfoUpdateEnabled", "(Z)V", "GetSetTrafficInfoUpdateEnabled_ZHandler")]
+			set {
+				if (id_setTrafficInfoUpdateEnabled_Z == IntPtr.Zero)
+					id_setTrafficInfoUpdateEnabled_Z = JNIEnv.GetMethodID (class_ref, "setTrafficInfoUpdateEnabled", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setTrafficInfoUpdateEnabled_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTrafficInfoUpdateEnabled", "(Z)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -1146,6 +1314,18 @@ namespace Com.Amap.Api.Navi {
 				} finally {
 				}
 			}
+			[Register ("setTrafficLine", "(Z)V", "GetSetTrafficLine_ZHandler")]
+			set {
+				if (id_setTrafficLine_Z == IntPtr.Zero)
+					id_setTrafficLine_Z = JNIEnv.GetMethodID (class_ref, "setTrafficLine", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setTrafficLine_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTrafficLine", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getZoom;
@@ -1196,6 +1376,18 @@ namespace Com.Amap.Api.Navi {
 				} finally {
 				}
 			}
+			[Register ("setZoom", "(I)V", "GetSetZoom_IHandler")]
+			set {
+				if (id_setZoom_I == IntPtr.Zero)
+					id_setZoom_I = JNIEnv.GetMethodID (class_ref, "setZoom", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setZoom_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setZoom", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_setCompassEnabled_Ljava_lang_Boolean_;
@@ -1214,6 +1406,22 @@ namespace Com.Amap.Api.Navi {
 			__this.SetCompassEnabled (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("setCompassEnabled", "(Ljava/lang/Boolean;)V", "GetSetCompassEnabled_Ljava_lang_Boolean_Handler")]
+		public virtual unsafe void SetCompassEnabled (global::Java.Lang.Boolean p0)
+		{
+			if (id_setCompassEnabled_Ljava_lang_Boolean_ == IntPtr.Zero)
+				id_setCompassEnabled_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "setCompassEnabled", "(Ljava/lang/Boolean;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCompassEnabled_Ljava_lang_Boolean_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCompassEnabled", "(Ljava/lang/Boolean;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setCompassEnabled_Ljava_lang_Boolean_;
 
@@ -1234,6 +1442,22 @@ namespace Com.Amap.Api.Navi {
 		}
 #pragma warning restore 0169
 
+		[Register ("setEndPointBitmap", "(Landroid/graphics/Bitmap;)V", "GetSetEndPointBitmap_Landroid_graphics_Bitmap_Handler")]
+		public virtual unsafe void SetEndPointBitmap (global::Android.Graphics.Bitmap p0)
+		{
+			if (id_setEndPointBitmap_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_setEndPointBitmap_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "setEndPointBitmap", "(Landroid/graphics/Bitmap;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setEndPointBitmap_Landroid_graphics_Bitmap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEndPointBitmap", "(Landroid/graphics/Bitmap;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setEndPointBitmap_Landroid_graphics_Bitmap_;
 
 		static Delegate cb_setLeaderLineEnabled_I;
@@ -1251,6 +1475,22 @@ namespace Com.Amap.Api.Navi {
 			__this.SetLeaderLineEnabled (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("setLeaderLineEnabled", "(I)V", "GetSetLeaderLineEnabled_IHandler")]
+		public virtual unsafe void SetLeaderLineEnabled (int p0)
+		{
+			if (id_setLeaderLineEnabled_I == IntPtr.Zero)
+				id_setLeaderLineEnabled_I = JNIEnv.GetMethodID (class_ref, "setLeaderLineEnabled", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLeaderLineEnabled_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLeaderLineEnabled", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setLeaderLineEnabled_I;
 
@@ -1271,6 +1511,22 @@ namespace Com.Amap.Api.Navi {
 		}
 #pragma warning restore 0169
 
+		[Register ("setMonitorCameraBitmap", "(Landroid/graphics/Bitmap;)V", "GetSetMonitorCameraBitmap_Landroid_graphics_Bitmap_Handler")]
+		public virtual unsafe void SetMonitorCameraBitmap (global::Android.Graphics.Bitmap p0)
+		{
+			if (id_setMonitorCameraBitmap_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_setMonitorCameraBitmap_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "setMonitorCameraBitmap", "(Landroid/graphics/Bitmap;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMonitorCameraBitmap_Landroid_graphics_Bitmap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMonitorCameraBitmap", "(Landroid/graphics/Bitmap;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setMonitorCameraBitmap_Landroid_graphics_Bitmap_;
 
 		static Delegate cb_setMonitorCameraEnabled_Ljava_lang_Boolean_;
@@ -1290,6 +1546,22 @@ namespace Com.Amap.Api.Navi {
 		}
 #pragma warning restore 0169
 
+		[Register ("setMonitorCameraEnabled", "(Ljava/lang/Boolean;)V", "GetSetMonitorCameraEnabled_Ljava_lang_Boolean_Handler")]
+		public virtual unsafe void SetMonitorCameraEnabled (global::Java.Lang.Boolean p0)
+		{
+			if (id_setMonitorCameraEnabled_Ljava_lang_Boolean_ == IntPtr.Zero)
+				id_setMonitorCameraEnabled_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "setMonitorCameraEnabled", "(Ljava/lang/Boolean;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMonitorCameraEnabled_Ljava_lang_Boolean_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMonitorCameraEnabled", "(Ljava/lang/Boolean;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setMonitorCameraEnabled_Ljava_lang_Boolean_;
 
 		static Delegate cb_setPointToCenter_DD;
@@ -1307,6 +1579,23 @@ namespace Com.Amap.Api.Navi {
 			__this.SetPointToCenter (p0, p1);
 		}
 #pragma warning restore 0169
+
+		[Register ("setPointToCenter", "(DD)V", "GetSetPointToCenter_DDHandler")]
+		public virtual unsafe void SetPointToCenter (double p0, double p1)
+		{
+			if (id_setPointToCenter_DD == IntPtr.Zero)
+				id_setPointToCenter_DD = JNIEnv.GetMethodID (class_ref, "setPointToCenter", "(DD)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPointToCenter_DD, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPointToCenter", "(DD)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setPointToCenter_DD;
 
@@ -1327,6 +1616,22 @@ namespace Com.Amap.Api.Navi {
 		}
 #pragma warning restore 0169
 
+		[Register ("setReCalculateRouteForTrafficJam", "(Ljava/lang/Boolean;)V", "GetSetReCalculateRouteForTrafficJam_Ljava_lang_Boolean_Handler")]
+		public virtual unsafe void SetReCalculateRouteForTrafficJam (global::Java.Lang.Boolean p0)
+		{
+			if (id_setReCalculateRouteForTrafficJam_Ljava_lang_Boolean_ == IntPtr.Zero)
+				id_setReCalculateRouteForTrafficJam_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "setReCalculateRouteForTrafficJam", "(Ljava/lang/Boolean;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setReCalculateRouteForTrafficJam_Ljava_lang_Boolean_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReCalculateRouteForTrafficJam", "(Ljava/lang/Boolean;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setReCalculateRouteForTrafficJam_Ljava_lang_Boolean_;
 
 		static Delegate cb_setReCalculateRouteForYaw_Ljava_lang_Boolean_;
@@ -1345,6 +1650,22 @@ namespace Com.Amap.Api.Navi {
 			__this.SetReCalculateRouteForYaw (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("setReCalculateRouteForYaw", "(Ljava/lang/Boolean;)V", "GetSetReCalculateRouteForYaw_Ljava_lang_Boolean_Handler")]
+		public virtual unsafe void SetReCalculateRouteForYaw (global::Java.Lang.Boolean p0)
+		{
+			if (id_setReCalculateRouteForYaw_Ljava_lang_Boolean_ == IntPtr.Zero)
+				id_setReCalculateRouteForYaw_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "setReCalculateRouteForYaw", "(Ljava/lang/Boolean;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setReCalculateRouteForYaw_Ljava_lang_Boolean_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReCalculateRouteForYaw", "(Ljava/lang/Boolean;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setReCalculateRouteForYaw_Ljava_lang_Boolean_;
 
@@ -1365,6 +1686,22 @@ namespace Com.Amap.Api.Navi {
 		}
 #pragma warning restore 0169
 
+		[Register ("setSettingMenuEnabled", "(Ljava/lang/Boolean;)V", "GetSetSettingMenuEnabled_Ljava_lang_Boolean_Handler")]
+		public virtual unsafe void SetSettingMenuEnabled (global::Java.Lang.Boolean p0)
+		{
+			if (id_setSettingMenuEnabled_Ljava_lang_Boolean_ == IntPtr.Zero)
+				id_setSettingMenuEnabled_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "setSettingMenuEnabled", "(Ljava/lang/Boolean;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setSettingMenuEnabled_Ljava_lang_Boolean_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSettingMenuEnabled", "(Ljava/lang/Boolean;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setSettingMenuEnabled_Ljava_lang_Boolean_;
 
 		static Delegate cb_setStartPointBitmap_Landroid_graphics_Bitmap_;
@@ -1383,6 +1720,22 @@ namespace Com.Amap.Api.Navi {
 			__this.SetStartPointBitmap (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("setStartPointBitmap", "(Landroid/graphics/Bitmap;)V", "GetSetStartPointBitmap_Landroid_graphics_Bitmap_Handler")]
+		public virtual unsafe void SetStartPointBitmap (global::Android.Graphics.Bitmap p0)
+		{
+			if (id_setStartPointBitmap_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_setStartPointBitmap_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "setStartPointBitmap", "(Landroid/graphics/Bitmap;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStartPointBitmap_Landroid_graphics_Bitmap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStartPointBitmap", "(Landroid/graphics/Bitmap;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setStartPointBitmap_Landroid_graphics_Bitmap_;
 
@@ -1403,6 +1756,22 @@ namespace Com.Amap.Api.Navi {
 		}
 #pragma warning restore 0169
 
+		[Register ("setTrafficBarEnabled", "(Ljava/lang/Boolean;)V", "GetSetTrafficBarEnabled_Ljava_lang_Boolean_Handler")]
+		public virtual unsafe void SetTrafficBarEnabled (global::Java.Lang.Boolean p0)
+		{
+			if (id_setTrafficBarEnabled_Ljava_lang_Boolean_ == IntPtr.Zero)
+				id_setTrafficBarEnabled_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "setTrafficBarEnabled", "(Ljava/lang/Boolean;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTrafficBarEnabled_Ljava_lang_Boolean_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTrafficBarEnabled", "(Ljava/lang/Boolean;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setTrafficBarEnabled_Ljava_lang_Boolean_;
 
 		static Delegate cb_setTrafficLayerEnabled_Ljava_lang_Boolean_;
@@ -1422,6 +1791,22 @@ namespace Com.Amap.Api.Navi {
 		}
 #pragma warning restore 0169
 
+		[Register ("setTrafficLayerEnabled", "(Ljava/lang/Boolean;)V", "GetSetTrafficLayerEnabled_Ljava_lang_Boolean_Handler")]
+		public virtual unsafe void SetTrafficLayerEnabled (global::Java.Lang.Boolean p0)
+		{
+			if (id_setTrafficLayerEnabled_Ljava_lang_Boolean_ == IntPtr.Zero)
+				id_setTrafficLayerEnabled_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "setTrafficLayerEnabled", "(Ljava/lang/Boolean;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTrafficLayerEnabled_Ljava_lang_Boolean_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTrafficLayerEnabled", "(Ljava/lang/Boolean;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setTrafficLayerEnabled_Ljava_lang_Boolean_;
 
 		static Delegate cb_setWayPointBitmap_Landroid_graphics_Bitmap_;
@@ -1440,6 +1825,22 @@ namespace Com.Amap.Api.Navi {
 			__this.SetWayPointBitmap (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("setWayPointBitmap", "(Landroid/graphics/Bitmap;)V", "GetSetWayPointBitmap_Landroid_graphics_Bitmap_Handler")]
+		public virtual unsafe void SetWayPointBitmap (global::Android.Graphics.Bitmap p0)
+		{
+			if (id_setWayPointBitmap_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_setWayPointBitmap_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "setWayPointBitmap", "(Landroid/graphics/Bitmap;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setWayPointBitmap_Landroid_graphics_Bitmap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setWayPointBitmap", "(Landroid/graphics/Bitmap;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setWayPointBitmap_Landroid_graphics_Bitmap_;
 	}

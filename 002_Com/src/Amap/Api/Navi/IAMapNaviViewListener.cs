@@ -62,6 +62,18 @@ namespace Com.Amap.Api.Navi
 			__this.OnLockMap (p0);
 		}
 
+		public unsafe void OnLockMap (bool p0)
+		{
+			if (id_onLockMap_Z == IntPtr.Zero)
+				id_onLockMap_Z = JNIEnv.GetMethodID (class_ref, "onLockMap", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLockMap_Z, __args);
+			} finally {
+			}
+		}
+
 		IntPtr id_onLockMap_Z;
 
 		static Delegate cb_onNaviBackClick;
@@ -120,6 +132,18 @@ namespace Com.Amap.Api.Navi
 		{
 			global::Com.Amap.Api.Navi.IAMapNaviViewListener __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Navi.IAMapNaviViewListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnNaviMapMode (p0);
+		}
+
+		public unsafe void OnNaviMapMode (int p0)
+		{
+			if (id_onNaviMapMode_I == IntPtr.Zero)
+				id_onNaviMapMode_I = JNIEnv.GetMethodID (class_ref, "onNaviMapMode", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onNaviMapMode_I, __args);
+			} finally {
+			}
 		}
 
 		IntPtr id_onNaviMapMode_I;
@@ -234,5 +258,40 @@ namespace Com.Amap.Api.Navi
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onScanViewButtonClick);
 		}
 
+	}
+}
+
+namespace Com.Amap.Api.Navi
+{
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.amap.api.navi']/interface[@name='AMapNaviViewListener']"
+	[Register ("com/amap/api/navi/AMapNaviViewListener", "", "Com.Amap.Api.Navi.IAMapNaviViewListenerInvoker")]
+	public partial interface IAMapNaviViewListener : IJavaObject {
+
+		[Register ("onLockMap", "(Z)V", "GetOnLockMap_ZHandler:Com.Amap.Api.Navi.IAMapNaviViewListenerInvoker, Com.Amap")]
+		void OnLockMap (bool p0);
+
+		[Register ("onNaviBackClick", "()Z", "GetOnNaviBackClickHandler:Com.Amap.Api.Navi.IAMapNaviViewListenerInvoker, Com.Amap")]
+		bool OnNaviBackClick ();
+
+		[Register ("onNaviCancel", "()V", "GetOnNaviCancelHandler:Com.Amap.Api.Navi.IAMapNaviViewListenerInvoker, Com.Amap")]
+		void OnNaviCancel ();
+
+		[Register ("onNaviMapMode", "(I)V", "GetOnNaviMapMode_IHandler:Com.Amap.Api.Navi.IAMapNaviViewListenerInvoker, Com.Amap")]
+		void OnNaviMapMode (int p0);
+
+		[Register ("onNaviSetting", "()V", "GetOnNaviSettingHandler:Com.Amap.Api.Navi.IAMapNaviViewListenerInvoker, Com.Amap")]
+		void OnNaviSetting ();
+
+		[Register ("onNaviTurnClick", "()V", "GetOnNaviTurnClickHandler:Com.Amap.Api.Navi.IAMapNaviViewListenerInvoker, Com.Amap")]
+		void OnNaviTurnClick ();
+
+		[Register ("onNaviViewLoaded", "()V", "GetOnNaviViewLoadedHandler:Com.Amap.Api.Navi.IAMapNaviViewListenerInvoker, Com.Amap")]
+		void OnNaviViewLoaded ();
+
+		[Register ("onNextRoadClick", "()V", "GetOnNextRoadClickHandler:Com.Amap.Api.Navi.IAMapNaviViewListenerInvoker, Com.Amap")]
+		void OnNextRoadClick ();
+
+		[Register ("onScanViewButtonClick", "()V", "GetOnScanViewButtonClickHandler:Com.Amap.Api.Navi.IAMapNaviViewListenerInvoker, Com.Amap")]
+		void OnScanViewButtonClick ();
 	}
 }

@@ -119,6 +119,26 @@ namespace Com.Renlera.Amap.Mapcore
             return __ret;
         }
 
+		public unsafe byte[] OnMapCharsWidthsRequired (MapCore p0, int[] p1, int p2, int p3)
+		{
+			if (id_OnMapCharsWidthsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayIII == IntPtr.Zero)
+				id_OnMapCharsWidthsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayIII = JNIEnv.GetMethodID (class_ref, "OnMapCharsWidthsRequired", "(Lcom/renlera/amap/mapcore/MapCore;[III)[B");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_OnMapCharsWidthsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayIII, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
+
         static Delegate GetOnMapDataRequired_Lcom_renlera_amap_mapcore_MapCore_IarrayLjava_lang_String_Handler()
         {
             if (cb_OnMapDataRequired_Lcom_renlera_amap_mapcore_MapCore_IarrayLjava_lang_String_ == null)
@@ -140,6 +160,25 @@ namespace Com.Renlera.Amap.Mapcore
                 JNIEnv.CopyArray(p2, native_p2);
         }
 
+		public unsafe void OnMapDataRequired (MapCore p0, int p1, string[] p2)
+		{
+			if (id_OnMapDataRequired_Lcom_renlera_amap_mapcore_MapCore_IarrayLjava_lang_String_ == IntPtr.Zero)
+				id_OnMapDataRequired_Lcom_renlera_amap_mapcore_MapCore_IarrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "OnMapDataRequired", "(Lcom/renlera/amap/mapcore/MapCore;I[Ljava/lang/String;)V");
+			IntPtr native_p2 = JNIEnv.NewArray (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnMapDataRequired_Lcom_renlera_amap_mapcore_MapCore_IarrayLjava_lang_String_, __args);
+			} finally {
+				if (p2 != null) {
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
+			}
+		}
+
         static Delegate GetOnMapDestory_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_Handler()
         {
             if (cb_OnMapDestory_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_ == null)
@@ -158,6 +197,19 @@ namespace Com.Renlera.Amap.Mapcore
             MapCore p1 = Java.Lang.Object.GetObject<MapCore>(native_p1, JniHandleOwnership.DoNotTransfer);
             __this.OnMapDestory(p0, p1);
         }
+
+		public unsafe void OnMapDestory (IGL10 p0, MapCore p1)
+		{
+			if (id_OnMapDestory_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_ == IntPtr.Zero)
+				id_OnMapDestory_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_ = JNIEnv.GetMethodID (class_ref, "OnMapDestory", "(Ljavax/microedition/khronos/opengles/GL10;Lcom/renlera/amap/mapcore/MapCore;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnMapDestory_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_, __args);
+			} finally {
+			}
+		}
 
         static Delegate GetOnMapLabelsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayIIHandler()
         {
@@ -180,6 +232,25 @@ namespace Com.Renlera.Amap.Mapcore
                 JNIEnv.CopyArray(p1, native_p1);
         }
 
+		public unsafe void OnMapLabelsRequired (MapCore p0, int[] p1, int p2)
+		{
+			if (id_OnMapLabelsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayII == IntPtr.Zero)
+				id_OnMapLabelsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayII = JNIEnv.GetMethodID (class_ref, "OnMapLabelsRequired", "(Lcom/renlera/amap/mapcore/MapCore;[II)V");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnMapLabelsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayII, __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
+
         static Delegate GetOnMapProcessEvent_Lcom_renlera_amap_mapcore_MapCore_Handler()
         {
             if (cb_OnMapProcessEvent_Lcom_renlera_amap_mapcore_MapCore_ == null)
@@ -197,6 +268,18 @@ namespace Com.Renlera.Amap.Mapcore
             MapCore p0 = Java.Lang.Object.GetObject<MapCore>(native_p0, JniHandleOwnership.DoNotTransfer);
             __this.OnMapProcessEvent(p0);
         }
+
+		public unsafe void OnMapProcessEvent (MapCore p0)
+		{
+			if (id_OnMapProcessEvent_Lcom_renlera_amap_mapcore_MapCore_ == IntPtr.Zero)
+				id_OnMapProcessEvent_Lcom_renlera_amap_mapcore_MapCore_ = JNIEnv.GetMethodID (class_ref, "OnMapProcessEvent", "(Lcom/renlera/amap/mapcore/MapCore;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnMapProcessEvent_Lcom_renlera_amap_mapcore_MapCore_, __args);
+			} finally {
+			}
+		}
 
         static Delegate GetOnMapReferencechanged_Lcom_renlera_amap_mapcore_MapCore_Ljava_lang_String_Ljava_lang_String_Handler()
         {
@@ -218,6 +301,24 @@ namespace Com.Renlera.Amap.Mapcore
             __this.OnMapReferencechanged(p0, p1, p2);
         }
 
+		public unsafe void OnMapReferencechanged (MapCore p0, string p1, string p2)
+		{
+			if (id_OnMapReferencechanged_Lcom_renlera_amap_mapcore_MapCore_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_OnMapReferencechanged_Lcom_renlera_amap_mapcore_MapCore_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "OnMapReferencechanged", "(Lcom/renlera/amap/mapcore/MapCore;Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnMapReferencechanged_Lcom_renlera_amap_mapcore_MapCore_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
         static Delegate GetOnMapSufaceChanged_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_IIHandler()
         {
             if (cb_OnMapSufaceChanged_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_II == null)
@@ -236,6 +337,21 @@ namespace Com.Renlera.Amap.Mapcore
             MapCore p1 = Java.Lang.Object.GetObject<MapCore>(native_p1, JniHandleOwnership.DoNotTransfer);
             __this.OnMapSufaceChanged(p0, p1, p2, p3);
         }
+
+		public unsafe void OnMapSufaceChanged (IGL10 p0, MapCore p1, int p2, int p3)
+		{
+			if (id_OnMapSufaceChanged_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_II == IntPtr.Zero)
+				id_OnMapSufaceChanged_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_II = JNIEnv.GetMethodID (class_ref, "OnMapSufaceChanged", "(Ljavax/microedition/khronos/opengles/GL10;Lcom/renlera/amap/mapcore/MapCore;II)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnMapSufaceChanged_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_II, __args);
+			} finally {
+			}
+		}
 
         static Delegate GetOnMapSurfaceCreate_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_Handler()
         {
@@ -256,6 +372,19 @@ namespace Com.Renlera.Amap.Mapcore
             __this.OnMapSurfaceCreate(p0, p1);
         }
 
+		public unsafe void OnMapSurfaceCreate (IGL10 p0, MapCore p1)
+		{
+			if (id_OnMapSurfaceCreate_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_ == IntPtr.Zero)
+				id_OnMapSurfaceCreate_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_ = JNIEnv.GetMethodID (class_ref, "OnMapSurfaceCreate", "(Ljavax/microedition/khronos/opengles/GL10;Lcom/renlera/amap/mapcore/MapCore;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnMapSurfaceCreate_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_, __args);
+			} finally {
+			}
+		}
+
         static Delegate GetOnMapSurfaceRenderer_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_IHandler()
         {
             if (cb_OnMapSurfaceRenderer_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_I == null)
@@ -274,6 +403,20 @@ namespace Com.Renlera.Amap.Mapcore
             MapCore p1 = Java.Lang.Object.GetObject<MapCore>(native_p1, JniHandleOwnership.DoNotTransfer);
             __this.OnMapSurfaceRenderer(p0, p1, p2);
         }
+
+		public unsafe void OnMapSurfaceRenderer (IGL10 p0, MapCore p1, int p2)
+		{
+			if (id_OnMapSurfaceRenderer_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_I == IntPtr.Zero)
+				id_OnMapSurfaceRenderer_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_I = JNIEnv.GetMethodID (class_ref, "OnMapSurfaceRenderer", "(Ljavax/microedition/khronos/opengles/GL10;Lcom/renlera/amap/mapcore/MapCore;I)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnMapSurfaceRenderer_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_I, __args);
+			} finally {
+			}
+		}
 
         static Delegate GetOnIndoorBuildingActivity_Lcom_renlera_amap_mapcore_MapCore_arrayBHandler()
         {
@@ -295,6 +438,24 @@ namespace Com.Renlera.Amap.Mapcore
             if (p1 != null)
                 JNIEnv.CopyArray(p1, native_p1);
         }
+
+		public unsafe void OnIndoorBuildingActivity (MapCore p0, byte[] p1)
+		{
+			if (id_onIndoorBuildingActivity_Lcom_renlera_amap_mapcore_MapCore_arrayB == IntPtr.Zero)
+				id_onIndoorBuildingActivity_Lcom_renlera_amap_mapcore_MapCore_arrayB = JNIEnv.GetMethodID (class_ref, "onIndoorBuildingActivity", "(Lcom/renlera/amap/mapcore/MapCore;[B)V");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onIndoorBuildingActivity_Lcom_renlera_amap_mapcore_MapCore_arrayB, __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
 
         static Delegate GetOnIndoorDataRequired_Lcom_renlera_amap_mapcore_MapCore_IarrayLjava_lang_String_arrayIarrayIHandler()
         {
@@ -322,6 +483,37 @@ namespace Com.Renlera.Amap.Mapcore
             if (p4 != null)
                 JNIEnv.CopyArray(p4, native_p4);
         }
+
+		public unsafe void OnIndoorDataRequired (MapCore p0, int p1, string[] p2, int[] p3, int[] p4)
+		{
+			if (id_onIndoorDataRequired_Lcom_renlera_amap_mapcore_MapCore_IarrayLjava_lang_String_arrayIarrayI == IntPtr.Zero)
+				id_onIndoorDataRequired_Lcom_renlera_amap_mapcore_MapCore_IarrayLjava_lang_String_arrayIarrayI = JNIEnv.GetMethodID (class_ref, "onIndoorDataRequired", "(Lcom/renlera/amap/mapcore/MapCore;I[Ljava/lang/String;[I[I)V");
+			IntPtr native_p2 = JNIEnv.NewArray (p2);
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			IntPtr native_p4 = JNIEnv.NewArray (p4);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (native_p4);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onIndoorDataRequired_Lcom_renlera_amap_mapcore_MapCore_IarrayLjava_lang_String_arrayIarrayI, __args);
+			} finally {
+				if (p2 != null) {
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+				if (p4 != null) {
+					JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.DeleteLocalRef (native_p4);
+				}
+			}
+		}
 
         static Delegate GetRequestRenderHandler()
         {
@@ -462,4 +654,48 @@ namespace Com.Renlera.Amap.Mapcore
                 JniHandleOwnership.TransferLocalRef);
         }
     }
+}
+
+namespace Com.Renlera.Amap.Mapcore
+{
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.renlera.amap.mapcore']/interface[@name='IMapCallback']"
+	[Register ("com/renlera/amap/mapcore/IMapCallback", "", "Com.Renlera.Amap.Mapcore.IMapCallbackInvoker")]
+	public partial interface IMapCallback : IJavaObject
+	{
+		[Register ("OnIndoorBuildingActivity", "(Lcom/renlera/amap/mapcore/MapCore;[B)V", "GetOnIndoorBuildingActivity_Lcom_renlera_amap_mapcore_MapCore_arrayBHandler:Com.Renlera.Amap.Mapcore.IMapCallbackInvoker, Com.Amap")]
+		void OnIndoorBuildingActivity (MapCore p0, byte[] p1);
+
+		[Register ("OnIndoorDataRequired", "(Lcom/renlera/amap/mapcore/MapCore;I[Ljava/lang/String;[I[I)V", "GetOnIndoorDataRequired_Lcom_renlera_amap_mapcore_MapCore_IarrayLjava_lang_String_arrayIarrayIHandler:Com.Renlera.Amap.Mapcore.IMapCallbackInvoker, Com.Amap")]
+		void OnIndoorDataRequired (MapCore p0, int p1, string[] p2, int[] p3, int[] p4);
+
+		[Register ("OnMapCharsWidthsRequired", "(Lcom/renlera/amap/mapcore/MapCore;[III)[B", "GetOnMapCharsWidthsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayIIIHandler:Com.Renlera.Amap.Mapcore.IMapCallbackInvoker, Com.Amap")]
+		byte[] OnMapCharsWidthsRequired (MapCore p0, int[] p1, int p2, int p3);
+
+		[Register ("OnMapDataRequired", "(Lcom/renlera/amap/mapcore/MapCore;I[Ljava/lang/String;)V", "GetOnMapDataRequired_Lcom_renlera_amap_mapcore_MapCore_IarrayLjava_lang_String_Handler:Com.Renlera.Amap.Mapcore.IMapCallbackInvoker, Com.Amap")]
+		void OnMapDataRequired (MapCore p0, int p1, string[] p2);
+
+		[Register ("OnMapDestory", "(Ljavax/microedition/khronos/opengles/GL10;Lcom/renlera/amap/mapcore/MapCore;)V", "GetOnMapDestory_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_Handler:Com.Renlera.Amap.Mapcore.IMapCallbackInvoker, Com.Amap")]
+		void OnMapDestory (IGL10 p0, MapCore p1);
+
+		[Register ("OnMapLabelsRequired", "(Lcom/renlera/amap/mapcore/MapCore;[II)V", "GetOnMapLabelsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayIIHandler:Com.Renlera.Amap.Mapcore.IMapCallbackInvoker, Com.Amap")]
+		void OnMapLabelsRequired (MapCore p0, int[] p1, int p2);
+
+		[Register ("OnMapProcessEvent", "(Lcom/renlera/amap/mapcore/MapCore;)V", "GetOnMapProcessEvent_Lcom_renlera_amap_mapcore_MapCore_Handler:Com.Renlera.Amap.Mapcore.IMapCallbackInvoker, Com.Amap")]
+		void OnMapProcessEvent (MapCore p0);
+
+		[Register ("OnMapReferencechanged", "(Lcom/renlera/amap/mapcore/MapCore;Ljava/lang/String;Ljava/lang/String;)V", "GetOnMapReferencechanged_Lcom_renlera_amap_mapcore_MapCore_Ljava_lang_String_Ljava_lang_String_Handler:Com.Renlera.Amap.Mapcore.IMapCallbackInvoker, Com.Amap")]
+		void OnMapReferencechanged (MapCore p0, string p1, string p2);
+
+		[Register ("OnMapSufaceChanged", "(Ljavax/microedition/khronos/opengles/GL10;Lcom/renlera/amap/mapcore/MapCore;II)V", "GetOnMapSufaceChanged_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_IIHandler:Com.Renlera.Amap.Mapcore.IMapCallbackInvoker, Com.Amap")]
+		void OnMapSufaceChanged (IGL10 p0, MapCore p1, int p2, int p3);
+
+		[Register ("OnMapSurfaceCreate", "(Ljavax/microedition/khronos/opengles/GL10;Lcom/renlera/amap/mapcore/MapCore;)V", "GetOnMapSurfaceCreate_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_Handler:Com.Renlera.Amap.Mapcore.IMapCallbackInvoker, Com.Amap")]
+		void OnMapSurfaceCreate (IGL10 p0, MapCore p1);
+
+		[Register ("OnMapSurfaceRenderer", "(Ljavax/microedition/khronos/opengles/GL10;Lcom/renlera/amap/mapcore/MapCore;I)V", "GetOnMapSurfaceRenderer_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_IHandler:Com.Renlera.Amap.Mapcore.IMapCallbackInvoker, Com.Amap")]
+		void OnMapSurfaceRenderer (IGL10 p0, MapCore p1, int p2);
+
+		[Register ("requestRender", "()V", "GetRequestRenderHandler:Com.Renlera.Amap.Mapcore.IMapCallbackInvoker, Com.Amap")]
+		void RequestRender ();
+	}
 }

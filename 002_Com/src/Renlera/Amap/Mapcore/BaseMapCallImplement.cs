@@ -73,6 +73,30 @@ namespace Com.Renlera.Amap.Mapcore
 		}
 #pragma warning restore 0169
 
+		[Register ("OnMapCharsWidthsRequired", "(Lcom/renlera/amap/mapcore/MapCore;[III)[B", "GetOnMapCharsWidthsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayIIIHandler")]
+		public virtual unsafe byte[] OnMapCharsWidthsRequired (global::Com.Renlera.Amap.Mapcore.MapCore p0, int[] p1, int p2, int p3)
+		{
+			if (id_OnMapCharsWidthsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayIII == IntPtr.Zero)
+				id_OnMapCharsWidthsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayIII = JNIEnv.GetMethodID (class_ref, "OnMapCharsWidthsRequired", "(Lcom/renlera/amap/mapcore/MapCore;[III)[B");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				if (((object) this).GetType () == ThresholdType)
+					return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_OnMapCharsWidthsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayIII, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+				else
+					return (byte[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "OnMapCharsWidthsRequired", "(Lcom/renlera/amap/mapcore/MapCore;[III)[B"), __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
+
 		static IntPtr id_OnMapCharsWidthsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayIII;
 
 		static Delegate cb_OnMapDataRequired_Lcom_renlera_amap_mapcore_MapCore_IarrayLjava_lang_String_;
@@ -95,6 +119,29 @@ namespace Com.Renlera.Amap.Mapcore
 		}
 #pragma warning restore 0169
 
+		[Register ("OnMapDataRequired", "(Lcom/renlera/amap/mapcore/MapCore;I[Ljava/lang/String;)V", "GetOnMapDataRequired_Lcom_renlera_amap_mapcore_MapCore_IarrayLjava_lang_String_Handler")]
+		public virtual unsafe void OnMapDataRequired (global::Com.Renlera.Amap.Mapcore.MapCore p0, int p1, string[] p2)
+		{
+			if (id_OnMapDataRequired_Lcom_renlera_amap_mapcore_MapCore_IarrayLjava_lang_String_ == IntPtr.Zero)
+				id_OnMapDataRequired_Lcom_renlera_amap_mapcore_MapCore_IarrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "OnMapDataRequired", "(Lcom/renlera/amap/mapcore/MapCore;I[Ljava/lang/String;)V");
+			IntPtr native_p2 = JNIEnv.NewArray (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnMapDataRequired_Lcom_renlera_amap_mapcore_MapCore_IarrayLjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "OnMapDataRequired", "(Lcom/renlera/amap/mapcore/MapCore;I[Ljava/lang/String;)V"), __args);
+			} finally {
+				if (p2 != null) {
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
+			}
+		}
+
 		static IntPtr id_OnMapDataRequired_Lcom_renlera_amap_mapcore_MapCore_IarrayLjava_lang_String_;
 
 		static Delegate cb_OnMapDestory_Lcom_renlera_amap_mapcore_MapCore_;
@@ -113,6 +160,22 @@ namespace Com.Renlera.Amap.Mapcore
 			__this.OnMapDestory (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("OnMapDestory", "(Lcom/renlera/amap/mapcore/MapCore;)V", "GetOnMapDestory_Lcom_renlera_amap_mapcore_MapCore_Handler")]
+		public virtual unsafe void OnMapDestory (global::Com.Renlera.Amap.Mapcore.MapCore p0)
+		{
+			if (id_OnMapDestory_Lcom_renlera_amap_mapcore_MapCore_ == IntPtr.Zero)
+				id_OnMapDestory_Lcom_renlera_amap_mapcore_MapCore_ = JNIEnv.GetMethodID (class_ref, "OnMapDestory", "(Lcom/renlera/amap/mapcore/MapCore;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnMapDestory_Lcom_renlera_amap_mapcore_MapCore_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "OnMapDestory", "(Lcom/renlera/amap/mapcore/MapCore;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_OnMapDestory_Lcom_renlera_amap_mapcore_MapCore_;
 
@@ -136,6 +199,29 @@ namespace Com.Renlera.Amap.Mapcore
 		}
 #pragma warning restore 0169
 
+		[Register ("OnMapLabelsRequired", "(Lcom/renlera/amap/mapcore/MapCore;[II)V", "GetOnMapLabelsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayIIHandler")]
+		public virtual unsafe void OnMapLabelsRequired (global::Com.Renlera.Amap.Mapcore.MapCore p0, int[] p1, int p2)
+		{
+			if (id_OnMapLabelsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayII == IntPtr.Zero)
+				id_OnMapLabelsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayII = JNIEnv.GetMethodID (class_ref, "OnMapLabelsRequired", "(Lcom/renlera/amap/mapcore/MapCore;[II)V");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnMapLabelsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayII, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "OnMapLabelsRequired", "(Lcom/renlera/amap/mapcore/MapCore;[II)V"), __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
+
 		static IntPtr id_OnMapLabelsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayII;
 
 		static Delegate cb_OnMapProcessEvent_Lcom_renlera_amap_mapcore_MapCore_;
@@ -155,6 +241,22 @@ namespace Com.Renlera.Amap.Mapcore
 		}
 #pragma warning restore 0169
 
+		[Register ("OnMapProcessEvent", "(Lcom/renlera/amap/mapcore/MapCore;)V", "GetOnMapProcessEvent_Lcom_renlera_amap_mapcore_MapCore_Handler")]
+		public virtual unsafe void OnMapProcessEvent (global::Com.Renlera.Amap.Mapcore.MapCore p0)
+		{
+			if (id_OnMapProcessEvent_Lcom_renlera_amap_mapcore_MapCore_ == IntPtr.Zero)
+				id_OnMapProcessEvent_Lcom_renlera_amap_mapcore_MapCore_ = JNIEnv.GetMethodID (class_ref, "OnMapProcessEvent", "(Lcom/renlera/amap/mapcore/MapCore;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnMapProcessEvent_Lcom_renlera_amap_mapcore_MapCore_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "OnMapProcessEvent", "(Lcom/renlera/amap/mapcore/MapCore;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_OnMapProcessEvent_Lcom_renlera_amap_mapcore_MapCore_;
 
 		static Delegate cb_OnMapSurfaceCreate_Lcom_renlera_amap_mapcore_MapCore_;
@@ -173,6 +275,22 @@ namespace Com.Renlera.Amap.Mapcore
 			__this.OnMapSurfaceCreate (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("OnMapSurfaceCreate", "(Lcom/renlera/amap/mapcore/MapCore;)V", "GetOnMapSurfaceCreate_Lcom_renlera_amap_mapcore_MapCore_Handler")]
+		public virtual unsafe void OnMapSurfaceCreate (global::Com.Renlera.Amap.Mapcore.MapCore p0)
+		{
+			if (id_OnMapSurfaceCreate_Lcom_renlera_amap_mapcore_MapCore_ == IntPtr.Zero)
+				id_OnMapSurfaceCreate_Lcom_renlera_amap_mapcore_MapCore_ = JNIEnv.GetMethodID (class_ref, "OnMapSurfaceCreate", "(Lcom/renlera/amap/mapcore/MapCore;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnMapSurfaceCreate_Lcom_renlera_amap_mapcore_MapCore_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "OnMapSurfaceCreate", "(Lcom/renlera/amap/mapcore/MapCore;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_OnMapSurfaceCreate_Lcom_renlera_amap_mapcore_MapCore_;
 
@@ -194,6 +312,24 @@ namespace Com.Renlera.Amap.Mapcore
 		}
 #pragma warning restore 0169
 
+		[Register ("OnMapSurfaceRenderer", "(Ljavax/microedition/khronos/opengles/GL10;Lcom/renlera/amap/mapcore/MapCore;I)V", "GetOnMapSurfaceRenderer_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_IHandler")]
+		public virtual unsafe void OnMapSurfaceRenderer (global::Javax.Microedition.Khronos.Opengles.IGL10 p0, global::Com.Renlera.Amap.Mapcore.MapCore p1, int p2)
+		{
+			if (id_OnMapSurfaceRenderer_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_I == IntPtr.Zero)
+				id_OnMapSurfaceRenderer_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_I = JNIEnv.GetMethodID (class_ref, "OnMapSurfaceRenderer", "(Ljavax/microedition/khronos/opengles/GL10;Lcom/renlera/amap/mapcore/MapCore;I)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnMapSurfaceRenderer_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "OnMapSurfaceRenderer", "(Ljavax/microedition/khronos/opengles/GL10;Lcom/renlera/amap/mapcore/MapCore;I)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_OnMapSurfaceRenderer_Ljavax_microedition_khronos_opengles_GL10_Lcom_renlera_amap_mapcore_MapCore_I;
 
 		static Delegate cb_destoryMap_Lcom_renlera_amap_mapcore_MapCore_;
@@ -213,6 +349,22 @@ namespace Com.Renlera.Amap.Mapcore
 		}
 #pragma warning restore 0169
 
+		[Register ("destoryMap", "(Lcom/renlera/amap/mapcore/MapCore;)V", "GetDestoryMap_Lcom_renlera_amap_mapcore_MapCore_Handler")]
+		public virtual unsafe void DestoryMap (global::Com.Renlera.Amap.Mapcore.MapCore p0)
+		{
+			if (id_destoryMap_Lcom_renlera_amap_mapcore_MapCore_ == IntPtr.Zero)
+				id_destoryMap_Lcom_renlera_amap_mapcore_MapCore_ = JNIEnv.GetMethodID (class_ref, "destoryMap", "(Lcom/renlera/amap/mapcore/MapCore;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_destoryMap_Lcom_renlera_amap_mapcore_MapCore_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "destoryMap", "(Lcom/renlera/amap/mapcore/MapCore;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_destoryMap_Lcom_renlera_amap_mapcore_MapCore_;
 
 		static Delegate cb_getCurGridList_I;
@@ -231,6 +383,22 @@ namespace Com.Renlera.Amap.Mapcore
 		}
 #pragma warning restore 0169
 
+		[Register ("getCurGridList", "(I)Ljava/util/List;", "GetGetCurGridList_IHandler")]
+		public virtual unsafe System.Collections.Generic.IList<global::Com.Renlera.Amap.Mapcore.MapSourceGridData> GetCurGridList (int p0)
+		{
+			if (id_getCurGridList_I == IntPtr.Zero)
+				id_getCurGridList_I = JNIEnv.GetMethodID (class_ref, "getCurGridList", "(I)Ljava/util/List;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Android.Runtime.JavaList<global::Com.Renlera.Amap.Mapcore.MapSourceGridData>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getCurGridList_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Android.Runtime.JavaList<global::Com.Renlera.Amap.Mapcore.MapSourceGridData>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCurGridList", "(I)Ljava/util/List;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_getCurGridList_I;
 
 		static Delegate cb_getReqGridList_I;
@@ -248,6 +416,22 @@ namespace Com.Renlera.Amap.Mapcore
 			return JavaList<global::Com.Renlera.Amap.Mapcore.MapSourceGridData>.ToLocalJniHandle (__this.GetReqGridList (p0));
 		}
 #pragma warning restore 0169
+
+		[Register ("getReqGridList", "(I)Ljava/util/List;", "GetGetReqGridList_IHandler")]
+		public virtual unsafe System.Collections.Generic.IList<global::Com.Renlera.Amap.Mapcore.MapSourceGridData> GetReqGridList (int p0)
+		{
+			if (id_getReqGridList_I == IntPtr.Zero)
+				id_getReqGridList_I = JNIEnv.GetMethodID (class_ref, "getReqGridList", "(I)Ljava/util/List;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Android.Runtime.JavaList<global::Com.Renlera.Amap.Mapcore.MapSourceGridData>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getReqGridList_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Android.Runtime.JavaList<global::Com.Renlera.Amap.Mapcore.MapSourceGridData>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReqGridList", "(I)Ljava/util/List;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static IntPtr id_getReqGridList_I;
 
@@ -269,6 +453,25 @@ namespace Com.Renlera.Amap.Mapcore
 		}
 #pragma warning restore 0169
 
+		[Register ("isGridInScreen", "(ILjava/lang/String;)Z", "GetIsGridInScreen_ILjava_lang_String_Handler")]
+		public virtual unsafe bool IsGridInScreen (int p0, string p1)
+		{
+			if (id_isGridInScreen_ILjava_lang_String_ == IntPtr.Zero)
+				id_isGridInScreen_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "isGridInScreen", "(ILjava/lang/String;)Z");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isGridInScreen_ILjava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isGridInScreen", "(ILjava/lang/String;)Z"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static IntPtr id_isGridInScreen_ILjava_lang_String_;
 
 		static Delegate cb_isGridsInScreen_Ljava_util_ArrayList_I;
@@ -288,6 +491,25 @@ namespace Com.Renlera.Amap.Mapcore
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("isGridsInScreen", "(Ljava/util/ArrayList;I)Z", "GetIsGridsInScreen_Ljava_util_ArrayList_IHandler")]
+		public virtual unsafe bool IsGridsInScreen (global::System.Collections.Generic.IList<global::Com.Renlera.Amap.Mapcore.MapSourceGridData> p0, int p1)
+		{
+			if (id_isGridsInScreen_Ljava_util_ArrayList_I == IntPtr.Zero)
+				id_isGridsInScreen_Ljava_util_ArrayList_I = JNIEnv.GetMethodID (class_ref, "isGridsInScreen", "(Ljava/util/ArrayList;I)Z");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Renlera.Amap.Mapcore.MapSourceGridData>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isGridsInScreen_Ljava_util_ArrayList_I, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isGridsInScreen", "(Ljava/util/ArrayList;I)Z"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static IntPtr id_isGridsInScreen_Ljava_util_ArrayList_I;
 
@@ -309,6 +531,26 @@ namespace Com.Renlera.Amap.Mapcore
 		}
 #pragma warning restore 0169
 
+		[Register ("isIndoorGridInScreen", "(ILjava/lang/String;S)Z", "GetIsIndoorGridInScreen_ILjava_lang_String_SHandler")]
+		public virtual unsafe bool IsIndoorGridInScreen (int p0, string p1, short p2)
+		{
+			if (id_isIndoorGridInScreen_ILjava_lang_String_S == IntPtr.Zero)
+				id_isIndoorGridInScreen_ILjava_lang_String_S = JNIEnv.GetMethodID (class_ref, "isIndoorGridInScreen", "(ILjava/lang/String;S)Z");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isIndoorGridInScreen_ILjava_lang_String_S, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isIndoorGridInScreen", "(ILjava/lang/String;S)Z"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static IntPtr id_isIndoorGridInScreen_ILjava_lang_String_S;
 
 		static Delegate cb_isIndoorGridsInScreen_Ljava_util_ArrayList_I;
@@ -329,6 +571,25 @@ namespace Com.Renlera.Amap.Mapcore
 		}
 #pragma warning restore 0169
 
+		[Register ("isIndoorGridsInScreen", "(Ljava/util/ArrayList;I)Z", "GetIsIndoorGridsInScreen_Ljava_util_ArrayList_IHandler")]
+		public virtual unsafe bool IsIndoorGridsInScreen (global::System.Collections.Generic.IList<global::Com.Renlera.Amap.Mapcore.MapSourceGridData> p0, int p1)
+		{
+			if (id_isIndoorGridsInScreen_Ljava_util_ArrayList_I == IntPtr.Zero)
+				id_isIndoorGridsInScreen_Ljava_util_ArrayList_I = JNIEnv.GetMethodID (class_ref, "isIndoorGridsInScreen", "(Ljava/util/ArrayList;I)Z");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Renlera.Amap.Mapcore.MapSourceGridData>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isIndoorGridsInScreen_Ljava_util_ArrayList_I, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isIndoorGridsInScreen", "(Ljava/util/ArrayList;I)Z"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static IntPtr id_isIndoorGridsInScreen_Ljava_util_ArrayList_I;
 
 		static Delegate cb_newMap_Lcom_renlera_amap_mapcore_MapCore_;
@@ -347,6 +608,22 @@ namespace Com.Renlera.Amap.Mapcore
 			__this.NewMap (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("newMap", "(Lcom/renlera/amap/mapcore/MapCore;)V", "GetNewMap_Lcom_renlera_amap_mapcore_MapCore_Handler")]
+		public virtual unsafe void NewMap (global::Com.Renlera.Amap.Mapcore.MapCore p0)
+		{
+			if (id_newMap_Lcom_renlera_amap_mapcore_MapCore_ == IntPtr.Zero)
+				id_newMap_Lcom_renlera_amap_mapcore_MapCore_ = JNIEnv.GetMethodID (class_ref, "newMap", "(Lcom/renlera/amap/mapcore/MapCore;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_newMap_Lcom_renlera_amap_mapcore_MapCore_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newMap", "(Lcom/renlera/amap/mapcore/MapCore;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_newMap_Lcom_renlera_amap_mapcore_MapCore_;
 
@@ -398,6 +675,22 @@ namespace Com.Renlera.Amap.Mapcore
 		}
 #pragma warning restore 0169
 
+		[Register ("onResume", "(Lcom/renlera/amap/mapcore/MapCore;)V", "GetOnResume_Lcom_renlera_amap_mapcore_MapCore_Handler")]
+		public virtual unsafe void OnResume (global::Com.Renlera.Amap.Mapcore.MapCore p0)
+		{
+			if (id_onResume_Lcom_renlera_amap_mapcore_MapCore_ == IntPtr.Zero)
+				id_onResume_Lcom_renlera_amap_mapcore_MapCore_ = JNIEnv.GetMethodID (class_ref, "onResume", "(Lcom/renlera/amap/mapcore/MapCore;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onResume_Lcom_renlera_amap_mapcore_MapCore_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onResume", "(Lcom/renlera/amap/mapcore/MapCore;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_onResume_Lcom_renlera_amap_mapcore_MapCore_;
 
 		static Delegate cb_proccessRequiredData_Lcom_renlera_amap_mapcore_MapCore_Ljava_util_ArrayList_I;
@@ -417,6 +710,26 @@ namespace Com.Renlera.Amap.Mapcore
 			__this.ProccessRequiredData (p0, p1, p2);
 		}
 #pragma warning restore 0169
+
+		[Register ("proccessRequiredData", "(Lcom/renlera/amap/mapcore/MapCore;Ljava/util/ArrayList;I)V", "GetProccessRequiredData_Lcom_renlera_amap_mapcore_MapCore_Ljava_util_ArrayList_IHandler")]
+		public virtual unsafe void ProccessRequiredData (global::Com.Renlera.Amap.Mapcore.MapCore p0, global::System.Collections.Generic.IList<global::Com.Renlera.Amap.Mapcore.MapSourceGridData> p1, int p2)
+		{
+			if (id_proccessRequiredData_Lcom_renlera_amap_mapcore_MapCore_Ljava_util_ArrayList_I == IntPtr.Zero)
+				id_proccessRequiredData_Lcom_renlera_amap_mapcore_MapCore_Ljava_util_ArrayList_I = JNIEnv.GetMethodID (class_ref, "proccessRequiredData", "(Lcom/renlera/amap/mapcore/MapCore;Ljava/util/ArrayList;I)V");
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Renlera.Amap.Mapcore.MapSourceGridData>.ToLocalJniHandle (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_proccessRequiredData_Lcom_renlera_amap_mapcore_MapCore_Ljava_util_ArrayList_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "proccessRequiredData", "(Lcom/renlera/amap/mapcore/MapCore;Ljava/util/ArrayList;I)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static IntPtr id_proccessRequiredData_Lcom_renlera_amap_mapcore_MapCore_Ljava_util_ArrayList_I;
 

@@ -149,3 +149,26 @@ namespace Com.Renlera.Amap.Mapcore
 		#pragma warning restore 0109
 	}
 }
+
+namespace Com.Renlera.Amap.Mapcore
+{
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.renlera.amap.mapcore']/interface[@name='IBaseMapCallback']"
+	[Register ("com/renlera/amap/mapcore/IBaseMapCallback", "", "Com.Renlera.Amap.Mapcore.IBaseMapCallbackInvoker")]
+	public partial interface IBaseMapCallback : IJavaObject {
+
+		global::Android.Content.Context Context {
+			[Register ("getContext", "()Landroid/content/Context;", "GetGetContextHandler:Com.Renlera.Amap.Mapcore.IBaseMapCallbackInvoker, Com.Amap")] get;
+		}
+
+		bool IsMapEngineValid {
+			[Register ("isMapEngineValid", "()Z", "GetIsMapEngineValidHandler:Com.Renlera.Amap.Mapcore.IBaseMapCallbackInvoker, Com.Amap")] get;
+		}
+
+		string MapSvrAddress {
+			[Register ("getMapSvrAddress", "()Ljava/lang/String;", "GetGetMapSvrAddressHandler:Com.Renlera.Amap.Mapcore.IBaseMapCallbackInvoker, Com.Amap")] get;
+		}
+
+		[Register ("OnMapLoaderError", "(I)V", "GetOnMapLoaderError_IHandler:Com.Renlera.Amap.Mapcore.IBaseMapCallbackInvoker, Com.Amap")]
+		void OnMapLoaderError (int p0);
+	}
+}

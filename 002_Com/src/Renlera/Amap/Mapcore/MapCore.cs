@@ -311,6 +311,24 @@ namespace Com.Renlera.Amap.Mapcore {
 		}
 #pragma warning restore 0169
 
+		[Register ("GetSelectedMapPoi", "(III)Lcom/renlera/amap/mapcore/SelectedMapPoi;", "GetGetSelectedMapPoi_IIIHandler")]
+		public virtual unsafe global::Com.Renlera.Amap.Mapcore.SelectedMapPoi GetSelectedMapPoi (int p0, int p1, int p2)
+		{
+			if (id_GetSelectedMapPoi_III == IntPtr.Zero)
+				id_GetSelectedMapPoi_III = JNIEnv.GetMethodID (class_ref, "GetSelectedMapPoi", "(III)Lcom/renlera/amap/mapcore/SelectedMapPoi;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Renlera.Amap.Mapcore.SelectedMapPoi> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_GetSelectedMapPoi_III, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Renlera.Amap.Mapcore.SelectedMapPoi> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "GetSelectedMapPoi", "(III)Lcom/renlera/amap/mapcore/SelectedMapPoi;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_GetSelectedMapPoi_III;
 
 		static Delegate cb_OnMapDataRequired_IarrayLjava_lang_String_;
@@ -332,6 +350,28 @@ namespace Com.Renlera.Amap.Mapcore {
 		}
 #pragma warning restore 0169
 
+		[Register ("OnMapDataRequired", "(I[Ljava/lang/String;)V", "GetOnMapDataRequired_IarrayLjava_lang_String_Handler")]
+		public virtual unsafe void OnMapDataRequired (int p0, string[] p1)
+		{
+			if (id_OnMapDataRequired_IarrayLjava_lang_String_ == IntPtr.Zero)
+				id_OnMapDataRequired_IarrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "OnMapDataRequired", "(I[Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnMapDataRequired_IarrayLjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "OnMapDataRequired", "(I[Ljava/lang/String;)V"), __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
+
 		static IntPtr id_OnMapDataRequired_IarrayLjava_lang_String_;
 
 		static Delegate cb_OnMapLabelsRequired_arrayII;
@@ -352,6 +392,28 @@ namespace Com.Renlera.Amap.Mapcore {
 				JNIEnv.CopyArray (p0, native_p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("OnMapLabelsRequired", "([II)V", "GetOnMapLabelsRequired_arrayIIHandler")]
+		public virtual unsafe void OnMapLabelsRequired (int[] p0, int p1)
+		{
+			if (id_OnMapLabelsRequired_arrayII == IntPtr.Zero)
+				id_OnMapLabelsRequired_arrayII = JNIEnv.GetMethodID (class_ref, "OnMapLabelsRequired", "([II)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_OnMapLabelsRequired_arrayII, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "OnMapLabelsRequired", "([II)V"), __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
 
 		static IntPtr id_OnMapLabelsRequired_arrayII;
 
@@ -438,6 +500,22 @@ namespace Com.Renlera.Amap.Mapcore {
 		}
 #pragma warning restore 0169
 
+		[Register ("drawFrame", "(Ljavax/microedition/khronos/opengles/GL10;)V", "GetDrawFrame_Ljavax_microedition_khronos_opengles_GL10_Handler")]
+		public virtual unsafe void DrawFrame (global::Javax.Microedition.Khronos.Opengles.IGL10 p0)
+		{
+			if (id_drawFrame_Ljavax_microedition_khronos_opengles_GL10_ == IntPtr.Zero)
+				id_drawFrame_Ljavax_microedition_khronos_opengles_GL10_ = JNIEnv.GetMethodID (class_ref, "drawFrame", "(Ljavax/microedition/khronos/opengles/GL10;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_drawFrame_Ljavax_microedition_khronos_opengles_GL10_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "drawFrame", "(Ljavax/microedition/khronos/opengles/GL10;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_drawFrame_Ljavax_microedition_khronos_opengles_GL10_;
 
 		static Delegate cb_fillCurGridListWithDataType_Ljava_util_ArrayList_I;
@@ -456,6 +534,25 @@ namespace Com.Renlera.Amap.Mapcore {
 			__this.FillCurGridListWithDataType (p0, p1);
 		}
 #pragma warning restore 0169
+
+		[Register ("fillCurGridListWithDataType", "(Ljava/util/ArrayList;I)V", "GetFillCurGridListWithDataType_Ljava_util_ArrayList_IHandler")]
+		public virtual unsafe void FillCurGridListWithDataType (global::System.Collections.Generic.IList<global::Com.Renlera.Amap.Mapcore.MapSourceGridData> p0, int p1)
+		{
+			if (id_fillCurGridListWithDataType_Ljava_util_ArrayList_I == IntPtr.Zero)
+				id_fillCurGridListWithDataType_Ljava_util_ArrayList_I = JNIEnv.GetMethodID (class_ref, "fillCurGridListWithDataType", "(Ljava/util/ArrayList;I)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Renlera.Amap.Mapcore.MapSourceGridData>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_fillCurGridListWithDataType_Ljava_util_ArrayList_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "fillCurGridListWithDataType", "(Ljava/util/ArrayList;I)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static IntPtr id_fillCurGridListWithDataType_Ljava_util_ArrayList_I;
 
@@ -478,6 +575,30 @@ namespace Com.Renlera.Amap.Mapcore {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("getLabelBuffer", "(III[B)I", "GetGetLabelBuffer_IIIarrayBHandler")]
+		public virtual unsafe int GetLabelBuffer (int p0, int p1, int p2, byte[] p3)
+		{
+			if (id_getLabelBuffer_IIIarrayB == IntPtr.Zero)
+				id_getLabelBuffer_IIIarrayB = JNIEnv.GetMethodID (class_ref, "getLabelBuffer", "(III[B)I");
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getLabelBuffer_IIIarrayB, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLabelBuffer", "(III[B)I"), __args);
+			} finally {
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+			}
+		}
 
 		static IntPtr id_getLabelBuffer_IIIarrayB;
 
@@ -533,6 +654,27 @@ namespace Com.Renlera.Amap.Mapcore {
 		}
 #pragma warning restore 0169
 
+		[Register ("onIndoorBuildingActivity", "([B)V", "GetOnIndoorBuildingActivity_arrayBHandler")]
+		public virtual unsafe void OnIndoorBuildingActivity (byte[] p0)
+		{
+			if (id_onIndoorBuildingActivity_arrayB == IntPtr.Zero)
+				id_onIndoorBuildingActivity_arrayB = JNIEnv.GetMethodID (class_ref, "onIndoorBuildingActivity", "([B)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onIndoorBuildingActivity_arrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onIndoorBuildingActivity", "([B)V"), __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
 		static IntPtr id_onIndoorBuildingActivity_arrayB;
 
 		static Delegate cb_onIndoorDataRequired_IarrayLjava_lang_String_arrayIarrayI;
@@ -560,6 +702,40 @@ namespace Com.Renlera.Amap.Mapcore {
 		}
 #pragma warning restore 0169
 
+		[Register ("onIndoorDataRequired", "(I[Ljava/lang/String;[I[I)V", "GetOnIndoorDataRequired_IarrayLjava_lang_String_arrayIarrayIHandler")]
+		public virtual unsafe void OnIndoorDataRequired (int p0, string[] p1, int[] p2, int[] p3)
+		{
+			if (id_onIndoorDataRequired_IarrayLjava_lang_String_arrayIarrayI == IntPtr.Zero)
+				id_onIndoorDataRequired_IarrayLjava_lang_String_arrayIarrayI = JNIEnv.GetMethodID (class_ref, "onIndoorDataRequired", "(I[Ljava/lang/String;[I[I)V");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			IntPtr native_p2 = JNIEnv.NewArray (p2);
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onIndoorDataRequired_IarrayLjava_lang_String_arrayIarrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onIndoorDataRequired", "(I[Ljava/lang/String;[I[I)V"), __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+				if (p2 != null) {
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+			}
+		}
+
 		static IntPtr id_onIndoorDataRequired_IarrayLjava_lang_String_arrayIarrayI;
 
 		static Delegate cb_putCharbitmap_IarrayB;
@@ -580,6 +756,28 @@ namespace Com.Renlera.Amap.Mapcore {
 				JNIEnv.CopyArray (p1, native_p1);
 		}
 #pragma warning restore 0169
+
+		[Register ("putCharbitmap", "(I[B)V", "GetPutCharbitmap_IarrayBHandler")]
+		public virtual unsafe void PutCharbitmap (int p0, byte[] p1)
+		{
+			if (id_putCharbitmap_IarrayB == IntPtr.Zero)
+				id_putCharbitmap_IarrayB = JNIEnv.GetMethodID (class_ref, "putCharbitmap", "(I[B)V");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_putCharbitmap_IarrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putCharbitmap", "(I[B)V"), __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
 
 		static IntPtr id_putCharbitmap_IarrayB;
 
@@ -603,6 +801,31 @@ namespace Com.Renlera.Amap.Mapcore {
 		}
 #pragma warning restore 0169
 
+		[Register ("putMapData", "([BIIII)Z", "GetPutMapData_arrayBIIIIHandler")]
+		public virtual unsafe bool PutMapData (byte[] p0, int p1, int p2, int p3, int p4)
+		{
+			if (id_putMapData_arrayBIIII == IntPtr.Zero)
+				id_putMapData_arrayBIIII = JNIEnv.GetMethodID (class_ref, "putMapData", "([BIIII)Z");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_putMapData_arrayBIIII, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putMapData", "([BIIII)Z"), __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
 		static IntPtr id_putMapData_arrayBIIII;
 
 		static Delegate cb_setGL_Ljavax_microedition_khronos_opengles_GL10_;
@@ -621,6 +844,22 @@ namespace Com.Renlera.Amap.Mapcore {
 			__this.SetGL (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("setGL", "(Ljavax/microedition/khronos/opengles/GL10;)V", "GetSetGL_Ljavax_microedition_khronos_opengles_GL10_Handler")]
+		public virtual unsafe void SetGL (global::Javax.Microedition.Khronos.Opengles.IGL10 p0)
+		{
+			if (id_setGL_Ljavax_microedition_khronos_opengles_GL10_ == IntPtr.Zero)
+				id_setGL_Ljavax_microedition_khronos_opengles_GL10_ = JNIEnv.GetMethodID (class_ref, "setGL", "(Ljavax/microedition/khronos/opengles/GL10;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setGL_Ljavax_microedition_khronos_opengles_GL10_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGL", "(Ljavax/microedition/khronos/opengles/GL10;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setGL_Ljavax_microedition_khronos_opengles_GL10_;
 
@@ -641,6 +880,28 @@ namespace Com.Renlera.Amap.Mapcore {
 			__this.SetIndoorBuildingToBeActive (p0, p1, p2);
 		}
 #pragma warning restore 0169
+
+		[Register ("setIndoorBuildingToBeActive", "(Ljava/lang/String;ILjava/lang/String;)V", "GetSetIndoorBuildingToBeActive_Ljava_lang_String_ILjava_lang_String_Handler")]
+		public virtual unsafe void SetIndoorBuildingToBeActive (string p0, int p1, string p2)
+		{
+			if (id_setIndoorBuildingToBeActive_Ljava_lang_String_ILjava_lang_String_ == IntPtr.Zero)
+				id_setIndoorBuildingToBeActive_Ljava_lang_String_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setIndoorBuildingToBeActive", "(Ljava/lang/String;ILjava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setIndoorBuildingToBeActive_Ljava_lang_String_ILjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIndoorBuildingToBeActive", "(Ljava/lang/String;ILjava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		static IntPtr id_setIndoorBuildingToBeActive_Ljava_lang_String_ILjava_lang_String_;
 
@@ -663,6 +924,28 @@ namespace Com.Renlera.Amap.Mapcore {
 		}
 #pragma warning restore 0169
 
+		[Register ("setInternaltexture", "([BI)V", "GetSetInternaltexture_arrayBIHandler")]
+		public virtual unsafe void SetInternaltexture (byte[] p0, int p1)
+		{
+			if (id_setInternaltexture_arrayBI == IntPtr.Zero)
+				id_setInternaltexture_arrayBI = JNIEnv.GetMethodID (class_ref, "setInternaltexture", "([BI)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setInternaltexture_arrayBI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInternaltexture", "([BI)V"), __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
 		static IntPtr id_setInternaltexture_arrayBI;
 
 		static Delegate cb_setMapCallback_Lcom_renlera_amap_mapcore_IMapCallback_;
@@ -682,6 +965,22 @@ namespace Com.Renlera.Amap.Mapcore {
 		}
 #pragma warning restore 0169
 
+		[Register ("setMapCallback", "(Lcom/renlera/amap/mapcore/IMapCallback;)V", "GetSetMapCallback_Lcom_renlera_amap_mapcore_IMapCallback_Handler")]
+		public virtual unsafe void SetMapCallback (global::Com.Renlera.Amap.Mapcore.IMapCallback p0)
+		{
+			if (id_setMapCallback_Lcom_renlera_amap_mapcore_IMapCallback_ == IntPtr.Zero)
+				id_setMapCallback_Lcom_renlera_amap_mapcore_IMapCallback_ = JNIEnv.GetMethodID (class_ref, "setMapCallback", "(Lcom/renlera/amap/mapcore/IMapCallback;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMapCallback_Lcom_renlera_amap_mapcore_IMapCallback_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMapCallback", "(Lcom/renlera/amap/mapcore/IMapCallback;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setMapCallback_Lcom_renlera_amap_mapcore_IMapCallback_;
 
 		static Delegate cb_setParameter_IIIII;
@@ -699,6 +998,26 @@ namespace Com.Renlera.Amap.Mapcore {
 			__this.SetParameter (p0, p1, p2, p3, p4);
 		}
 #pragma warning restore 0169
+
+		[Register ("setParameter", "(IIIII)V", "GetSetParameter_IIIIIHandler")]
+		public virtual unsafe void SetParameter (int p0, int p1, int p2, int p3, int p4)
+		{
+			if (id_setParameter_IIIII == IntPtr.Zero)
+				id_setParameter_IIIII = JNIEnv.GetMethodID (class_ref, "setParameter", "(IIIII)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setParameter_IIIII, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setParameter", "(IIIII)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setParameter_IIIII;
 
@@ -721,6 +1040,29 @@ namespace Com.Renlera.Amap.Mapcore {
 		}
 #pragma warning restore 0169
 
+		[Register ("setStyleData", "([BII)V", "GetSetStyleData_arrayBIIHandler")]
+		public virtual unsafe void SetStyleData (byte[] p0, int p1, int p2)
+		{
+			if (id_setStyleData_arrayBII == IntPtr.Zero)
+				id_setStyleData_arrayBII = JNIEnv.GetMethodID (class_ref, "setStyleData", "([BII)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStyleData_arrayBII, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStyleData", "([BII)V"), __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
 		static IntPtr id_setStyleData_arrayBII;
 
 		static Delegate cb_surfaceChange_Ljavax_microedition_khronos_opengles_GL10_II;
@@ -740,6 +1082,24 @@ namespace Com.Renlera.Amap.Mapcore {
 		}
 #pragma warning restore 0169
 
+		[Register ("surfaceChange", "(Ljavax/microedition/khronos/opengles/GL10;II)V", "GetSurfaceChange_Ljavax_microedition_khronos_opengles_GL10_IIHandler")]
+		public virtual unsafe void SurfaceChange (global::Javax.Microedition.Khronos.Opengles.IGL10 p0, int p1, int p2)
+		{
+			if (id_surfaceChange_Ljavax_microedition_khronos_opengles_GL10_II == IntPtr.Zero)
+				id_surfaceChange_Ljavax_microedition_khronos_opengles_GL10_II = JNIEnv.GetMethodID (class_ref, "surfaceChange", "(Ljavax/microedition/khronos/opengles/GL10;II)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_surfaceChange_Ljavax_microedition_khronos_opengles_GL10_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "surfaceChange", "(Ljavax/microedition/khronos/opengles/GL10;II)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_surfaceChange_Ljavax_microedition_khronos_opengles_GL10_II;
 
 		static Delegate cb_surfaceCreate_Ljavax_microedition_khronos_opengles_GL10_;
@@ -758,6 +1118,22 @@ namespace Com.Renlera.Amap.Mapcore {
 			__this.SurfaceCreate (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("surfaceCreate", "(Ljavax/microedition/khronos/opengles/GL10;)V", "GetSurfaceCreate_Ljavax_microedition_khronos_opengles_GL10_Handler")]
+		public virtual unsafe void SurfaceCreate (global::Javax.Microedition.Khronos.Opengles.IGL10 p0)
+		{
+			if (id_surfaceCreate_Ljavax_microedition_khronos_opengles_GL10_ == IntPtr.Zero)
+				id_surfaceCreate_Ljavax_microedition_khronos_opengles_GL10_ = JNIEnv.GetMethodID (class_ref, "surfaceCreate", "(Ljavax/microedition/khronos/opengles/GL10;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_surfaceCreate_Ljavax_microedition_khronos_opengles_GL10_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "surfaceCreate", "(Ljavax/microedition/khronos/opengles/GL10;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_surfaceCreate_Ljavax_microedition_khronos_opengles_GL10_;
 

@@ -210,6 +210,24 @@ namespace Com.Renlera.Amap.Mapcore {
 		}
 #pragma warning restore 0169
 
+		[Register ("canUpate", "(Ljava/lang/String;)Z", "GetCanUpate_Ljava_lang_String_Handler")]
+		public override unsafe bool CanUpate (string p0)
+		{
+			if (id_canUpate_Ljava_lang_String_ == IntPtr.Zero)
+				id_canUpate_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "canUpate", "(Ljava/lang/String;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_canUpate_Ljava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "canUpate", "(Ljava/lang/String;)Z"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static IntPtr id_canUpate_Ljava_lang_String_;
 
 		static Delegate cb_checkDir;
@@ -295,6 +313,25 @@ namespace Com.Renlera.Amap.Mapcore {
 		}
 #pragma warning restore 0169
 
+		[Register ("getIconsData", "(Ljava/lang/String;Lcom/renlera/amap/mapcore/MapTilsCacheAndResManager$RetStyleIconsFile;)[B", "GetGetIconsData_Ljava_lang_String_Lcom_renlera_amap_mapcore_MapTilsCacheAndResManager_RetStyleIconsFile_Handler")]
+		public override unsafe byte[] GetIconsData (string p0, global::Com.Renlera.Amap.Mapcore.MapTilsCacheAndResManager.RetStyleIconsFile p1)
+		{
+			if (id_getIconsData_Ljava_lang_String_Lcom_renlera_amap_mapcore_MapTilsCacheAndResManager_RetStyleIconsFile_ == IntPtr.Zero)
+				id_getIconsData_Ljava_lang_String_Lcom_renlera_amap_mapcore_MapTilsCacheAndResManager_RetStyleIconsFile_ = JNIEnv.GetMethodID (class_ref, "getIconsData", "(Ljava/lang/String;Lcom/renlera/amap/mapcore/MapTilsCacheAndResManager$RetStyleIconsFile;)[B");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getIconsData_Ljava_lang_String_Lcom_renlera_amap_mapcore_MapTilsCacheAndResManager_RetStyleIconsFile_, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+				else
+					return (byte[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getIconsData", "(Ljava/lang/String;Lcom/renlera/amap/mapcore/MapTilsCacheAndResManager$RetStyleIconsFile;)[B"), __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static IntPtr id_getIconsData_Ljava_lang_String_Lcom_renlera_amap_mapcore_MapTilsCacheAndResManager_RetStyleIconsFile_;
 
 		static Delegate cb_getOtherResData_Ljava_lang_String_;
@@ -314,6 +351,24 @@ namespace Com.Renlera.Amap.Mapcore {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("getOtherResData", "(Ljava/lang/String;)[B", "GetGetOtherResData_Ljava_lang_String_Handler")]
+		public override unsafe byte[] GetOtherResData (string p0)
+		{
+			if (id_getOtherResData_Ljava_lang_String_ == IntPtr.Zero)
+				id_getOtherResData_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getOtherResData", "(Ljava/lang/String;)[B");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (((object) this).GetType () == ThresholdType)
+					return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getOtherResData_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+				else
+					return (byte[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOtherResData", "(Ljava/lang/String;)[B"), __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static IntPtr id_getOtherResData_Ljava_lang_String_;
 
@@ -335,6 +390,25 @@ namespace Com.Renlera.Amap.Mapcore {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("getStyleData", "(Ljava/lang/String;Lcom/renlera/amap/mapcore/MapTilsCacheAndResManager$RetStyleIconsFile;)[B", "GetGetStyleData_Ljava_lang_String_Lcom_renlera_amap_mapcore_MapTilsCacheAndResManager_RetStyleIconsFile_Handler")]
+		public override unsafe byte[] GetStyleData (string p0, global::Com.Renlera.Amap.Mapcore.MapTilsCacheAndResManager.RetStyleIconsFile p1)
+		{
+			if (id_getStyleData_Ljava_lang_String_Lcom_renlera_amap_mapcore_MapTilsCacheAndResManager_RetStyleIconsFile_ == IntPtr.Zero)
+				id_getStyleData_Ljava_lang_String_Lcom_renlera_amap_mapcore_MapTilsCacheAndResManager_RetStyleIconsFile_ = JNIEnv.GetMethodID (class_ref, "getStyleData", "(Ljava/lang/String;Lcom/renlera/amap/mapcore/MapTilsCacheAndResManager$RetStyleIconsFile;)[B");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getStyleData_Ljava_lang_String_Lcom_renlera_amap_mapcore_MapTilsCacheAndResManager_RetStyleIconsFile_, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+				else
+					return (byte[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStyleData", "(Ljava/lang/String;Lcom/renlera/amap/mapcore/MapTilsCacheAndResManager$RetStyleIconsFile;)[B"), __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static IntPtr id_getStyleData_Ljava_lang_String_Lcom_renlera_amap_mapcore_MapTilsCacheAndResManager_RetStyleIconsFile_;
 

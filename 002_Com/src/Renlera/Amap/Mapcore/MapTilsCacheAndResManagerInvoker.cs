@@ -120,5 +120,90 @@ namespace Com.Renlera.Amap.Mapcore
 		static IntPtr id_getStyleData_Ljava_lang_String_Lcom_renlera_amap_mapcore_MapTilsCacheAndResManager_RetStyleIconsFile_;
 
 		static IntPtr id_saveFile_Ljava_lang_String_IIarrayB;
+
+
+		public override unsafe bool CanUpate (string p0)
+		{
+			if (id_canUpate_Ljava_lang_String_ == IntPtr.Zero)
+				id_canUpate_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "canUpate", "(Ljava/lang/String;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_canUpate_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+
+		public override unsafe byte[] GetIconsData (string p0, global::Com.Renlera.Amap.Mapcore.MapTilsCacheAndResManager.RetStyleIconsFile p1)
+		{
+			if (id_getIconsData_Ljava_lang_String_Lcom_renlera_amap_mapcore_MapTilsCacheAndResManager_RetStyleIconsFile_ == IntPtr.Zero)
+				id_getIconsData_Ljava_lang_String_Lcom_renlera_amap_mapcore_MapTilsCacheAndResManager_RetStyleIconsFile_ = JNIEnv.GetMethodID (class_ref, "getIconsData", "(Ljava/lang/String;Lcom/renlera/amap/mapcore/MapTilsCacheAndResManager$RetStyleIconsFile;)[B");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getIconsData_Ljava_lang_String_Lcom_renlera_amap_mapcore_MapTilsCacheAndResManager_RetStyleIconsFile_, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+
+		public override unsafe byte[] GetOtherResData (string p0)
+		{
+			if (id_getOtherResData_Ljava_lang_String_ == IntPtr.Zero)
+				id_getOtherResData_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getOtherResData", "(Ljava/lang/String;)[B");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getOtherResData_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+
+		public override unsafe byte[] GetStyleData (string p0, global::Com.Renlera.Amap.Mapcore.MapTilsCacheAndResManager.RetStyleIconsFile p1)
+		{
+			if (id_getStyleData_Ljava_lang_String_Lcom_renlera_amap_mapcore_MapTilsCacheAndResManager_RetStyleIconsFile_ == IntPtr.Zero)
+				id_getStyleData_Ljava_lang_String_Lcom_renlera_amap_mapcore_MapTilsCacheAndResManager_RetStyleIconsFile_ = JNIEnv.GetMethodID (class_ref, "getStyleData", "(Ljava/lang/String;Lcom/renlera/amap/mapcore/MapTilsCacheAndResManager$RetStyleIconsFile;)[B");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getStyleData_Ljava_lang_String_Lcom_renlera_amap_mapcore_MapTilsCacheAndResManager_RetStyleIconsFile_, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+
+		public override unsafe void SaveFile (string p0, int p1, int p2, byte[] p3)
+		{
+			if (id_saveFile_Ljava_lang_String_IIarrayB == IntPtr.Zero)
+				id_saveFile_Ljava_lang_String_IIarrayB = JNIEnv.GetMethodID (class_ref, "saveFile", "(Ljava/lang/String;II[B)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_saveFile_Ljava_lang_String_IIarrayB, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+			}
+		}
 	}
 }

@@ -148,6 +148,18 @@ namespace Org.Webrtc.Voiceengine
 				} finally {
 				}
 			}
+			[Register ("setDynamicPolicyEnable", "(Z)V", "GetSetDynamicPolicyEnable_ZHandler")]
+			set {
+				if (id_setDynamicPolicyEnable_Z == IntPtr.Zero)
+					id_setDynamicPolicyEnable_Z = JNIEnv.GetMethodID (class_ref, "setDynamicPolicyEnable", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDynamicPolicyEnable_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDynamicPolicyEnable", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getEarpieceMode;

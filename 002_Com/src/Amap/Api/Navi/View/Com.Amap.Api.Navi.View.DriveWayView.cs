@@ -177,6 +177,33 @@ namespace Com.Amap.Api.Navi.View
 
 #pragma warning restore 0169
 
+		[Register ("loadDriveWayBitmap", "([B[B)V", "GetLoadDriveWayBitmap_arrayBarrayBHandler")]
+		public virtual unsafe void LoadDriveWayBitmap (byte[] p0, byte[] p1)
+		{
+			if (id_loadDriveWayBitmap_arrayBarrayB == IntPtr.Zero)
+				id_loadDriveWayBitmap_arrayBarrayB = JNIEnv.GetMethodID (class_ref, "loadDriveWayBitmap", "([B[B)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_loadDriveWayBitmap_arrayBarrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadDriveWayBitmap", "([B[B)V"), __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
+
 		static IntPtr id_loadDriveWayBitmap_arrayBarrayB;
 
 		static Delegate cb_recycleResource;
@@ -230,6 +257,22 @@ namespace Com.Amap.Api.Navi.View
 
 #pragma warning restore 0169
 
+		[Register ("setAMapNaviView", "(Lcom/amap/api/navi/AMapNaviView;)V", "GetSetAMapNaviView_Lcom_amap_api_navi_AMapNaviView_Handler")]
+		public virtual unsafe void SetAMapNaviView (global::Com.Amap.Api.Navi.AMapNaviView p0)
+		{
+			if (id_setAMapNaviView_Lcom_amap_api_navi_AMapNaviView_ == IntPtr.Zero)
+				id_setAMapNaviView_Lcom_amap_api_navi_AMapNaviView_ = JNIEnv.GetMethodID (class_ref, "setAMapNaviView", "(Lcom/amap/api/navi/AMapNaviView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setAMapNaviView_Lcom_amap_api_navi_AMapNaviView_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAMapNaviView", "(Lcom/amap/api/navi/AMapNaviView;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setAMapNaviView_Lcom_amap_api_navi_AMapNaviView_;
 
 		static Delegate cb_setDefaultTopMargin_I;
@@ -248,6 +291,22 @@ namespace Com.Amap.Api.Navi.View
 		}
 
 #pragma warning restore 0169
+
+		[Register ("setDefaultTopMargin", "(I)V", "GetSetDefaultTopMargin_IHandler")]
+		public virtual unsafe void SetDefaultTopMargin (int p0)
+		{
+			if (id_setDefaultTopMargin_I == IntPtr.Zero)
+				id_setDefaultTopMargin_I = JNIEnv.GetMethodID (class_ref, "setDefaultTopMargin", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDefaultTopMargin_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDefaultTopMargin", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setDefaultTopMargin_I;
 	}

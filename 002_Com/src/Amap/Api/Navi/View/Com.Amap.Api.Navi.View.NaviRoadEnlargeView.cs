@@ -101,6 +101,22 @@ namespace Com.Amap.Api.Navi.View
 
 #pragma warning restore 0169
 
+		[Register ("setBitMapIntoView", "(Lcom/amap/api/navi/model/AMapNaviCross;)V", "GetSetBitMapIntoView_Lcom_amap_api_navi_model_AMapNaviCross_Handler")]
+		public virtual unsafe void SetBitMapIntoView (global::Com.Amap.Api.Navi.Model.AMapNaviCross p0)
+		{
+			if (id_setBitMapIntoView_Lcom_amap_api_navi_model_AMapNaviCross_ == IntPtr.Zero)
+				id_setBitMapIntoView_Lcom_amap_api_navi_model_AMapNaviCross_ = JNIEnv.GetMethodID (class_ref, "setBitMapIntoView", "(Lcom/amap/api/navi/model/AMapNaviCross;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBitMapIntoView_Lcom_amap_api_navi_model_AMapNaviCross_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBitMapIntoView", "(Lcom/amap/api/navi/model/AMapNaviCross;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setBitMapIntoView_Lcom_amap_api_navi_model_AMapNaviCross_;
 	}
 }
