@@ -91,6 +91,7 @@ namespace Belritec.Client.NordaNex.UI
 
         public static void InitApp(Context context)
         {
+            BelritecApplication.StartUp(ApiClientType.Android, new AndroidFileManager(), new Reachability(), new Logger());
             BelritecApplication.StartUpDB(null);
             FullSyncHelper.LoadSession();
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Threading;
 using Android.App;
-using Com.IflytekCloud.Util;
 using Org.Json;
 using Android.Media;
 using Com.Example.Pcmcodedemo;

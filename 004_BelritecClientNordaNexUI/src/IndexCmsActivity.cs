@@ -665,7 +665,7 @@ namespace Belritec.Client.NordaNex.UI
         {
         }
 
-        public void OnStatusChanged(string provider, [GeneratedEnum] Availability status, Bundle extras)
+        public void OnStatusChanged(string provider, [GeneratedEnum] Android.Locations.Availability status, Bundle extras)
         {
         }
 

@@ -8,7 +8,6 @@ using Android.Views;
 using Android.Widget;
 using Belritec.Client.UIHelper;
 
-using Android.Annotation;
 using Android.Content.PM;
 using Belritec.Client.Connector.ClientObjects;
 

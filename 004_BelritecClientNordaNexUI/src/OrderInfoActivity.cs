@@ -332,7 +332,7 @@ namespace Belritec.Client.NordaNex.UI
             if (_order.Status == OrderStatus.Canceled)
             {
                 tkText.Visibility = ViewStates.Visible;
-                tkText.Text = string.Format("(已退{0})", (_order.Pay - _order.CancelCost).ToString("F"));
+                tkText.Text = string.Format("(已退{0})", ((decimal)_order.Pay - _order.CancelCost).ToString("F"));
             }
             //订单处于未入住状态再显示底部取消按钮
             if (_order.Status == OrderStatus.Created)

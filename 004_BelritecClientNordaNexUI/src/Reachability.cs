@@ -3,12 +3,13 @@ using Android.Views;
 using Android.App;
 using Android.Content;
 using Android.Net;
+using Belritec.Client.Connector;
 
 namespace Belritec.Client.NordaNex.UI
 {
     [BroadcastReceiver]
     [IntentFilter(new string[] { "android.net.conn.CONNECTIVITY_CHANGE" }, Categories = new[] { "belritec.client.android.ui" })]
-    public class Reachability : BroadcastReceiver
+    public class Reachability : BroadcastReceiver, INetworkDetector
     {
         public Reachability()
         {
@@ -22,6 +23,9 @@ namespace Belritec.Client.NordaNex.UI
         }
 
         public static event EventHandler<bool> ReachabilityChanged;
+        public event EventHandler<ReachabilityEventArgs> ReachabilityUpdated;
+        public bool IsNetworkAvailable() { return IsNetworkAvailable(Application.Context); }
+        public bool TestIsOnline() { return IsNetworkAvailable(); }
         public override void OnReceive(Context context, Intent intent)
         {
 			if (intent.Action == "android.net.conn.CONNECTIVITY_CHANGE" && ReachabilityChanged != null) {

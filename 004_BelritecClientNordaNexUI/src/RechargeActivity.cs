@@ -82,7 +82,7 @@ namespace Belritec.Client.NordaNex.UI{
                         rechargeText.Text = BelritecApplication.Current.CurrentCard == null ? "0.00" : BelritecApplication.Current.CurrentCard.Balance.ToString("F2");
                         if (selectedProduct != null)
                         {
-                            totalText.Text = ((BelritecApplication.Current.CurrentCard == null ? 0.00m : BelritecApplication.Current.CurrentCard.Balance) + selectedProduct.Amount + selectedProduct.Price).ToString("F2");
+                            totalText.Text = ((BelritecApplication.Current.CurrentCard == null ? 0.00m : (decimal)BelritecApplication.Current.CurrentCard.Balance) + selectedProduct.Amount + selectedProduct.Price).ToString("F2");
                         }
                     });
                 });
@@ -151,7 +151,7 @@ namespace Belritec.Client.NordaNex.UI{
             var res = _viewModel.RechargeProducts[index];
             chargeText.Text = res.Price.ToString("##.###");
             giveText.Text = res.Amount.ToString("##.###");
-            totalText.Text = ((BelritecApplication.Current.CurrentCard == null ? 0.00m : BelritecApplication.Current.CurrentCard.Balance) + res.Amount + res.Price).ToString("F2");
+            totalText.Text = ((BelritecApplication.Current.CurrentCard == null ? 0.00m : (decimal)BelritecApplication.Current.CurrentCard.Balance) + res.Amount + res.Price).ToString("F2");
             selectedProduct = res;
 
         }
@@ -426,7 +426,7 @@ namespace Belritec.Client.NordaNex.UI{
                                     rechargeText.Text = BelritecApplication.Current.CurrentCard == null ? "0.00" : BelritecApplication.Current.CurrentCard.Balance.ToString("F2");
                                     if (selectedProduct != null)
                                     {
-                                        totalText.Text = ((BelritecApplication.Current.CurrentCard == null ? 0.00m : BelritecApplication.Current.CurrentCard.Balance) + selectedProduct.Amount + selectedProduct.Price).ToString("F2");
+                                        totalText.Text = ((BelritecApplication.Current.CurrentCard == null ? 0.00m : (decimal)BelritecApplication.Current.CurrentCard.Balance) + selectedProduct.Amount + selectedProduct.Price).ToString("F2");
                                     }
                                 });
                             });

@@ -143,6 +143,11 @@ namespace Belritec.Client.Connector
             Post(new { orderId, title, content }, callback);
         }
 
+        public void UploadFeedback(string content, string platform, string appName, Action<ResponseData<string>> callback)
+        {
+            Post(new { content, platform, appName }, callback);
+        }
+
         #endregion
 
         #region 用户
@@ -234,6 +239,11 @@ namespace Belritec.Client.Connector
         public void GetPurchasedRooms(Action<ResponseData<List<MyRoom>>> callback)
         {
             Post(new { }, callback);
+        }
+
+        public void GetRooms(double latitude, double longitude, Action<ResponseData<List<Room>>> callback)
+        {
+            Post(new { latitude, longitude }, callback);
         }
 
         #endregion
@@ -352,6 +362,31 @@ namespace Belritec.Client.Connector
         public void GetDateWorkDates(int buildingId, int workCount, Action<ResponseData<List<DateTime>>> callback)
         {
             Post(new { buildingId, workCount }, callback);
+        }
+
+        public void GetBookDateWorkInfo(int priceLevelId, int workCount, Action<ResponseData<List<RoomDate>>> callback)
+        {
+            Post(new { priceLevelId, workCount }, callback);
+        }
+
+        public void GetFreeBookWork(int priceLevelId, RoomDate[] roomDates, Action<ResponseData<List<DateTime>>> callback)
+        {
+            Post(new { priceLevelId, roomDates }, callback);
+        }
+
+        public void BookDateWork(int priceId, string phone, int workCount, RoomDate[] roomDates, int supplierId, int productId, string sign, Action<ResponseData<WorkOrder>> callback)
+        {
+            Post(new { priceId, phone, workCount, roomDates, supplierId, productId, sign }, callback);
+        }
+
+        public void FreeBookDateWork(int priceId, string phone, int workCount, RoomDate[] roomDates, int supplierId, int productId, string sign, Action<ResponseData<WorkOrder>> callback)
+        {
+            Post(new { priceId, phone, workCount, roomDates, supplierId, productId, sign }, callback);
+        }
+
+        public void ReleaseDateWork(string orderId, string sign, double total, bool isCancel, Action<ResponseData<string>> callback)
+        {
+            Post(new { orderId, sign, total, isCancel }, callback);
         }
 
         #endregion

@@ -28,6 +28,43 @@ namespace Belritec.Client.UIHelper
             }
         }
 
+        /// <summary>
+        /// 从服务器获取会议室（没有定位时经纬度为 -1），结果通过 Rooms 的属性变化通知
+        /// </summary>
+        public void GetRoomsAsync(double latitude, double longitude)
+        {
+            try
+            {
+                ServiceClient.Current.GetRooms(latitude, longitude, obj =>
+                {
+                    if (obj == null)
+                    {
+                        if (TimeoutCallback != null)
+                            TimeoutCallback();
+                        return;
+                    }
+
+                    if (obj.ErrorCode != 200)
+                    {
+                        if (ErrorCallback != null)
+                            ErrorCallback(obj.ErrorCode, obj.Message);
+                        return;
+                    }
+
+                    var rooms = obj.Data ?? new List<Room>();
+                    BelritecApplication.Current.SQLiteAsyncDB.InsertOrReplaceAllAsync(rooms).ContinueWith(t =>
+                    {
+                        Rooms = rooms;
+                    });
+                });
+            }
+            catch (Exception ex)
+            {
+                if (ErrorCallback != null)
+                    ErrorCallback(-1, ex.Message);
+            }
+        }
+
         public void GetRoomsLocalAsync(Action<List<Room>> callback)
         {
             BelritecApplication.Current.SQLiteAsyncDB.Table<Room>().Where(x => x.Status == 1).OrderBy(x => x.Sort).ToListAsync().ContinueWith(t =>

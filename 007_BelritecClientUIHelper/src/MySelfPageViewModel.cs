@@ -35,5 +35,34 @@ namespace Belritec.Client.UIHelper
                     callback(obj.ErrorCode == 200);
             });
         }
+
+        /// <summary>
+        /// 提交意见反馈
+        /// </summary>
+        public void UploadFeedback(string content, string platform, string appName, Action<bool, string> callback)
+        {
+            try
+            {
+                ServiceClient.Current.UploadFeedback(content, platform, appName, obj =>
+                {
+                    if (obj == null)
+                    {
+                        if (TimeoutCallback != null)
+                            TimeoutCallback();
+                        if (callback != null)
+                            callback(false, string.Empty);
+                        return;
+                    }
+
+                    if (callback != null)
+                        callback(obj.ErrorCode == 200, obj.Message);
+                });
+            }
+            catch (Exception ex)
+            {
+                if (ErrorCallback != null)
+                    ErrorCallback(-1, ex.Message);
+            }
+        }
     }
 }

@@ -61,6 +61,12 @@ namespace BelritecServer
             Api("UpdateUserInfo", c => { c.Me.Name = c.Str("userName"); foreach (var k in s.Cards.Where(x => x.OwnerId == c.Me.Id)) k.UserName = c.Me.Name; return "保存成功"; });
             Api("UpdateDeviceToken", c => { c.Me.DeviceToken = c.Str("deviceToken"); return "OK"; });
             Api("UploadLog", c => { s.Logs.AddRange(c.Get<List<object>>("logs") ?? new List<object>()); return "OK"; });
+            Api("UploadFeedback", c =>
+            {
+                if (string.IsNullOrWhiteSpace(c.Str("content"))) throw new Refused(400, "请输入反馈内容");
+                s.Feedbacks.Add(new Feedback { Phone = c.User?.Phone, Content = c.Str("content"), Platform = c.Str("platform"), AppName = c.Str("appName"), CreateTime = DateTime.Now });
+                return "提交成功";
+            });
 
             // ---- listings ----
             Api("GetCities", c => d.Cities);
@@ -192,6 +198,14 @@ namespace BelritecServer
                     Id = g.Key, Name = g.First().RoomName, Status = 1, UseTime = g.Max(o => Store.StartOf(o)),
                     BuildingAddress = g.First().BuildingAddress, BuildingLatitude = g.First().BuildingLatitude, BuildingLongitude = g.First().BuildingLongitude,
                 }).ToList());
+            // Rooms open for booking, nearest first; -1,-1 is no location fix (then by their order).
+            Api("GetRooms", c =>
+            {
+                double lat = c.Dbl("latitude"), lng = c.Dbl("longitude");
+                bool located = lat != -1 || lng != -1;
+                return d.Rooms.Where(r => r.Status == 1).Select(r => r with { Distance = located ? (long)(Distance(lat, lng, r.Latitude, r.Longitude) * 1000) : 0 })
+                    .OrderBy(r => r.Distance).ThenBy(r => r.Sort).ToList();
+            });
             Api("ApplyInvoice", c =>
             {
                 var o = int.TryParse(c.Str("orderId"), out var no) ? s.Order(c.Me, no) : throw new Refused(404, "订单不存在");
@@ -241,7 +255,7 @@ namespace BelritecServer
             Api("GetWorkOrderById", c => WithCost(s.WorkOrder(c.Me, c.Str("orderId"))));
             Api("GetDateWorkOrderById", c => WithCost(s.WorkOrder(c.Me, c.Str("orderId"))));
             Api("GetWorkOrderPayTypeById", c => s.WorkOrder(c.Me, c.Str("orderId")).PayType, 0);
-            Api("ReleaseWork", c =>
+            foreach (var release in new[] { "ReleaseWork", "ReleaseDateWork" }) Api(release, c =>
             {
                 var o = s.WorkOrder(c.Me, c.Str("orderId"));
                 if (o.Status != Store.StatusNew) throw new Refused(400, "订单状态已改变");
@@ -263,6 +277,40 @@ namespace BelritecServer
             }
             Api("CancelWorkOrder", CancelWork);
             Api("CancelDateWorkOrder", CancelWork);
+
+            // Work places by the day: the days of the coming week with enough seats left, booked together in one order
+            // (one seat each day for free with an activated member card).
+            IEnumerable<DateTime> BookDays() => Enumerable.Range(DateTime.Now.Hour >= 17 ? 1 : 0, 7).Select(i => DateTime.Today.AddDays(i));
+            Api("GetBookDateWorkInfo", c =>
+            {
+                var p = LevelOf(c.Int("priceLevelId"));
+                return BookDays().Where(x => p.Status == 1 && s.FreeSeats(p, x) >= Math.Max(c.Int("workCount"), 1)).Select(x => new RoomDate { Date = x }).ToList();
+            });
+            Api("GetFreeBookWork", c => c.RoomDates("roomDates").Where(x => !s.FreeDay(c.Me, x)).ToList());
+            WorkOrder BookDateWork(Call c, bool free)
+            {
+                var me = c.Me;
+                var p = LevelOf(c.Int("priceId"));
+                int n = c.Int("workCount");
+                var days = c.RoomDates("roomDates");
+                if (days.Length == 0 || n < 1) throw new Refused(400, "请选择预订日期");
+                if (p.Status != 1 || days.Any(x => !BookDays().Contains(x) || s.FreeSeats(p, x) < n)) throw new Refused(101, "101");
+                if (free && (n != 1 || days.Any(x => !s.FreeDay(me, x)))) throw new Refused(400, "会员卡每天只能免费预订一个工位");
+                var b = BuildingOf(p.BuildingId);
+                double total = p.Price * n * days.Length;
+                var order = new WorkOrder
+                {
+                    OrderNo = "W" + s.NextId(), UserId = me.Id, Slots = days.Select(x => (x - days[0]).Days).ToArray(), CreateTime = DateTime.Now,
+                    Date = days[0], End = (days.Last() - days[0]).Days + 1, OrderType = 3, Status = free ? Store.StatusConfirmed : Store.StatusNew,
+                    Total = total, Discount = p.Discount, Pay = free ? 0 : Math.Round(total * p.Discount / 100, 2), PayOnline = true, PriceSegId = p.Id,
+                    PriceSegName = p.Name, PriceSegPhone = p.Telephone, Sign = p.Sign, WorkCount = n, BuildingId = b.Id, BuildingName = b.Name,
+                    BuildingAddress = b.Address, BuildingLatitude = b.Latitude, BuildingLongitude = b.Longitude, LockId = p.LockId,
+                };
+                s.WorkOrders.Add(order);
+                return order;
+            }
+            Api("BookDateWork", c => BookDateWork(c, false));
+            Api("FreeBookDateWork", c => BookDateWork(c, true));
             IEnumerable<WorkOrder> MyWork(Call c) => s.WorkOrders.Where(o => o.UserId == c.Me.Id).OrderByDescending(o => o.CreateTime);
             Api("GetWorkOrders", c => Page(MyWork(c).Where(o => o.OrderType == 2), c.Int("pageIndex"), c.Int("pageSize")));
             Api("GetDateWorkOrders", c => Page(MyWork(c).Where(o => o.OrderType == 3), c.Int("pageIndex"), c.Int("pageSize")));

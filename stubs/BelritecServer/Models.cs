@@ -25,6 +25,7 @@ namespace BelritecServer
         public string Thumbnail; public string Picture; public float Latitude; public float Longitude; public string Telephone;
         public int Status; public string RoomNo; public int Sort; public int RoomType; public string OpenHours; public string Facility;
         public string RefundPolicy; public bool IsQRCodeLock; public float Discount = 100; public int SupplierType; public int LockId;
+        public long Distance;   // metres from the asker's location
     }
 
     public record PriceLevel
@@ -44,6 +45,10 @@ namespace BelritecServer
     }
 
     public record RoomTime { public long Id; public decimal Price; public int Time; }
+
+    public record RoomDate { public DateTime Date; }
+
+    public record Feedback { public string Phone; public string Content; public string Platform; public string AppName; public DateTime CreateTime; }
 
     public record Shop
     {
@@ -112,7 +117,7 @@ namespace BelritecServer
         public double BuildingLongitude; public string BuildingAddress; public int LockId; public int SupplierType;
     }
 
-    /// <summary>A work-place order: OrderType 2 by the half hour (Start..End slots), 3 by the day (End = number of days).</summary>
+    /// <summary>A work-place order: OrderType 2 by the half hour (Start..End slots), 3 by the day (Slots = the booked days as offsets from Date, End = last + 1).</summary>
     public record WorkOrder
     {
         public string OrderNo; [JsonIgnore] public int UserId; [JsonIgnore] public int PaidCardId; [JsonIgnore] public int[] Slots;

@@ -62,6 +62,8 @@ namespace BelritecServer
         public T Get<T>(string name) => Arg(name).ValueKind is JsonValueKind.Undefined or JsonValueKind.Null ? default : Arg(name).Deserialize<T>(Server.Json);
         public int[] Ints(string name) => Get<JsonElement[]>(name)?.Select(e => int.Parse(Text(e), CultureInfo.InvariantCulture)).ToArray() ?? new int[0];
         public DateTime[] Dates(string name) => Get<JsonElement[]>(name)?.Select(e => ToDate(Text(e))).ToArray() ?? new DateTime[0];
+        /// <summary>The dates of a RoomDate[] argument.</summary>
+        public DateTime[] RoomDates(string name) => Get<JsonElement[]>(name)?.Select(e => ToDate(Text(e.GetProperty("Date")))).Distinct().OrderBy(x => x).ToArray() ?? new DateTime[0];
         /// <summary>The calendar date the client meant, whatever offset it wrote.</summary>
         static DateTime ToDate(string s) => string.IsNullOrEmpty(s) ? DateTime.Today : DateTimeOffset.Parse(s, CultureInfo.InvariantCulture).DateTime.Date;
     }

@@ -36,6 +36,7 @@ namespace BelritecServer
         public readonly List<RechargeOrder> Recharges = new();
         public readonly List<MyMemberCard> MemberCards = new();
         public readonly List<object> Logs = new();
+        public readonly List<Feedback> Feedbacks = new();
         int nextId = 1000;
 
         public Store(Seed seed)
@@ -152,8 +153,13 @@ namespace BelritecServer
         /// <summary>Seats of a price level still free on a date (day bookings), or at a slot of it (half-hour bookings too).</summary>
         public int FreeSeats(PriceLevel p, DateTime date, int slot = -1) =>
             p.WorkCount - WorkOrders.Where(o => o.PriceSegId == p.Id && Holds(o.Status) &&
-                (o.OrderType == 3 ? date >= o.Date && date < o.Date.AddDays(o.End) : o.Date == date && slot >= 0 && o.Slots.Contains(slot)))
+                (o.OrderType == 3 ? o.Slots.Contains((date - o.Date).Days) : o.Date == date && slot >= 0 && o.Slots.Contains(slot)))
                 .Sum(o => o.WorkCount);
+
+        /// <summary>An activated member card gives one work place free each day it is valid, once a day.</summary>
+        public bool FreeDay(UserInfo u, DateTime date) =>
+            MemberCards.Any(k => k.UserId == u.Id && k.Paid && k.IsActivate && k.ActivateTime?.Date <= date && date <= k.ExpireTime) &&
+            !WorkOrders.Any(o => o.UserId == u.Id && o.OrderType == 3 && o.Pay == 0 && Holds(o.Status) && o.Slots.Contains((date - o.Date).Days));
 
         /// <summary>What cancelling costs: nothing a day or more ahead, half the price closer to the start.</summary>
         public static decimal CancelCost(DateTime start, double pay) => start - DateTime.Now >= TimeSpan.FromDays(1) ? 0 : Math.Round((decimal)pay / 2, 2);

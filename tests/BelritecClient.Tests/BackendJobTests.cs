@@ -213,5 +213,44 @@ namespace BelritecClient.Tests
             Assert.Equal(OrderStatus.Unsubscribed, Reload(order).Status);
             Assert.Equal(card.Balance, MyCard().Balance);
         }
+
+        [Fact]
+        public void WorkPlaceBookedForADayRefusesTheFullDay()
+        {
+            _backend.SignIn("13911110010");
+            var vm = new BookDateWorkViewModel();
+            var day = Call<List<RoomDate>>(vm, cb => vm.GetBookDateWorkInfoAsync(302, 2, cb)).First();
+
+            var booked = Call<ResponseData<WorkOrder>>(vm, cb => vm.BookDateWorkAsync(302, "13911110010", 2, new[] { day }, 3, 1302, "p302", cb));
+            var again = Call<ResponseData<WorkOrder>>(vm, cb => vm.BookDateWorkAsync(302, "13911110010", 1, new[] { day }, 3, 1302, "p302", cb));
+
+            Assert.Equal(200, booked.ErrorCode);
+            Assert.Equal(OrderStatus.WaitingForPay, booked.Data.Status);
+            Assert.Equal(240, booked.Data.Pay);
+            Assert.Equal("101", again.Message);
+            Assert.DoesNotContain(Call<List<RoomDate>>(vm, cb => vm.GetBookDateWorkInfoAsync(302, 1, cb)), d => d.Date == day.Date);
+        }
+
+        [Fact]
+        public void MeetingRoomsAreListedNearestFirst()
+        {
+            var vm = new MeetingRoomsViewModel();
+
+            var rooms = Call<List<Room>>(vm, cb => { vm.PropertyChanged += (o, e) => cb(vm.Rooms); vm.GetRoomsAsync(31.2397, 121.4998); });
+
+            Assert.Equal(401, rooms.First().Id);
+            Assert.True(rooms.Last().Distance > 1000000);
+        }
+
+        [Fact]
+        public void FeedbackReachesTheBackend()
+        {
+            var vm = new MySelfPageViewModel();
+
+            var sent = Call<Tuple<bool, string>>(vm, cb => vm.UploadFeedback("预订页面加载慢", "android", "叮当兜兜", (ok, msg) => cb(Tuple.Create(ok, msg))));
+
+            Assert.True(sent.Item1, sent.Item2);
+            Assert.Contains(_backend.Server.Store.Feedbacks, f => f.Content == "预订页面加载慢" && f.Platform == "android");
+        }
     }
 }

@@ -188,5 +188,13 @@ namespace Belritec.Client.Connector.ClientObjects
     {
         VenueProvider = 1
     }
+
+    /// <summary>
+    /// 工位（PriceLevel.Status）的状态，与 int 比较
+    /// </summary>
+    public static class PriceSegStatus
+    {
+        public const int OK = 1;
+    }
     #endregion
 }

@@ -7,4 +7,3 @@ namespace Android.Service.Voice { internal static class NamespaceDoc { } }
 namespace Android.Speech.Tts { internal static class NamespaceDoc { } }
 namespace Android.Telecom { internal static class NamespaceDoc { } }
 namespace Java.Nio { internal static class NamespaceDoc { } }
-namespace Java.Util { internal static class NamespaceDoc { } }

@@ -7,6 +7,10 @@ namespace Java.Lang
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
 	public abstract partial class Enum : Object
 	{
+		protected Enum ()
+		{
+		}
+
 		protected Enum (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{
