@@ -67,6 +67,7 @@ namespace Belritec.Client.NordaNex.UI
                     url = "http://203.0.113.10:8081/payServer/AliWapPay?orderID={0}&amt={1}";
                 }
                 url = string.Format(url, orderId, amt);
+                url = new System.Uri(new System.Uri(Belritec.Client.Connector.ServiceClient.Current.ServiceUrl), new System.Uri(url).PathAndQuery).ToString(); // the pay server stands beside the back end named by the setting
                 _webView.LoadUrl(url);
             }
         }

@@ -1,0 +1,291 @@
+// Stands in for the device side of Android (the phone's screen, touch, keyboard, back key, location and network): a console
+// that starts the app on the Android stand-in (Android.Host.AndroidHost of Mono.Android), prints what the screen shows after
+// each command and performs the commands typed on stdin. The app's ServiceClient reads the back end's address from
+// BELRITEC_SERVICE_URL (default http://127.0.0.1:5080/).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using Stopwatch = System.Diagnostics.Stopwatch;
+using Android.App;
+using Android.Host;
+using Android.Support.V4.View;
+using Android.Views;
+using Android.Webkit;
+using Android.Widget;
+
+namespace Device
+{
+	static class Program
+	{
+		const string AppAssemblyName = "BelritecClientNordaNexUI";
+
+		const string Help = @"commands:
+  tap ID             tap the view with that id name (or, failing that, that text)
+  type ID TEXT       enter TEXT into the text field ID (an empty TEXT clears it)
+  item LISTID N      tap row N of the list LISTID (rows counted from 0, headers included)
+  button WHICH       press a button of the open dialog: positive, negative, neutral (or -1, -2, -3)
+  back               press the back key
+  location LAT LNG   set the device's location
+  network on|off     connect or disconnect the network
+  screen             show the screen again
+  quit               end";
+
+		static int toastsSeen;
+		static bool failed;
+
+		static int Main (string [] args)
+		{
+			Console.OutputEncoding = Encoding.UTF8;
+			Console.InputEncoding = Encoding.UTF8;
+			AndroidHost.UnhandledException += e => Console.WriteLine ("! the app failed: " + e);
+			try {
+				AndroidHost.Start (Assembly.Load (AppAssemblyName));
+			} catch (Exception e) {
+				Console.WriteLine ("! the app failed to start: " + e);
+				return 1;
+			}
+			Settle ();
+			if (!PrintScreen ())
+				return 0;
+			Console.WriteLine ("(type help for the commands)");
+			string line;
+			while ((line = Console.ReadLine ()) != null) {
+				line = line.Trim ();
+				if (line.Length == 0)
+					continue;
+				if (Console.IsInputRedirected)
+					Console.WriteLine ("> " + line);
+				var words = line.Split (' ', 3, StringSplitOptions.RemoveEmptyEntries);
+				if (words [0] == "quit")
+					break;
+				failed = false;
+				try {
+					if (!Run (words)) {
+						Console.WriteLine (Help);
+						continue;
+					}
+				} catch (Exception e) {
+					Console.WriteLine ("! the app failed: " + e);
+				}
+				if (failed)
+					continue;
+				Settle ();
+				if (!PrintScreen ())
+					return 0;
+			}
+			try {
+				AndroidHost.Stop ();
+			} catch (Exception e) {
+				Console.WriteLine ("! " + e);
+			}
+			return 0;
+		}
+
+		// Performs one command; answers false when it is not one.
+		static bool Run (string [] w)
+		{
+			switch (w [0]) {
+			case "tap" when w.Length >= 2: {
+					var view = Find (w.Length == 3 ? w [1] + " " + w [2] : w [1]);
+					// As on a phone, a tap on a view that takes no clicks goes to the nearest one around it that does.
+					var target = view;
+					while (target != null && !target.HasOnClickListeners && !(target is CompoundButton))
+						target = target.Parent as View;
+					view = target ?? view;
+					if (view != null && !view.Enabled)
+						Fail ("the view is disabled");
+					else
+						view?.PerformClick ();
+					return true;
+				}
+			case "type" when w.Length >= 2:
+				var field = Find (w [1]);
+				if (field is TextView text)
+					text.Text = w.Length == 3 ? w [2] : "";
+				else if (field != null)
+					Fail (w [1] + " is no text field");
+				return true;
+			case "item" when w.Length == 3 && int.TryParse (w [2], out int n):
+				var found = Find (w [1]);
+				if (found is AdapterView list) {
+					if (n < 0 || n >= list.ChildCount)
+						Fail ("no row " + n);
+					else
+						list.PerformItemClick (list.GetChildAt (n), n, n);
+				} else if (found != null)
+					Fail (w [1] + " is no list");
+				return true;
+			case "button" when w.Length == 2:
+				int which = w [1] == "positive" ? -1 : w [1] == "negative" ? -2 : w [1] == "neutral" ? -3 : int.TryParse (w [1], out int b) ? b : 0;
+				if (!AndroidHost.PressDialogButton (which))
+					Fail ("no such dialog button");
+				return true;
+			case "back":
+				AndroidHost.Back ();
+				return true;
+			case "location" when w.Length == 3 && double.TryParse (w [1], NumberStyles.Float, CultureInfo.InvariantCulture, out double lat)
+				&& double.TryParse (w [2], NumberStyles.Float, CultureInfo.InvariantCulture, out double lng):
+				AndroidHost.SetLocation (lat, lng);
+				return true;
+			case "network" when w.Length == 2 && (w [1] == "on" || w [1] == "off"):
+				AndroidHost.NetworkConnected = w [1] == "on";
+				return true;
+			case "screen":
+				return true;
+			default:
+				return false;
+			}
+		}
+
+		// Runs the UI loop until the app's worker threads (calls to the back end) are done and their callbacks have run.
+		static void Settle ()
+		{
+			AndroidHost.Pump ();
+			var watch = Stopwatch.StartNew ();
+			while (BusyWorkers () > 0 && watch.ElapsedMilliseconds < 15000)
+				AndroidHost.Pump (0);
+			AndroidHost.Pump ();
+		}
+
+		static int BusyWorkers ()
+		{
+			ThreadPool.GetMaxThreads (out int max, out _);
+			ThreadPool.GetAvailableThreads (out int available, out _);
+			return max - available;
+		}
+
+		// The dialogs open over the current activity (a dialog of an activity below it is hidden under it), bottom first.
+		static IEnumerable<Dialog> Dialogs () => AndroidHost.Dialogs.Where (d => !(d.Context is Activity a) || a == AndroidHost.Current);
+
+		// The window that takes taps and keys: the dialog on top (dialogs are modal), else the activity.
+		static View TopWindow () => Dialogs ().LastOrDefault ()?.Window.DecorView ?? AndroidHost.Current?.Window.DecorView;
+
+		// The first visible view of the top window with that id name (else with that text).
+		static View Find (string name)
+		{
+			if (name.StartsWith ("id/"))
+				name = name.Substring (3);
+			var top = TopWindow ();
+			var views = top == null ? new List<View> () : Visible (top).ToList ();
+			var view = views.FirstOrDefault (v => IdName (v) == name) ?? views.FirstOrDefault (v => (v as TextView)?.Text == name);
+			if (view == null)
+				Fail ("no visible view " + name + (Dialogs ().Any () ? " in the open dialog" : ""));
+			return view;
+		}
+
+		// A command that cannot be done: nothing happened, the screen is not printed again.
+		static void Fail (string message)
+		{
+			Console.WriteLine ("! " + message);
+			failed = true;
+		}
+
+		static IEnumerable<View> Visible (View v)
+		{
+			if (v.Visibility != ViewStates.Visible)
+				yield break;
+			yield return v;
+			if (v is ViewGroup g)
+				for (int i = 0; i < g.ChildCount; i++)
+					foreach (var c in Visible (g.GetChildAt (i)))
+						yield return c;
+		}
+
+		static string IdName (View v)
+		{
+			var name = v.Id > 0 ? ResourceTable.NameOf (v.Id) : null;
+			return name != null && name.StartsWith ("id/") ? name.Substring (3) : null;
+		}
+
+		// Prints the current activity, its dialogs and the new toasts; answers false (and says so) when the app has ended.
+		static bool PrintScreen ()
+		{
+			var a = AndroidHost.Current;
+			if (AndroidHost.Killed || a == null) {
+				PrintToasts ();
+				Console.WriteLine ("(the app has ended)");
+				return false;
+			}
+			Console.WriteLine ();
+			Console.WriteLine ("== " + a.GetType ().Name + (string.IsNullOrEmpty (a.Title) ? "" : " \"" + a.Title + "\"") + (AndroidHost.InBackground ? " (in the background)" : ""));
+			PrintView (a.Window.DecorView, 1);
+			foreach (var d in Dialogs ()) {
+				Console.WriteLine ("-- dialog " + d.GetType ().Name);
+				if (d is AlertDialog alert) {
+					if (!string.IsNullOrEmpty (alert.Title))
+						Console.WriteLine ("   title: " + alert.Title);
+					if (!string.IsNullOrEmpty (alert.Message))
+						Console.WriteLine ("   message: " + alert.Message);
+					foreach (var (which, label) in new [] { (-1, "positive"), (-2, "negative"), (-3, "neutral") })
+						if (alert.GetButton (which) is Button b)
+							Console.WriteLine ("   button " + label + ": " + Quote (b.Text));
+				}
+				PrintView (d.Window.DecorView, 1);
+			}
+			PrintToasts ();
+			return true;
+		}
+
+		static void PrintToasts ()
+		{
+			var toasts = AndroidHost.Toasts;
+			for (; toastsSeen < toasts.Count; toastsSeen++)
+				Console.WriteLine ("-- toast: " + toasts [toastsSeen]);
+		}
+
+		// A visible view that has an id name or a text gets a line (layouts without either are left out); list rows get one line each.
+		static void PrintView (View v, int depth)
+		{
+			if (v.Visibility != ViewStates.Visible)
+				return;
+			string name = IdName (v), state = State (v);
+			if (name != null || state.Length > 0 || v is AdapterView) {
+				Console.WriteLine (new string (' ', 2 * depth) + (name ?? "-") + " " + v.GetType ().Name + state + (v.Enabled ? "" : " (disabled)"));
+				depth++;
+			}
+			if (v is AdapterView list) {
+				for (int i = 0; i < list.ChildCount; i++) {
+					var row = list.GetChildAt (i);
+					if (row.Visibility == ViewStates.Visible)
+						Console.WriteLine (new string (' ', 2 * depth) + "[" + i + "] " + string.Join (" | ", Visible (row).Select (Text).Where (t => t.Length > 0)).Replace ("\n", " "));
+				}
+			} else if (v is ViewGroup g) {
+				for (int i = 0; i < g.ChildCount; i++)
+					PrintView (g.GetChildAt (i), depth);
+			}
+		}
+
+		static string Text (View v)
+		{
+			if (v is CompoundButton c)
+				return (c.Checked ? "[x] " : "[ ] ") + c.Text;
+			return v is TextView t ? t.Text : "";
+		}
+
+		static string State (View v)
+		{
+			var s = new StringBuilder ();
+			if (v is TextView t) {
+				if (v is CompoundButton c)
+					s.Append (c.Checked ? " [x]" : " [ ]");
+				if (!string.IsNullOrEmpty (t.Text))
+					s.Append (" " + Quote (t.Text));
+				else if (!string.IsNullOrEmpty (t.Hint))
+					s.Append (" hint " + Quote (t.Hint));
+			}
+			if (v is WebView web && web.Url != null)
+				s.Append (" url " + web.Url);
+			if (v is TabHost tabs && tabs.Tabs.Count > 0)
+				s.Append (" tabs: " + string.Join (" | ", tabs.Tabs.Select ((tab, i) => (i == tabs.CurrentTab ? "*" : "") + (tab.Indicator ?? tab.Tag))));
+			if (v is ViewPager pager && pager.Adapter != null)
+				s.Append (" page " + pager.CurrentItem + " of " + pager.Adapter.Count);
+			return s.ToString ();
+		}
+
+		static string Quote (string s) => "\"" + s.Replace ("\n", "\\n") + "\"";
+	}
+}
