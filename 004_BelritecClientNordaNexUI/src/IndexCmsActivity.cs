@@ -518,6 +518,8 @@ namespace Belritec.Client.NordaNex.UI
         private void bindTopicsData()
         {
             ShopsTopics.Messages = AndroidApp.GetMessageFromShops(ShopData);
+            if (topicsData == null)
+                return; // topics not loaded yet: the shops are bound with them when they come
             
             if (!topicsData.Any(x =>x.TopicsId==-1))
             {

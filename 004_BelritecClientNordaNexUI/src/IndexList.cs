@@ -406,6 +406,7 @@ namespace Belritec.Client.NordaNex.UI
                     {
                         return 1;
                     }
+                case ProductType.FreeSeat:
                 case ProductType.Room:
                     {
                         return 0;

@@ -11,6 +11,8 @@ namespace Belritec.Client.Connector
         public SQLiteConnection(string databasePath, bool storeDateTimeAsTicks)
             : base(databasePath, storeDateTimeAsTicks)
         {
+            BusyTimeout = System.TimeSpan.FromSeconds(5); // the async connection writes the same file
+            ExecuteScalar<string>("PRAGMA journal_mode=WAL"); // so that its readers and the one writer do not lock each other out
         }
     }
 
@@ -22,6 +24,8 @@ namespace Belritec.Client.Connector
         public SQLiteAsyncConnection(string databasePath, bool storeDateTimeAsTicks)
             : base(databasePath, storeDateTimeAsTicks)
         {
+            GetConnection().BusyTimeout = System.TimeSpan.FromSeconds(5); // the sync connection writes the same file
+            GetConnection().SkipLock = false; // the view models' saves run at once: one transaction at a time on this connection
         }
 
         /// <summary>
