@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
@@ -42,6 +43,10 @@ namespace Device
 			Console.OutputEncoding = Encoding.UTF8;
 			Console.InputEncoding = Encoding.UTF8;
 			AndroidHost.UnhandledException += e => Console.WriteLine ("! the app failed: " + e);
+			// The app keeps its database in the Personal folder (HOME/Documents): on the device that is with the app's own data.
+			var home = Path.Combine (Path.GetTempPath (), "android-host", "home");
+			Directory.CreateDirectory (Path.Combine (home, "Documents"));
+			Environment.SetEnvironmentVariable ("HOME", home);
 			try {
 				AndroidHost.Start (Assembly.Load (AppAssemblyName));
 			} catch (Exception e) {
