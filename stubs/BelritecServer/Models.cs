@@ -115,6 +115,8 @@ namespace BelritecServer
         public string Thumbnail; public string Sign; public int ActivityId; public string ActivityName; public decimal CancelCost; public int InvoiceId;
         public int OrderType; public string RoomNo; public string RoomPhone; public int BuildingId; public double BuildingLatitude;
         public double BuildingLongitude; public string BuildingAddress; public int LockId; public int SupplierType;
+        /// <summary>How long an unpaid online order still waits for its payment (Store.Expire cancels it then).</summary>
+        public TimeSpan RemainTime => Status == Store.StatusNew && PayOnline && Pay > 0 && CreateTime + Store.UnpaidHold > DateTime.Now ? CreateTime + Store.UnpaidHold - DateTime.Now : TimeSpan.Zero;
     }
 
     /// <summary>A work-place order: OrderType 2 by the half hour (Start..End slots), 3 by the day (Slots = the booked days as offsets from Date, End = last + 1).</summary>

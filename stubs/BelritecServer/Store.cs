@@ -18,7 +18,7 @@ namespace BelritecServer
     {
         public const int StatusNew = 0, StatusCanceled = 1, StatusConfirmed = 2, StatusUnsubscribed = 3, StatusEnded = 4;
         public const int PayBalance = 7;
-        static readonly TimeSpan UnpaidHold = TimeSpan.FromMinutes(15);
+        public static readonly TimeSpan UnpaidHold = TimeSpan.FromMinutes(15);
 
         public readonly Seed Data;
         public readonly List<UserInfo> Users;
