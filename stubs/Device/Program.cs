@@ -137,6 +137,7 @@ namespace Device
 			case "location" when w.Length == 3 && double.TryParse (w [1], NumberStyles.Float, CultureInfo.InvariantCulture, out double lat)
 				&& double.TryParse (w [2], NumberStyles.Float, CultureInfo.InvariantCulture, out double lng):
 				AndroidHost.SetLocation (lat, lng);
+				AndroidHost.Pump (31000); // the app's location client asks for a fix every 30 seconds
 				return true;
 			case "network" when w.Length == 2 && (w [1] == "on" || w [1] == "off"):
 				AndroidHost.NetworkConnected = w [1] == "on";
