@@ -109,29 +109,12 @@ namespace BelritecClient.Tests
         /// <summary>Taps a visible text as a finger would: the nearest view around it that takes the click.</summary>
         void TapText(string text)
         {
-            var view = AppViews().OfType<TextView>().FirstOrDefault(t => t.Text == text) as View;
+            var view = AppFixture.Views().OfType<TextView>().FirstOrDefault(t => t.Text == text) as View;
             Assert.True(view != null, "no visible text " + text);
             while (!view.HasOnClickListeners && view.Parent is View parent)
                 view = parent;
             view.PerformClick();
             AndroidHost.Pump();
-        }
-
-        static IEnumerable<View> AppViews()
-        {
-            var roots = AndroidHost.Dialogs.Reverse().Select(d => d.Window.DecorView).Append(AndroidHost.Current.Window.DecorView);
-            return roots.SelectMany(Visible);
-        }
-
-        static IEnumerable<View> Visible(View v)
-        {
-            if (v == null || v.Visibility != ViewStates.Visible)
-                yield break;
-            yield return v;
-            if (v is ViewGroup g)
-                for (int i = 0; i < g.ChildCount; i++)
-                    foreach (var c in Visible(g.GetChildAt(i)))
-                        yield return c;
         }
 
         [Fact]
@@ -351,7 +334,7 @@ namespace BelritecClient.Tests
             StartApp();
             app.WaitFor<IndexCmsActivity>();
             var messages = Store.Data.Topics.First(t => t.TopicsId == 1).Messages;
-            TopicsMessage Shown() => messages.FirstOrDefault(m => AppViews().OfType<TextView>().Any(t => t.Text == m.Title));
+            TopicsMessage Shown() => messages.FirstOrDefault(m => AppFixture.Views().OfType<TextView>().Any(t => t.Text == m.Title));
             app.WaitFor(() => Shown() != null, "a tile of the topic");
             var message = Shown();
             TapText(message.Title);
@@ -363,7 +346,7 @@ namespace BelritecClient.Tests
         {
             var me = SignedIn();
             var card = CardWith(me, 100);
-            app.WaitFor(() => AppViews().OfType<TextView>().Any(t => t.Text == "楼下便利店"), "the shop tile");
+            app.WaitFor(() => AppFixture.Views().OfType<TextView>().Any(t => t.Text == "楼下便利店"), "the shop tile");
             TapText("楼下便利店");
             app.WaitFor<ShopWebActivity>();
             var web = (WebView)app.View("web_shop_webview");
@@ -410,7 +393,7 @@ namespace BelritecClient.Tests
                 Assert.Contains("supplyOrder.html?sessionKey=" + BelritecApplication.Current.Session.SessionKey, supply.Url);
                 supply.InvokeJavascriptInterface("android", "GotoOrderDetail", order.OrderNo);
                 app.WaitFor<SupplyOrderDetailActivity>();
-                app.WaitFor(() => AppViews().OfType<WebView>().Any(w => w.LoadedData?.Contains(order.OrderNo) == true), "the supply order's page");
+                app.WaitFor(() => AppFixture.Views().OfType<WebView>().Any(w => w.LoadedData?.Contains(order.OrderNo) == true), "the supply order's page");
             }
             finally
             {

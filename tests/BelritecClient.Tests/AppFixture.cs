@@ -80,7 +80,7 @@ namespace BelritecClient.Tests
         /// <summary>What the screen shows: the visible views with an id or a text, the top dialog first, and the toasts.</summary>
         public string Screen()
         {
-            var lines = Windows().SelectMany(Visible).Select(v => (v.Id > 0 ? ResourceTable.NameOf(v.Id) : "-") + " " + v.GetType().Name + " " + (v as TextView)?.Text)
+            var lines = Views().Select(v => (v.Id > 0 ? ResourceTable.NameOf(v.Id) : "-") + " " + v.GetType().Name + " " + (v as TextView)?.Text)
                 .Where(l => !l.StartsWith("- ") || l.Trim().Split(' ').Length > 2);
             return Current?.GetType().Name + "\n" + string.Join("\n", lines) + "\ntoasts: " + string.Join(" / ", AndroidHost.Toasts);
         }
@@ -95,7 +95,7 @@ namespace BelritecClient.Tests
         public View Find(string name)
         {
             int id = ResourceTable.IdOf("id", name);
-            return Windows().SelectMany(Visible).FirstOrDefault(v => v.Id == id);
+            return Views().FirstOrDefault(v => v.Id == id);
         }
 
         public View View(string name)
@@ -153,6 +153,9 @@ namespace BelritecClient.Tests
             Tap("CnfirmLogInBtn");
             WaitFor<IndexCmsActivity>();
         }
+
+        /// <summary>The visible views of the open dialogs (top first), then of the current activity.</summary>
+        public static IEnumerable<View> Views() => Windows().SelectMany(Visible);
 
         static IEnumerable<View> Windows()
         {
