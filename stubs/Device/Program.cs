@@ -43,8 +43,6 @@ namespace Device
 			Console.OutputEncoding = Encoding.UTF8;
 			Console.InputEncoding = Encoding.UTF8;
 			AndroidHost.UnhandledException += e => Console.WriteLine ("! the app failed: " + e);
-			// The phone's language: the app formats prices for it (¥).
-			CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = new CultureInfo ("zh-CN");
 			// The app keeps its database in the Personal folder (HOME/Documents): on the device that is with the app's own data.
 			var home = Path.Combine (Path.GetTempPath (), "android-host", "home");
 			Directory.CreateDirectory (Path.Combine (home, "Documents"));

@@ -68,7 +68,7 @@ namespace BelritecClient.Tests
             app.WaitFor<RoomDetailActivity>();
             app.Tap("btnBook");
             var picker = app.WaitFor<SelectTimeActivity>();
-            app.WaitFor(() => app.Text("txtPrice") != "¤0.00", "a free slot chosen");
+            app.WaitFor(() => app.Text("txtPrice") != "¥0.00", "a free slot chosen");
             return picker;
         }
 
@@ -220,7 +220,7 @@ namespace BelritecClient.Tests
             app.WaitFor<RoomDetailActivity>();
             Assert.Equal("小会议室A", app.Text("tv_title"));
             Assert.Equal("北京市海淀区中关村大街1号", app.Text("txtRoomAddress"));
-            Assert.Equal("¤100/小时", app.Text("roomPrice"));
+            Assert.Equal("¥100/小时", app.Text("roomPrice"));
         }
 
         [Fact]

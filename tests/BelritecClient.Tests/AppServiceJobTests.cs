@@ -114,7 +114,7 @@ namespace BelritecClient.Tests
             while (DateTime.Today.AddDays(day).DayOfWeek == DayOfWeek.Saturday || DateTime.Today.AddDays(day).DayOfWeek == DayOfWeek.Sunday)
                 day++;
             ((DaysWidget)app.View("daysWidget")).FindViewWithTag(day).PerformClick();
-            app.WaitFor(() => app.Text("txtPrice") != "¤0.00", "a free slot chosen");
+            app.WaitFor(() => app.Text("txtPrice") != "¥0.00", "a free slot chosen");
             app.Tap("btnSubmit");
             app.WaitFor<OrderActivity>();
             app.Tap("order_room_view");

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using Stopwatch = System.Diagnostics.Stopwatch;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -65,6 +66,16 @@ namespace Android.Host
 
 		public static string DeviceId { get; set; } = "000000000000000";
 
+		// The phone's language, zh-CN: the app formats prices for it (¥), and numbers ("F") with two decimals as a phone does.
+		public static CultureInfo Culture { get; } = PhoneCulture ();
+
+		static CultureInfo PhoneCulture ()
+		{
+			var culture = new CultureInfo ("zh-CN");
+			culture.NumberFormat.NumberDecimalDigits = 2;
+			return culture;
+		}
+
 		// The network is connected unless the host switches it off; a change is broadcast as android.net.conn.CONNECTIVITY_CHANGE.
 		public static bool NetworkConnected {
 			get => networkConnected;
@@ -102,6 +113,7 @@ namespace Android.Host
 		static void Start (Type applicationType, Type launcherActivity, Assembly appAssembly, string resourcesDir)
 		{
 			Reset ();
+			CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = Culture;
 			AppAssembly = appAssembly;
 			resourcesDir = resourcesDir ?? Path.Combine (AppContext.BaseDirectory, "Resources");
 			if (ResourceTable.AppAssembly != appAssembly || ResourceTable.ResourcesDir != resourcesDir)
