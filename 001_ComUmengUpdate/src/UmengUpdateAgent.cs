@@ -138,21 +138,6 @@ namespace Com.Umeng.Update {
 
 		static IntPtr id_update_Landroid_content_Context_;
 
-		// Metadata.xml XPath method reference: path="/package[@name='com.umeng.update']/class[@name='UmengUpdateAgent']/method[@name='update' and count(parameter)=1]"
-		[Register ("update", "(Landroid/content/Context;)V", "")]
-		public static unsafe void Update (global::Android.Content.Context p0)
-		{
-			if (id_update_Landroid_content_Context_ == IntPtr.Zero)
-				id_update_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "update", "(Landroid/content/Context;)V");
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
-				JNIEnv.CallStaticVoidMethod  (class_ref, id_update_Landroid_content_Context_, __args);
-			} finally {
-			}
-		}
-
-
 		static IntPtr id_update_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_;
 
 		System.WeakReference weak_implementor_SetDialogListener;

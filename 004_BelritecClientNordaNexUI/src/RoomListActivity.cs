@@ -14,7 +14,7 @@ namespace Belritec.Client.NordaNex.UI
     /// 一栋楼里的空间列表（地图上点到有多个空间的楼）
     /// </summary>
     [Activity(Label = "RoomListActivity", ScreenOrientation = ScreenOrientation.Portrait)]
-    public class RoomListActivity : BaseActivity, View.IOnClickListener
+    public class RoomListActivity : BaseActivity
     {
         ListView _listView;
         View _noRecord;
@@ -34,12 +34,6 @@ namespace Belritec.Client.NordaNex.UI
             {
                 GotoDetail((int)v.Tag);
             }
-        }
-
-        public override void OnTitleDoubleTabed(View v)
-        {
-            base.OnTitleDoubleTabed(v);
-            _listView.SetSelectionAfterHeaderView();
         }
 
         protected override void OnCreate(Bundle bundle)
