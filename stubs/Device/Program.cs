@@ -7,16 +7,21 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Stopwatch = System.Diagnostics.Stopwatch;
 using Android.App;
 using Android.Host;
+using Android.Support.V4.Widget;
 using Android.Support.V4.View;
 using Android.Views;
 using Android.Webkit;
 using Android.Widget;
+using Com.Umeng.Message;
+using Com.Umeng.Message.Entity;
 
 namespace Device
 {
@@ -25,9 +30,13 @@ namespace Device
 		const string AppAssemblyName = "BelritecClientNordaNexUI";
 
 		const string Help = @"commands:
-  tap ID             tap the view with that id name (or, failing that, that text)
+  tap ID             tap the view with that id name (or, failing that, that text); ID#N: the N-th view with that id
   type ID TEXT       enter TEXT into the text field ID (an empty TEXT clears it)
-  item LISTID N      tap row N of the list LISTID (rows counted from 0, headers included)
+  done ID            press the keyboard's Done key in the text field ID
+  item LISTID N      tap row N of the list LISTID (visible rows counted from 0, headers included)
+  pull ID            pull down to refresh the view ID
+  js ID METHOD|ARG   the page in the web view ID calls METHOD of the app's script interface (arguments split by |)
+  push KEY=VAL;...   tap a push notification with those extras
   button WHICH       press a button of the open dialog: positive, negative, neutral (or -1, -2, -3)
   back               press the back key
   location LAT LNG   set the device's location
@@ -35,7 +44,7 @@ namespace Device
   screen             show the screen again
   quit               end";
 
-		static int toastsSeen;
+		static int toastsSeen, intentsSeen;
 		static bool failed;
 
 		static int Main (string [] args)
@@ -98,9 +107,12 @@ namespace Device
 					var view = Find (w.Length == 3 ? w [1] + " " + w [2] : w [1]);
 					// As on a phone, a tap on a view that takes no clicks goes to the nearest one around it that does.
 					var target = view;
-					while (target != null && !target.HasOnClickListeners && !(target is CompoundButton))
+					while (target != null && !Clickable (target))
 						target = target.Parent as View;
-					view = target ?? view;
+					// When nothing around it takes clicks, the first view inside it that does (in a pager: on the page shown).
+					if (target == null && view is ViewPager pager && pager.Items.FirstOrDefault (it => it.Key == pager.CurrentItem).Value is View page)
+						view = page;
+					view = target ?? (view == null ? null : Visible (view).FirstOrDefault (Clickable)) ?? view;
 					if (view != null && !view.Enabled)
 						Fail ("the view is disabled");
 					else
@@ -117,12 +129,48 @@ namespace Device
 			case "item" when w.Length == 3 && int.TryParse (w [2], out int n):
 				var found = Find (w [1]);
 				if (found is AdapterView list) {
-					if (n < 0 || n >= list.ChildCount)
+					var rows = VisibleRows (list).ToList ();
+					if (n < 0 || n >= rows.Count)
 						Fail ("no row " + n);
 					else
-						list.PerformItemClick (list.GetChildAt (n), n, n);
+						list.PerformItemClick (rows [n].row, rows [n].position, rows [n].position);
 				} else if (found != null)
 					Fail (w [1] + " is no list");
+				return true;
+			case "done" when w.Length == 2:
+				var edit = Find (w [1]);
+				if (edit is TextView editor)
+					editor.OnEditorAction (Android.Views.InputMethods.ImeAction.Done);
+				else if (edit != null)
+					Fail (w [1] + " is no text field");
+				return true;
+			case "pull" when w.Length == 2:
+				var pulled = Find (w [1]);
+				if (pulled != null && !(pulled is SwipeRefreshLayout))
+					Fail (w [1] + " does not refresh");
+				else if (pulled is SwipeRefreshLayout refresh && !refresh.PerformRefresh ())
+					Fail (w [1] + " is disabled or already refreshing");
+				return true;
+			case "js" when w.Length == 3:
+				var webPage = Find (w [1]);
+				var call = w [2].Split ('|');
+				if (webPage is WebView web && web.JavascriptInterfaces.Count > 0)
+					try {
+						web.InvokeJavascriptInterface (web.JavascriptInterfaces.Keys.First (), call [0], call.Skip (1).ToArray ());
+					} catch (MissingMethodException) {
+						Fail ("the page's script interface has no " + call [0] + " taking " + (call.Length - 1) + " arguments");
+					}
+				else if (webPage != null)
+					Fail (w [1] + " is no web view with a script interface");
+				return true;
+			case "push" when w.Length >= 2:
+				// The Umeng SDK hands a tapped notification to the app's click handler (the default action: open the app).
+				var message = new UMessage ();
+				foreach (var pair in (w.Length == 3 ? w [1] + " " + w [2] : w [1]).Split (';', StringSplitOptions.RemoveEmptyEntries)) {
+					var kv = pair.Split ('=', 2);
+					message.Extra [kv [0]] = kv.Length == 2 ? kv [1] : "";
+				}
+				PushAgent.GetInstance (AndroidHost.Application).NotificationClickHandler?.LaunchApp (AndroidHost.Application, message);
 				return true;
 			case "button" when w.Length == 2:
 				int which = w [1] == "positive" ? -1 : w [1] == "negative" ? -2 : w [1] == "neutral" ? -3 : int.TryParse (w [1], out int b) ? b : 0;
@@ -164,24 +212,35 @@ namespace Device
 			return max - available;
 		}
 
-		// The dialogs open over the current activity (a dialog of an activity below it is hidden under it), bottom first.
-		static IEnumerable<Dialog> Dialogs () => AndroidHost.Dialogs.Where (d => !(d.Context is Activity a) || a == AndroidHost.Current);
+		// The dialogs open over the current activity, bottom first.
+		static IEnumerable<Dialog> Dialogs () => AndroidHost.Dialogs;
 
 		// The window that takes taps and keys: the dialog on top (dialogs are modal), else the activity.
 		static View TopWindow () => Dialogs ().LastOrDefault ()?.Window.DecorView ?? AndroidHost.Current?.Window.DecorView;
 
-		// The first visible view of the top window with that id name (else with that text).
+		// The first visible view of the top window with that id name (else with that text); NAME#N: the N-th with that id name.
 		static View Find (string name)
 		{
 			if (name.StartsWith ("id/"))
 				name = name.Substring (3);
+			int hash = name.LastIndexOf ('#'), nth = 1;
+			if (hash > 0 && int.TryParse (name.Substring (hash + 1), out nth))
+				name = name.Substring (0, hash);
+			else
+				nth = 1;
 			var top = TopWindow ();
 			var views = top == null ? new List<View> () : Visible (top).ToList ();
-			var view = views.FirstOrDefault (v => IdName (v) == name) ?? views.FirstOrDefault (v => (v as TextView)?.Text == name);
+			var view = views.Where (v => IdName (v) == name).Skip (nth - 1).FirstOrDefault () ?? (nth == 1 ? views.FirstOrDefault (v => (v as TextView)?.Text == name) : null);
 			if (view == null)
-				Fail ("no visible view " + name + (Dialogs ().Any () ? " in the open dialog" : ""));
+				Fail ("no visible view " + name + (nth == 1 ? "" : " #" + nth) + (Dialogs ().Any () ? " in the open dialog" : ""));
 			return view;
 		}
+
+		static bool Clickable (View v) => v.HasOnClickListeners || v is CompoundButton;
+
+		// The visible rows of a list, each with its position in the list (hidden rows, such as a hidden footer, are left out).
+		static IEnumerable<(View row, int position)> VisibleRows (AdapterView list) =>
+			Enumerable.Range (0, list.ChildCount).Select (i => (list.GetChildAt (i), i)).Where (r => r.Item1.Visibility == ViewStates.Visible);
 
 		// A command that cannot be done: nothing happened, the screen is not printed again.
 		static void Fail (string message)
@@ -236,11 +295,15 @@ namespace Device
 			return true;
 		}
 
+		// The new toasts, and what the app handed to other apps of the phone (calls, web pages).
 		static void PrintToasts ()
 		{
 			var toasts = AndroidHost.Toasts;
 			for (; toastsSeen < toasts.Count; toastsSeen++)
 				Console.WriteLine ("-- toast: " + toasts [toastsSeen]);
+			var intents = AndroidHost.ExternalIntents;
+			for (; intentsSeen < intents.Count; intentsSeen++)
+				Console.WriteLine ("-- " + (intents [intentsSeen].Data?.Scheme == "tel" ? "call" : "web") + ": " + intents [intentsSeen].Data);
 		}
 
 		// A visible view that has an id name or a text gets a line (layouts without either are left out); list rows get one line each.
@@ -254,11 +317,9 @@ namespace Device
 				depth++;
 			}
 			if (v is AdapterView list) {
-				for (int i = 0; i < list.ChildCount; i++) {
-					var row = list.GetChildAt (i);
-					if (row.Visibility == ViewStates.Visible)
-						Console.WriteLine (new string (' ', 2 * depth) + "[" + i + "] " + string.Join (" | ", Visible (row).Select (Text).Where (t => t.Length > 0)).Replace ("\n", " "));
-				}
+				int i = 0;
+				foreach (var (row, _) in VisibleRows (list))
+					Console.WriteLine (new string (' ', 2 * depth) + "[" + i++ + "] " + string.Join (" | ", Visible (row).Select (Text).Where (t => t.Length > 0)).Replace ("\n", " "));
 			} else if (v is ViewGroup g) {
 				for (int i = 0; i < g.ChildCount; i++)
 					PrintView (g.GetChildAt (i), depth);
@@ -283,13 +344,22 @@ namespace Device
 				else if (!string.IsNullOrEmpty (t.Hint))
 					s.Append (" hint " + Quote (t.Hint));
 			}
-			if (v is WebView web && web.Url != null)
-				s.Append (" url " + web.Url);
+			if (v is WebView web && web.LoadedData != null)
+				s.Append (" " + Quote (HtmlText (web.LoadedData)));
+			else if (v is WebView page && page.Url != null)
+				s.Append (" url " + page.Url);
 			if (v is TabHost tabs && tabs.Tabs.Count > 0)
 				s.Append (" tabs: " + string.Join (" | ", tabs.Tabs.Select ((tab, i) => (i == tabs.CurrentTab ? "*" : "") + (tab.Indicator ?? tab.Tag))));
 			if (v is ViewPager pager && pager.Adapter != null)
 				s.Append (" page " + pager.CurrentItem + " of " + pager.Adapter.Count);
 			return s.ToString ();
+		}
+
+		// The text a page of HTML shows: without its scripts, styles and tags, its spaces run together.
+		static string HtmlText (string html)
+		{
+			var text = Regex.Replace (html, "<(script|style|head)[^>]*>.*?</\\1>|<[^>]*>", " ", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+			return Regex.Replace (WebUtility.HtmlDecode (text), "\\s+", " ").Trim ();
 		}
 
 		static string Quote (string s) => "\"" + s.Replace ("\n", "\\n") + "\"";

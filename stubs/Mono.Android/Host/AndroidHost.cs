@@ -268,7 +268,7 @@ namespace Android.Host
 
 		public static event Action<Intent> ExternalIntentStarted;
 
-		// Presses the back key: it cancels the dialog on top, if any, else goes to the activity on top; then pumps.
+		// Presses the back key: it cancels the dialog on top of the activity on top, if any, else goes to that activity; then pumps.
 		// Nothing happens while the app is in the background.
 		public static void Back ()
 		{
@@ -454,13 +454,12 @@ namespace Android.Host
 
 		// ---- dialogs and toasts ----
 
-		// The dialog on top, if one is showing.
-		public static Dialog CurrentDialog {
-			get { lock (gate) return dialogs.Count == 0 ? null : dialogs [dialogs.Count - 1]; }
-		}
+		// The dialog on top of the activity on top, if one is showing.
+		public static Dialog CurrentDialog => Dialogs.LastOrDefault ();
 
+		// The dialogs open over the activity on top, bottom first (a dialog of an activity below it is hidden under it).
 		public static IReadOnlyList<Dialog> Dialogs {
-			get { lock (gate) return dialogs.ToArray (); }
+			get { lock (gate) return dialogs.Where (d => !(d.Context is Activity a) || a == Current).ToArray (); }
 		}
 
 		public static event Action<Dialog> DialogShown;
