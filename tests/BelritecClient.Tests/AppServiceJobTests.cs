@@ -98,7 +98,7 @@ namespace BelritecClient.Tests
         }
 
         [Fact]
-        public void VoipCall_FromABookedRoomOpensTheCallScreenAndKeepsTheCall()
+        public void VoipCall_FromABookedRoomIsAnsweredTimedKeptAndHungUp()
         {
             app.Start();
             app.SignIn("13900000001");
@@ -129,6 +129,9 @@ namespace BelritecClient.Tests
             Assert.Equal("正在呼叫...", app.Text("callmsg"));
             string number = room.Telephone.Replace("-", "");
             app.WaitFor(() => BelritecApplication.Current.SQLiteDB.Table<CallHistory>().Any(h => h.CalledNumber == number && h.CalledName == room.Name), "the call in the local history");
+            app.WaitFor(() => app.Text("callmsg") == "00:01", "the call answered and timed");
+            app.Tap("callHangUp");
+            app.WaitFor<MeetingRoomDetailActivity>();
         }
 
         [Fact]

@@ -120,7 +120,8 @@ namespace Android.Host
 				ResourceTable.Load (appAssembly, resourcesDir);
 			if (!ReadManifest (resourcesDir) && PackageName == "app" && applicationType != typeof (Application) && applicationType.Namespace != null)
 				PackageName = applicationType.Namespace.ToLowerInvariant ();
-			foreach (var t in LoadableTypes (appAssembly)) {
+			// the app's manifest, merged with those of the libraries it references (an SDK's own receivers)
+			foreach (var t in LoadableTypes (appAssembly).Concat (appAssembly.GetReferencedAssemblies ().SelectMany (a => LoadableTypes (Assembly.Load (a))))) {
 				var filters = t.GetCustomAttributes<IntentFilterAttribute> ().ToArray ();
 				if (filters.Length == 0)
 					continue;

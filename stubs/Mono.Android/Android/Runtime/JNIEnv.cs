@@ -1,7 +1,7 @@
 // Stands in for Android.Runtime.JNIEnv of Mono.Android (Xamarin.Android). There is no Java VM here: the calls work
 // on the in-memory object table (JniObjectTable). Creating an object, or a call returning an object, gives a new handle;
 // a setX/getX (isX) pair on one object keeps its value; fields keep their values; strings and arrays round-trip;
-// any other call returns the default of its type. No callback comes back from Java.
+// any other call returns the default of its type, unless a stand-in SDK carries it out (JavaMethods). No callback comes back from Java.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -184,6 +184,9 @@ namespace Android.Runtime
 			return a;
 		}
 
+		// The Java methods that a stand-in SDK carries out itself, by class and name ("com/lorroren/api/UCSCall.hangUp").
+		public static readonly System.Collections.Concurrent.ConcurrentDictionary<string, Action<JValue[]>> JavaMethods = new System.Collections.Concurrent.ConcurrentDictionary<string, Action<JValue[]>> ();
+
 		// A setX (one argument) keeps its value on the target; a getX/isX (no argument) gives it back.
 		// A call that returns an object and has nothing kept gives a new object of the declared class
 		// (kept, for getters, so that the same object comes back each time).
@@ -193,6 +196,10 @@ namespace Android.Runtime
 			var e = JniObjectTable.GetOrAdd (target);
 			if (m == null || e == null)
 				return null;
+			if (JavaMethods.TryGetValue (m.ClassName + "." + m.Name, out var body)) {
+				body (args);
+				return null;
+			}
 			var ps = JniSignature.Parameters (m.Signature);
 			var ret = JniSignature.Return (m.Signature);
 			var key = PropertyKey (m.Name, ps.Count, ret);
