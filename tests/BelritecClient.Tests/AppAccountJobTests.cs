@@ -135,22 +135,26 @@ namespace BelritecClient.Tests
             Assert.Null(app.Find("receipt"));
         }
         [Fact]
-        public void SpaceOrderDetail_CancelAfterConfirmClosesTheOrder()
+        public void SpaceOrderDetail_RefundOfABalancePaidOrderReturnsTheBalance()
         {
             var me = SignedIn();
-            var order = SpaceOrder(me, Store.StatusNew, 2);
+            var card = CardWith(me, 20);
+            var order = SpaceOrder(me, Store.StatusConfirmed, 2);
+            order.PayType = Store.PayBalance;
+            order.PaidCardId = card.CardId;
             app.Tap("order");
             WaitForRow("list2", order.RoomName);
             app.Item("list2", 0);
             app.WaitFor<OrderInfoActivity>();
-            Assert.Equal(order.OrderNo.ToString(), app.Text("orderinfo_orderno"));
+            app.WaitFor(() => app.Text("spaceorder_status") == "已预订", "the paid order");
 
             app.Tap("btn_detail_cancel");
             app.WaitFor(() => app.Find("content") != null, "the refund confirmation");
-            Assert.Contains("100", app.Text("content"));
+            Assert.Equal("您的退款金额为100元，退款将即时退还至您的余额账户中。", app.Text("content"));
             app.Tap("btnRight");
             WaitForToast("退订成功");
-            Assert.Equal(Store.StatusCanceled, order.Status);
+            app.WaitFor(() => app.Text("spaceorder_status") == "已退订", "已退订");
+            Assert.Equal(120m, card.Balance);
         }
 
         [Fact]

@@ -25,8 +25,8 @@ namespace Belritec.Client.Connector.ClientObjects
 
         [Description("待确认")]
         New = NoConfirmed,
-        [Description("待确认")]
-        Created = NoConfirmed,
+        [Description("已预订")]
+        Created = Confirmed,
         [Description("待确认")]
         WaitingForPay = NoConfirmed,
         [Description("待确认")]
@@ -141,7 +141,7 @@ namespace Belritec.Client.Connector.ClientObjects
         OnlineOrder,
         AliPayApp,
         BindingCard,
-        PACT,
+        PACT = Balance,
         None = 0,
 
         AliPay = Alipay,
