@@ -330,6 +330,7 @@ namespace BelritecClient.Tests
             app.Tap("QRCode");
             app.WaitFor(() => AndroidHost.CurrentDialog is QCodeDialog, "the upcoming-order panel");
             Assert.Equal(order.RoomName, app.Text("ProductName"));
+            Assert.Equal("距离使用空间还有", app.Text("ProductDesc"));
         }
 
         [Fact]
@@ -371,7 +372,7 @@ namespace BelritecClient.Tests
         }
 
         [Fact]
-        public void ShopOrders_OwnAndSupplyOrdersOpenTheirDetails()
+        public void ShopOrders_OwnAndSupplyOrdersOpenTheirDetailsAndOfflineTheLoadError()
         {
             var extra = Enumerable.Range(0, 3).Select(i => new Shop { Id = 90 + i, ShopName = "小店" + i, ShopType = 1, GoodsTypeStr = "饮料", ServiceRangeStr = "国贸", ServiceLocationStr = "[116.46,39.91]", DetailUrl = "http://127.0.0.1/shops/9" + i + ".html", Price = 10, Status = 1 }).ToList();
             Store.Data.Shops.AddRange(extra);
@@ -398,9 +399,16 @@ namespace BelritecClient.Tests
                 supply.InvokeJavascriptInterface("android", "GotoOrderDetail", order.OrderNo);
                 app.WaitFor<SupplyOrderDetailActivity>();
                 app.WaitFor(() => AppFixture.Views().OfType<WebView>().Any(w => w.LoadedData?.Contains(order.OrderNo) == true), "the supply order's page");
+
+                app.Back();
+                app.WaitFor<ShopOrderListActivity>();
+                AndroidHost.NetworkConnected = false;
+                app.Tap("active_right_tab");
+                Assert.NotNull(app.Find("search_load_error"));
             }
             finally
             {
+                AndroidHost.NetworkConnected = true;
                 Store.Data.Shops.RemoveAll(extra.Contains);
             }
         }

@@ -269,6 +269,7 @@ namespace BelritecClient.Tests
             app.Start();
             SignIn("13900000001");
             OpenWorkDate();
+            Assert.DoesNotContain("已失效", app.Screen());
             var card = Store.Cards.Single(c => c.UserPhone == "13900000001");
             decimal balance = card.Balance;
             int before = Store.WorkOrders.Count;
