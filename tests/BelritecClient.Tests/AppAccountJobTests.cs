@@ -135,22 +135,26 @@ namespace BelritecClient.Tests
             Assert.Null(app.Find("receipt"));
         }
         [Fact]
-        public void SpaceOrderDetail_CancelAfterConfirmClosesTheOrder()
+        public void SpaceOrderDetail_RefundOfABalancePaidOrderReturnsTheBalance()
         {
             var me = SignedIn();
-            var order = SpaceOrder(me, Store.StatusNew, 2);
+            var card = CardWith(me, 20);
+            var order = SpaceOrder(me, Store.StatusConfirmed, 2);
+            order.PayType = Store.PayBalance;
+            order.PaidCardId = card.CardId;
             app.Tap("order");
             WaitForRow("list2", order.RoomName);
             app.Item("list2", 0);
             app.WaitFor<OrderInfoActivity>();
-            Assert.Equal(order.OrderNo.ToString(), app.Text("orderinfo_orderno"));
+            app.WaitFor(() => app.Text("spaceorder_status") == "已预订", "the paid order");
 
             app.Tap("btn_detail_cancel");
             app.WaitFor(() => app.Find("content") != null, "the refund confirmation");
-            Assert.Contains("100", app.Text("content"));
+            Assert.Equal("您的退款金额为100元，退款将即时退还至您的余额账户中。", app.Text("content"));
             app.Tap("btnRight");
             WaitForToast("退订成功");
-            Assert.Equal(Store.StatusCanceled, order.Status);
+            app.WaitFor(() => app.Text("spaceorder_status") == "已退订", "已退订");
+            Assert.Equal(120m, card.Balance);
         }
 
         [Fact]
@@ -326,6 +330,7 @@ namespace BelritecClient.Tests
             app.Tap("QRCode");
             app.WaitFor(() => AndroidHost.CurrentDialog is QCodeDialog, "the upcoming-order panel");
             Assert.Equal(order.RoomName, app.Text("ProductName"));
+            Assert.Equal("距离使用空间还有", app.Text("ProductDesc"));
         }
 
         [Fact]
@@ -367,7 +372,7 @@ namespace BelritecClient.Tests
         }
 
         [Fact]
-        public void ShopOrders_OwnAndSupplyOrdersOpenTheirDetails()
+        public void ShopOrders_OwnAndSupplyOrdersOpenTheirDetailsAndOfflineTheLoadError()
         {
             var extra = Enumerable.Range(0, 3).Select(i => new Shop { Id = 90 + i, ShopName = "小店" + i, ShopType = 1, GoodsTypeStr = "饮料", ServiceRangeStr = "国贸", ServiceLocationStr = "[116.46,39.91]", DetailUrl = "http://127.0.0.1/shops/9" + i + ".html", Price = 10, Status = 1 }).ToList();
             Store.Data.Shops.AddRange(extra);
@@ -394,9 +399,16 @@ namespace BelritecClient.Tests
                 supply.InvokeJavascriptInterface("android", "GotoOrderDetail", order.OrderNo);
                 app.WaitFor<SupplyOrderDetailActivity>();
                 app.WaitFor(() => AppFixture.Views().OfType<WebView>().Any(w => w.LoadedData?.Contains(order.OrderNo) == true), "the supply order's page");
+
+                app.Back();
+                app.WaitFor<ShopOrderListActivity>();
+                AndroidHost.NetworkConnected = false;
+                app.Tap("active_right_tab");
+                Assert.NotNull(app.Find("search_load_error"));
             }
             finally
             {
+                AndroidHost.NetworkConnected = true;
                 Store.Data.Shops.RemoveAll(extra.Contains);
             }
         }
