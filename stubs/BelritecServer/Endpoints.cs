@@ -251,7 +251,7 @@ namespace BelritecServer
                 s.WorkOrders.Add(order);
                 return order;
             });
-            WorkOrder WithCost(WorkOrder o) => o with { CancelCost = (double)Store.CancelCost(Store.StartOf(o), o.Pay) };
+            WorkOrder WithCost(WorkOrder o) => o with { CancelCost = (double)Store.CancelCost(Store.StartOf(o), o.Pay, o.OrderType == 3) };
             Api("GetWorkOrderById", c => WithCost(s.WorkOrder(c.Me, c.Str("orderId"))));
             Api("GetDateWorkOrderById", c => WithCost(s.WorkOrder(c.Me, c.Str("orderId"))));
             Api("GetWorkOrderPayTypeById", c => s.WorkOrder(c.Me, c.Str("orderId")).PayType, 0);
@@ -270,7 +270,7 @@ namespace BelritecServer
                 if (o.Status == Store.StatusNew) { o.Status = Store.StatusCanceled; return "取消成功"; }
                 if (o.Status != Store.StatusConfirmed) throw new Refused(400, "订单状态已改变");
                 if (Store.StartOf(o) <= DateTime.Now) throw new Refused(400, "订单已开始，不能退订");
-                o.CancelCost = (double)Store.CancelCost(Store.StartOf(o), o.Pay);
+                o.CancelCost = (double)Store.CancelCost(Store.StartOf(o), o.Pay, o.OrderType == 3);
                 o.Status = Store.StatusUnsubscribed;
                 s.Refund(c.Me, o.PaidCardId, o.PayType, o.Pay, (decimal)o.CancelCost, o.OrderNo, o.PriceSegName);
                 return "退订成功";
@@ -321,8 +321,8 @@ namespace BelritecServer
             });
 
             // ---- upcoming orders and door locks ----
-            IEnumerable<OrderForm> LiveOrders(UserInfo u) => s.Orders.Where(o => o.UserId == u.Id && o.Status == Store.StatusConfirmed && Store.EndOf(o) > DateTime.Now);
-            IEnumerable<WorkOrder> LiveWork(UserInfo u) => s.WorkOrders.Where(o => o.UserId == u.Id && o.Status == Store.StatusConfirmed && Store.EndOf(o) > DateTime.Now);
+            IEnumerable<OrderForm> LiveOrders(UserInfo u, bool anyStatus = false) => s.Orders.Where(o => o.UserId == u.Id && (anyStatus || o.Status == Store.StatusConfirmed) && Store.EndOf(o) > DateTime.Now);
+            IEnumerable<WorkOrder> LiveWork(UserInfo u, bool anyStatus = false) => s.WorkOrders.Where(o => o.UserId == u.Id && (anyStatus || o.Status == Store.StatusConfirmed) && Store.EndOf(o) > DateTime.Now);
             IEnumerable<LockInfo> Locks(UserInfo u) =>
                 LiveOrders(u).Select(o => (o.LockId, o.OrderNo.ToString(), o.RoomName, Store.StartOf(o), Store.EndOf(o)))
                 .Concat(LiveWork(u).Select(o => (o.LockId, o.OrderNo, o.BuildingName, Store.StartOf(o), Store.EndOf(o))))
@@ -331,12 +331,13 @@ namespace BelritecServer
             Api("GetQRCodeOrders", c => LiveOrders(c.Me).OrderBy(o => Store.StartOf(o)).ToList());
             Api("GetQcodeWorkorders", c => LiveWork(c.Me).OrderBy(o => Store.StartOf(o)).ToList());
             Api("GetLockInfos", c => Locks(c.Me).ToList());
+            // Every order not ended yet with its current status: the app keeps them and shows the paid ones only.
             Api("GetNoBeginMergedOrders", c =>
-                LiveOrders(c.Me).Select(o => new MergedOrder
+                LiveOrders(c.Me, true).Select(o => new MergedOrder
                 {
                     OrderNo = o.OrderNo.ToString(), OrderType = 1, Status = o.Status, Date = o.Date, Start = o.Start, End = o.End, LockId = o.LockId,
                     ProductName = o.RoomName, ProductPhone = o.RoomPhone, BuildingAddress = o.BuildingAddress, BuildingLatitude = o.BuildingLatitude, BuildingLongitude = o.BuildingLongitude,
-                }).Concat(LiveWork(c.Me).Select(o => new MergedOrder
+                }).Concat(LiveWork(c.Me, true).Select(o => new MergedOrder
                 {
                     OrderNo = o.OrderNo, OrderType = o.OrderType == 3 ? 4 : 3, Status = o.Status, Date = o.Date, Start = o.Start, End = o.End, LockId = o.LockId,
                     ProductName = o.PriceSegName, ProductPhone = o.PriceSegPhone, BuildingAddress = o.BuildingAddress, BuildingLatitude = o.BuildingLatitude, BuildingLongitude = o.BuildingLongitude,
@@ -390,7 +391,9 @@ namespace BelritecServer
             Api("GetCard", c => s.CardsOf(c.Me).ToList());
             Api("GetCardHistory", c =>
             {
-                var card = s.UsableCard(c.Me, c.Int("cardId"));
+                var me = c.Me;
+                if (c.Int("cardId") <= 0) return new List<CardHist>();   // no card yet: no history
+                var card = s.UsableCard(me, c.Int("cardId"));
                 return Page(s.History.Where(h => h.CardId == card.CardId).OrderByDescending(h => h.CostTime).ThenByDescending(h => h.Id), c.Int("pageIndex"), c.Int("pageSize"));
             });
             Api("GetRechargeProducts", c => d.RechargeProducts);

@@ -147,8 +147,10 @@ namespace BelritecServer
             return parts.Length == 2 ? Enumerable.Range(Slot(parts[0]), Slot(parts[1]) - Slot(parts[0])) : Enumerable.Range(16, 24);
         }
 
+        /// <summary>The slots of a room's day that are booked or have begun.</summary>
         public IEnumerable<int> TakenSlots(int roomId, DateTime date) =>
-            Orders.Where(o => o.RoomId == roomId && o.Date == date && Holds(o.Status)).SelectMany(o => Enumerable.Range(o.Start, o.End - o.Start));
+            Orders.Where(o => o.RoomId == roomId && o.Date == date && Holds(o.Status)).SelectMany(o => Enumerable.Range(o.Start, o.End - o.Start))
+                .Concat(Enumerable.Range(0, 48).Where(t => date.AddMinutes(30 * t) < DateTime.Now));
 
         /// <summary>Seats of a price level still free on a date (day bookings), or at a slot of it (half-hour bookings too).</summary>
         public int FreeSeats(PriceLevel p, DateTime date, int slot = -1) =>
@@ -161,8 +163,9 @@ namespace BelritecServer
             MemberCards.Any(k => k.UserId == u.Id && k.Paid && k.IsActivate && k.ActivateTime?.Date <= date && date <= k.ExpireTime) &&
             !WorkOrders.Any(o => o.UserId == u.Id && o.OrderType == 3 && o.Pay == 0 && Holds(o.Status) && o.Slots.Contains((date - o.Date).Days));
 
-        /// <summary>What cancelling costs: nothing a day or more ahead, half the price closer to the start.</summary>
-        public static decimal CancelCost(DateTime start, double pay) => start - DateTime.Now >= TimeSpan.FromDays(1) ? 0 : Math.Round((decimal)pay / 2, 2);
+        /// <summary>What cancelling costs: nothing a day or more ahead (by the day: before 12:00 the day before), half the price closer to the start.</summary>
+        public static decimal CancelCost(DateTime start, double pay, bool byDay = false) =>
+            (byDay ? start.Date.AddHours(-12) > DateTime.Now : start - DateTime.Now >= TimeSpan.FromDays(1)) ? 0 : Math.Round((decimal)pay / 2, 2);
 
         /// <summary>Unsubscribes a booked order: refunds what a balance payment took, less the cancel cost.</summary>
         public void Refund(UserInfo u, int paidCardId, int payType, double pay, decimal cost, string orderNo, string name)

@@ -278,6 +278,16 @@ namespace BelritecClient.Tests
         }
 
         [Fact]
+        public void AccountDetail_WithoutACardShowsTheEmptyNote()
+        {
+            SignedIn();
+            OpenMemberCenter(0);
+            app.Tap("ll_recharge_detail");
+            app.WaitFor<AccountDetailActivity>();
+            app.WaitFor(() => app.Find("noRecord") != null, "the empty note");
+        }
+
+        [Fact]
         public void SupplierPage_WithAnExpiredSessionSaysSoAndStillOpens()
         {
             var me = SignedIn();
@@ -329,6 +339,22 @@ namespace BelritecClient.Tests
         }
 
         [Fact]
+        public void LockPanel_DropsAnOrderOnceRefunded()
+        {
+            var me = SignedIn();
+            var order = PaidWorkOrder(me, CardWith(me, 0), 1);
+            app.Tap("tpl_lint_enter_1");
+            app.WaitFor(() => app.Find("QRCode") != null, "the upcoming-order button");
+            order.Status = Store.StatusUnsubscribed;
+
+            app.Back();
+            app.Tap("tpl_lint_enter_1");
+            app.WaitFor(() => BelritecApplication.Current.SQLiteDB.Table<Belritec.Client.Connector.ClientObjects.MergedOrder>().Any(o => o.OrderNo == order.OrderNo && o.Status == Store.StatusUnsubscribed), "the refund in the local copy");
+            AndroidHost.Pump();
+            Assert.Null(app.Find("QRCode"));
+        }
+
+        [Fact]
         public void Message_TileOpensTheArticle()
         {
             StartApp();
@@ -369,36 +395,28 @@ namespace BelritecClient.Tests
         [Fact]
         public void ShopOrders_OwnAndSupplyOrdersOpenTheirDetails()
         {
-            var extra = Enumerable.Range(0, 3).Select(i => new Shop { Id = 90 + i, ShopName = "小店" + i, ShopType = 1, GoodsTypeStr = "饮料", ServiceRangeStr = "国贸", ServiceLocationStr = "[116.46,39.91]", DetailUrl = "http://127.0.0.1/shops/9" + i + ".html", Price = 10, Status = 1 }).ToList();
-            Store.Data.Shops.AddRange(extra);
-            try
-            {
-                var me = SignedIn();
-                var order = new ShopOrder { OrderNo = "E" + Store.NextId(), UserId = me.Id, Pay = 25, ShopId = 2, ShopName = "咖啡吧", Subject = "拿铁", CreateTime = DateTime.Now, Status = 1 };
-                Store.ShopOrders.Add(order);
-                app.WaitFor(() => app.Find("tpl_index_more_button") != null, "more shops");
-                app.Tap("tpl_index_more_button");
-                app.WaitFor<ShopListActivity>();
-                app.Tap("FrameButton");
-                app.WaitFor<ShopOrderListActivity>();
-                WaitForRow("orderlist_listview", "拿铁");
-                app.Item("orderlist_listview", 0);
-                app.WaitFor<ShopOrderDetailActivity>();
-                app.WaitFor(() => ((WebView)app.View("detail_webview")).LoadedData?.Contains(order.OrderNo) == true, "the order's page");
+            var me = SignedIn();
+            var order = new ShopOrder { OrderNo = "E" + Store.NextId(), UserId = me.Id, Pay = 25, ShopId = 2, ShopName = "咖啡吧", Subject = "拿铁", CreateTime = DateTime.Now, Status = 1 };
+            Store.ShopOrders.Add(order);
+            // the shops come first on the home page: their 更多 is the first one
+            app.WaitFor(() => AppFixture.Views().OfType<TextView>().Any(t => t.Text == "楼下便利店") && app.Find("tpl_index_more_button") != null, "more shops");
+            app.Tap("tpl_index_more_button");
+            app.WaitFor<ShopListActivity>();
+            app.Tap("FrameButton");
+            app.WaitFor<ShopOrderListActivity>();
+            WaitForRow("orderlist_listview", "拿铁");
+            app.Item("orderlist_listview", 0);
+            app.WaitFor<ShopOrderDetailActivity>();
+            app.WaitFor(() => ((WebView)app.View("detail_webview")).LoadedData?.Contains(order.OrderNo) == true, "the order's page");
 
-                app.Back();
-                app.WaitFor<ShopOrderListActivity>();
-                app.Tap("active_right_tab");
-                var supply = (WebView)app.View("supply_order_webview");
-                Assert.Contains("supplyOrder.html?sessionKey=" + BelritecApplication.Current.Session.SessionKey, supply.Url);
-                supply.InvokeJavascriptInterface("android", "GotoOrderDetail", order.OrderNo);
-                app.WaitFor<SupplyOrderDetailActivity>();
-                app.WaitFor(() => AppFixture.Views().OfType<WebView>().Any(w => w.LoadedData?.Contains(order.OrderNo) == true), "the supply order's page");
-            }
-            finally
-            {
-                Store.Data.Shops.RemoveAll(extra.Contains);
-            }
+            app.Back();
+            app.WaitFor<ShopOrderListActivity>();
+            app.Tap("active_right_tab");
+            var supply = (WebView)app.View("supply_order_webview");
+            Assert.Contains("supplyOrder.html?sessionKey=" + BelritecApplication.Current.Session.SessionKey, supply.Url);
+            supply.InvokeJavascriptInterface("android", "GotoOrderDetail", order.OrderNo);
+            app.WaitFor<SupplyOrderDetailActivity>();
+            app.WaitFor(() => AppFixture.Views().OfType<WebView>().Any(w => w.LoadedData?.Contains(order.OrderNo) == true), "the supply order's page");
         }
     }
 }

@@ -58,7 +58,7 @@ namespace BelritecClient.Tests
             return list;
         }
 
-        /// <summary>From the home page to the hourly time picker of the first room of the served spaces list.</summary>
+        /// <summary>From the home page to the hourly time picker of the first room of the served spaces list, on the next weekday after today.</summary>
         SelectTimeActivity OpenTimePicker()
         {
             OpenEntry(1);
@@ -68,7 +68,12 @@ namespace BelritecClient.Tests
             app.WaitFor<RoomDetailActivity>();
             app.Tap("btnBook");
             var picker = app.WaitFor<SelectTimeActivity>();
-            app.WaitFor(() => app.Text("txtPrice") != "¥0.00", "a free slot chosen");
+            // today's hours that have begun are taken: late in the day none is left
+            int day = 1;
+            while (DateTime.Today.AddDays(day).DayOfWeek == DayOfWeek.Saturday || DateTime.Today.AddDays(day).DayOfWeek == DayOfWeek.Sunday)
+                day++;
+            ((DaysWidget)app.View("daysWidget")).FindViewWithTag(day).PerformClick();
+            app.WaitFor(() => app.Text("txtTime").StartsWith(DateTime.Today.AddDays(day).ToString("M月d日")) && app.Text("txtPrice") != "¥0.00", "a free slot chosen");
             return picker;
         }
 

@@ -17,7 +17,7 @@ using static BelritecClient.Tests.BackendFixture;
 
 namespace BelritecClient.Tests
 {
-    /// <summary>The app's service jobs through its screens: navigation, panorama, VoIP calls, push notifications; and invoices.</summary>
+    /// <summary>The app's service jobs through its screens: navigation, panorama, VoIP calls, push notifications; and invoices and begun hours.</summary>
     [Collection("Backend")]
     public class AppServiceJobTests : IDisposable
     {
@@ -78,23 +78,15 @@ namespace BelritecClient.Tests
         public void Panorama_OfAWorkPlaceOpensItsPage()
         {
             var level = Store.Data.PriceLevels.Single(p => p.Id == 301);
-            level.PanoramaUrl = "http://127.0.0.1/panorama/301.html";
-            try
-            {
-                OpenWorkPlace();
-                app.WaitFor(() => app.Find("fullImage") != null, "the panorama button");
-                app.Tap("fullImage");
+            OpenWorkPlace();
+            app.WaitFor(() => app.Find("fullImage") != null, "the panorama button");
+            app.Tap("fullImage");
 
-                app.WaitFor<CommonWeb>();
-                var web = (WebView)((Android.Views.ViewGroup)app.View("original")).GetChildAt(0);
-                Assert.Equal(level.PanoramaUrl, web.Url);
-                app.Tap("btnBack");
-                app.WaitFor<WorkDateActivity>();
-            }
-            finally
-            {
-                level.PanoramaUrl = null;
-            }
+            app.WaitFor<CommonWeb>();
+            var web = (WebView)((Android.Views.ViewGroup)app.View("original")).GetChildAt(0);
+            Assert.Equal(level.PanoramaUrl, web.Url);
+            app.Tap("btnBack");
+            app.WaitFor<WorkDateActivity>();
         }
 
         [Fact]
@@ -186,6 +178,31 @@ namespace BelritecClient.Tests
             Assert.Equal(200, applied.ErrorCode);
             Assert.NotEqual(200, again.ErrorCode);
             Assert.True(Store.Orders.Single(o => o.OrderNo == order.OrderNo).InvoiceId > 0);
+        }
+
+        [Fact]
+        public void BookRoom_AnHourThatHasBegunIsTaken()
+        {
+            var room = Store.Data.Rooms.Single(r => r.Id == 201);
+            var hours = room.OpenHours;
+            room.OpenHours = "00:00-24:00";   // open at whatever hour the test runs
+            try
+            {
+                app.Backend.Use();
+                app.Backend.SignIn("13900000003");
+                int begun = DateTime.Now.Hour * 2 + DateTime.Now.Minute / 30;
+                var rooms = new BookRoomViewModel();
+
+                var free = Call<List<RoomTime>>(rooms, cb => rooms.GetBookInfoAsync(201, DateTime.Today, cb));
+                var booked = Call<ResponseData<OrderForm>>(rooms, cb => rooms.BookRoomAsync(201, "13900000003", DateTime.Today, new[] { new RoomTime { Time = begun } }, 0, 0, "", 0, 0m, cb));
+
+                Assert.DoesNotContain(free, t => t.Time <= begun);
+                Assert.Equal("101", booked.Message);
+            }
+            finally
+            {
+                room.OpenHours = hours;
+            }
         }
     }
 }
