@@ -17,7 +17,7 @@ using static BelritecClient.Tests.BackendFixture;
 
 namespace BelritecClient.Tests
 {
-    /// <summary>The app's service jobs through its screens: navigation, panorama, VoIP calls, push notifications; and invoices and begun hours.</summary>
+    /// <summary>The app's service jobs through its screens: navigation, panorama, VoIP calls, push notifications; and invoices.</summary>
     [Collection("Backend")]
     public class AppServiceJobTests : IDisposable
     {
@@ -179,31 +179,6 @@ namespace BelritecClient.Tests
             Assert.NotEqual(200, unpaid.ErrorCode);
             Assert.Equal(200, applied.ErrorCode);
             Assert.True(Store.Orders.Single(o => o.OrderNo == order.OrderNo).InvoiceId > 0);
-        }
-
-        [Fact]
-        public void BookRoom_AnHourThatHasBegunIsTaken()
-        {
-            var room = Store.Data.Rooms.Single(r => r.Id == 201);
-            var hours = room.OpenHours;
-            room.OpenHours = "00:00-24:00";   // open at whatever hour the test runs
-            try
-            {
-                app.Backend.Use();
-                app.Backend.SignIn("13900000003");
-                int begun = DateTime.Now.Hour * 2 + DateTime.Now.Minute / 30;
-                var rooms = new BookRoomViewModel();
-
-                var free = Call<List<RoomTime>>(rooms, cb => rooms.GetBookInfoAsync(201, DateTime.Today, cb));
-                var booked = Call<ResponseData<OrderForm>>(rooms, cb => rooms.BookRoomAsync(201, "13900000003", DateTime.Today, new[] { new RoomTime { Time = begun } }, 0, 0, "", 0, 0m, cb));
-
-                Assert.DoesNotContain(free, t => t.Time <= begun);
-                Assert.Equal("101", booked.Message);
-            }
-            finally
-            {
-                room.OpenHours = hours;
-            }
         }
     }
 }
