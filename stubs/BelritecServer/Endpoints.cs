@@ -167,11 +167,11 @@ namespace BelritecServer
                 s.Orders.Add(order);
                 return order;
             });
-            Api("GetOrderById", c => { var o = s.Order(c.Me, c.Int("orderId")); return o with { CancelCost = Store.CancelCost(Store.StartOf(o), o.Pay) }; });
+            Api("GetOrderById", c => { var o = s.Order(c.Me, c.Int("orderId")); return o with { CancelCost = Store.CancelCost(o) }; });
             Api("GetOrders", c => Page(s.Orders.Where(o => o.UserId == c.Me.Id && (c.Int("orderType") <= 0 || o.OrderType == c.Int("orderType")))
                 .OrderByDescending(o => o.CreateTime), c.Int("pageIndex"), c.Int("pageSize")));
             Api("GetOrderPayTypeById", c => s.Order(c.Me, c.Int("orderId")).PayType, 0);
-            Api("GetCancelCost", c => { var o = s.Order(c.Me, c.Int("orderId")); return Store.CancelCost(Store.StartOf(o), o.Pay); }, 0m);
+            Api("GetCancelCost", c => { var o = s.Order(c.Me, c.Int("orderId")); return Store.CancelCost(o); }, 0m);
             Api("ConfirmOrder", c =>
             {
                 var o = s.Order(c.Me, c.Int("orderId"));
@@ -187,7 +187,7 @@ namespace BelritecServer
                 if (o.Status == Store.StatusNew) { o.Status = Store.StatusCanceled; return "取消成功"; }
                 if (o.Status != Store.StatusConfirmed) throw new Refused(400, "订单状态已改变");
                 if (Store.StartOf(o) <= DateTime.Now) throw new Refused(400, "订单已开始，不能退订");
-                o.CancelCost = Store.CancelCost(Store.StartOf(o), o.Pay);
+                o.CancelCost = Store.CancelCost(o);
                 o.Status = Store.StatusUnsubscribed;
                 s.Refund(c.Me, o.PaidCardId, o.PayType, o.Pay, o.CancelCost, o.OrderNo.ToString(), o.RoomName);
                 return "退订成功";
@@ -251,7 +251,7 @@ namespace BelritecServer
                 s.WorkOrders.Add(order);
                 return order;
             });
-            WorkOrder WithCost(WorkOrder o) => o with { CancelCost = (double)Store.CancelCost(Store.StartOf(o), o.Pay, o.OrderType == 3) };
+            WorkOrder WithCost(WorkOrder o) => o with { CancelCost = (double)Store.CancelCost(o) };
             Api("GetWorkOrderById", c => WithCost(s.WorkOrder(c.Me, c.Str("orderId"))));
             Api("GetDateWorkOrderById", c => WithCost(s.WorkOrder(c.Me, c.Str("orderId"))));
             Api("GetWorkOrderPayTypeById", c => s.WorkOrder(c.Me, c.Str("orderId")).PayType, 0);
@@ -270,7 +270,7 @@ namespace BelritecServer
                 if (o.Status == Store.StatusNew) { o.Status = Store.StatusCanceled; return "取消成功"; }
                 if (o.Status != Store.StatusConfirmed) throw new Refused(400, "订单状态已改变");
                 if (Store.StartOf(o) <= DateTime.Now) throw new Refused(400, "订单已开始，不能退订");
-                o.CancelCost = (double)Store.CancelCost(Store.StartOf(o), o.Pay, o.OrderType == 3);
+                o.CancelCost = (double)Store.CancelCost(o);
                 o.Status = Store.StatusUnsubscribed;
                 s.Refund(c.Me, o.PaidCardId, o.PayType, o.Pay, (decimal)o.CancelCost, o.OrderNo, o.PriceSegName);
                 return "退订成功";

@@ -163,9 +163,13 @@ namespace BelritecServer
             MemberCards.Any(k => k.UserId == u.Id && k.Paid && k.IsActivate && k.ActivateTime?.Date <= date && date <= k.ExpireTime) &&
             !WorkOrders.Any(o => o.UserId == u.Id && o.OrderType == 3 && o.Pay == 0 && Holds(o.Status) && o.Slots.Contains((date - o.Date).Days));
 
-        /// <summary>What cancelling costs: nothing a day or more ahead (by the day: before 12:00 the day before), half the price closer to the start.</summary>
-        public static decimal CancelCost(DateTime start, double pay, bool byDay = false) =>
-            (byDay ? start.Date.AddHours(-12) > DateTime.Now : start - DateTime.Now >= TimeSpan.FromDays(1)) ? 0 : Math.Round((decimal)pay / 2, 2);
+        /// <summary>What cancelling costs: nothing until the free cancelling ends (as the app tells the user: a room an hour before
+        /// its start, a work place at 12:00 the day before), half the price after.</summary>
+        static decimal CancelCost(DateTime freeUntil, double pay) => freeUntil > DateTime.Now ? 0 : Math.Round((decimal)pay / 2, 2);
+
+        public static decimal CancelCost(OrderForm o) => CancelCost(StartOf(o).AddHours(-1), o.Pay);
+
+        public static decimal CancelCost(WorkOrder o) => CancelCost(o.Date.Date.AddHours(-12), o.Pay);
 
         /// <summary>Unsubscribes a booked order: refunds what a balance payment took, less the cancel cost.</summary>
         public void Refund(UserInfo u, int paidCardId, int payType, double pay, decimal cost, string orderNo, string name)
