@@ -662,10 +662,10 @@ namespace Com.Renlera.Amap.Mapcore
 	[Register ("com/renlera/amap/mapcore/IMapCallback", "", "Com.Renlera.Amap.Mapcore.IMapCallbackInvoker")]
 	public partial interface IMapCallback : IJavaObject
 	{
-		[Register ("OnIndoorBuildingActivity", "(Lcom/renlera/amap/mapcore/MapCore;[B)V", "GetOnIndoorBuildingActivity_Lcom_renlera_amap_mapcore_MapCore_arrayBHandler:Com.Renlera.Amap.Mapcore.IMapCallbackInvoker, Com.Amap")]
+		[Register ("onIndoorBuildingActivity", "(Lcom/renlera/amap/mapcore/MapCore;[B)V", "GetOnIndoorBuildingActivity_Lcom_renlera_amap_mapcore_MapCore_arrayBHandler:Com.Renlera.Amap.Mapcore.IMapCallbackInvoker, Com.Amap")]
 		void OnIndoorBuildingActivity (MapCore p0, byte[] p1);
 
-		[Register ("OnIndoorDataRequired", "(Lcom/renlera/amap/mapcore/MapCore;I[Ljava/lang/String;[I[I)V", "GetOnIndoorDataRequired_Lcom_renlera_amap_mapcore_MapCore_IarrayLjava_lang_String_arrayIarrayIHandler:Com.Renlera.Amap.Mapcore.IMapCallbackInvoker, Com.Amap")]
+		[Register ("onIndoorDataRequired", "(Lcom/renlera/amap/mapcore/MapCore;I[Ljava/lang/String;[I[I)V", "GetOnIndoorDataRequired_Lcom_renlera_amap_mapcore_MapCore_IarrayLjava_lang_String_arrayIarrayIHandler:Com.Renlera.Amap.Mapcore.IMapCallbackInvoker, Com.Amap")]
 		void OnIndoorDataRequired (MapCore p0, int p1, string[] p2, int[] p3, int[] p4);
 
 		[Register ("OnMapCharsWidthsRequired", "(Lcom/renlera/amap/mapcore/MapCore;[III)[B", "GetOnMapCharsWidthsRequired_Lcom_renlera_amap_mapcore_MapCore_arrayIIIHandler:Com.Renlera.Amap.Mapcore.IMapCallbackInvoker, Com.Amap")]
