@@ -37,6 +37,7 @@ namespace Belritec.Client.NordaNex.UI
                     MChannel = 4,
                     MSampBit = 2
                 });
+                _meidaPlayer.playComplete = callback;
             }
             else
             {
