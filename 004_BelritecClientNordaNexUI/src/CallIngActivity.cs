@@ -95,12 +95,17 @@ namespace Belritec.Client.NordaNex.UI
         }
 
         LorrorenCallingReceiver yr = new LorrorenCallingReceiver();
+        bool yrRegistered = false;
         protected override void OnDestroy()
         {
             base.OnDestroy();
             Current = null;
 
-            this.UnregisterReceiver(yr);
+            if (yrRegistered)
+            {
+                this.UnregisterReceiver(yr);
+                yrRegistered = false;
+            }
         }
         protected override void OnCreate(Bundle bundle)
         {
@@ -200,6 +205,7 @@ namespace Belritec.Client.NordaNex.UI
             Iff.AddAction("com.lorroren.dial.hangup");
             Iff.AddAction("com.lorroren.tcp_login_client_response");
             this.RegisterReceiver(yr, Iff);
+            yrRegistered = true;
 
             msgText.Text = "正在呼叫...";
 
