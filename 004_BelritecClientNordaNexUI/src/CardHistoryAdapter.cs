@@ -98,6 +98,7 @@ namespace Belritec.Client.NordaNex.UI
                     }
                     title.Text = buyerInfo3;
                     orderno.Text = string.Format("订单编号：{0}", item.OrderNo);
+                    orderno.Visibility = ViewStates.Visible;
                     cost.Text = string.Format("付款金额：{0}元", System.Math.Abs(item.Cost));
                     balance.Text = string.Format("账户余额：{0}元", item.Balance);
                     break;
@@ -113,6 +114,7 @@ namespace Belritec.Client.NordaNex.UI
                     }
                     title.Text = buyerInfo4;
                     orderno.Text = string.Format("订单编号：{0}", item.OrderNo);
+                    orderno.Visibility = ViewStates.Visible;
                     cost.Text = string.Format("付款金额：{0}元", System.Math.Abs(item.Cost));
                     balance.Text = string.Format("账户余额：{0}元", item.Balance);
                     break;
