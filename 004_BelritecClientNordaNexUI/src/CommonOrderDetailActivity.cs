@@ -89,10 +89,12 @@ namespace Belritec.Client.NordaNex.UI
 			};
 
 			viewModel.ErrorCallback = (e, s) => {RunOnUiThread (() => {					
+				AndroidApp.HideLoaing (this);
 				Toast.MakeText (this, s, ToastLength.Short).Show ();
 			});};
 
 			viewModel.TimeoutCallback = () => {RunOnUiThread (() => {					
+				AndroidApp.HideLoaing (this);
 				Toast.MakeText (this, Resource.String.timeout, ToastLength.Short).Show ();
 			});};
 			UpdateData ();
