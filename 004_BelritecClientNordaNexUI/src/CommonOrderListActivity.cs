@@ -198,6 +198,10 @@ namespace Belritec.Client.NordaNex.UI
 			_noRecodeView.Visibility = ViewStates.Gone;
 			
 			_listView.ItemClick += (sender, e) => {
+				if (_adapter == null || e.Position >= _adapter.Count)
+				{
+					return;
+				}
 				var item = _adapter.GetItem(e.Position);
 
 				var intent = new Intent(this, typeof(CommonOrderDetailActivity));
