@@ -51,8 +51,9 @@ namespace Belritec.Client.NordaNex.UI
             if (!string.IsNullOrEmpty(this._keyWord))
             {
                 Regex keyWordRegex = new Regex(Regex.Escape(this._keyWord.ToUpper()));
-                Match matchs = keyWordRegex.Match(item.Name.ToUpper());
-                SpannableStringBuilder textWithSpan = new SpannableStringBuilder(item.Name);
+                string name = string.IsNullOrEmpty(item.Name) ? item.Phone : item.Name;
+                Match matchs = keyWordRegex.Match(name.ToUpper());
+                SpannableStringBuilder textWithSpan = new SpannableStringBuilder(name);
                 while (matchs.Success)
                 {
                     if (matchs.Index >= 0)
