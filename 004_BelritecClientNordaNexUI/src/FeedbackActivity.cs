@@ -16,6 +16,7 @@ namespace Belritec.Client.NordaNex.UI
     public class FeedbackActivity : BaseActivity, ITextWatcher
     {
         int _inputLength = 0;
+        int _inputStart = 0;
 
         EditText _inputText;
         Button _commitBtn;
@@ -27,7 +28,7 @@ namespace Belritec.Client.NordaNex.UI
         {
             if (_inputLength > 0 && s.Length() > 0)
             {
-                s.Delete(s.Length() - _inputLength, s.Length());
+                s.Delete(_inputStart, _inputStart + _inputLength);
             }
 
             _totalCount.Text = String.Format("{0}/200", Constants.GetLength(s.ToString()));
@@ -55,6 +56,7 @@ namespace Belritec.Client.NordaNex.UI
             {
                 Toast.MakeText(this, "字数超出限制", ToastLength.Short).Show();
                 _inputLength = count;
+                _inputStart = start;
             }
             else
             {
