@@ -127,7 +127,7 @@ namespace Belritec.Client.NordaNex.UI {
         public void OnPageSelected(int position)
         {
             var dialog = lockInfoView[position];
-            if (position - 1 <= qcodeOrder.Count) {
+            if (position < qcodeOrder.Count) {
                 renderOrder(dialog, qcodeOrder[position]);
             }
             pageIndicator.ActiveDot = position;
