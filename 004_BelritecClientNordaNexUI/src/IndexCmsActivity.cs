@@ -1372,6 +1372,7 @@ namespace Belritec.Client.NordaNex.UI
 
         protected override void OnDestroy()
         {
+            StopLocation();
             base.OnDestroy();
             Current = null;
         }
