@@ -130,11 +130,11 @@ namespace Belritec.Client.NordaNex.UI
                     false, false, this));
                 DateList[i].ItemClick += (sender, e) =>
                                          {
-                                             if (e.Position < 1)
+                                             var index = GetIndexFromType();
+                                             if (e.Position < 1 || e.Position > PAdapter[index].Count)
                                              {
                                                  return;
                                              }
-                                             var index = GetIndexFromType();
                                              var product = PAdapter[index].GetItem(e.Position - 1);
                                              GotoDetail(product);
                                          };
@@ -193,6 +193,7 @@ namespace Belritec.Client.NordaNex.UI
                                          {
                                              if (Reachability.IsNetworkAvailable(MapActivity))
                                              {
+                                                 lastSearch = string.Empty;
                                                  Search(searchEdit.Text);
                                              }
                                              else
@@ -605,6 +606,7 @@ namespace Belritec.Client.NordaNex.UI
             {
                 searchAdapter.Clear();
             }
+            lastSearch = string.Empty;
             MapActivity.HideInput();
             if (searchTimer.Enabled)
             {
