@@ -526,6 +526,7 @@ namespace Belritec.Client.NordaNex.UI
 				if (buildingData == null)
 					buildingData = new List<Building> ();
 				buildingData.Clear ();
+				markerOptions.Clear ();
 				if (data == null || data.Count == 0 || data.Where(p=>p.TotalCount>0).Count()==0) {
 					aMap.AnimateCamera (Com.Amap.Api.Maps.CameraUpdateFactory.NewLatLngZoom (new LatLng (MapActivity.CurrentCity.Latitude, MapActivity.CurrentCity.Longitude), 10));
 					return;
