@@ -45,7 +45,7 @@ namespace Belritec.Client.NordaNex.UI
 			if (!decimal.TryParse (a.ToString (), out amount))
 				return;
 
-			new Handler ().Post (delegate {
+			new Handler (Looper.MainLooper).Post (delegate {
 				(mContext as CommonOrderWebActivity).Pay (sj.ToString (), amount, c.ToString ());
 			});
 
