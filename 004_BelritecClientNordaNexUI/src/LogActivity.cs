@@ -232,7 +232,10 @@ namespace Belritec.Client.NordaNex.UI
 
                 if (isRefresh && Reachability.IsNetworkAvailable(this))
                 {
-                    _refreshView.Refreshing = true;
+                    RunOnUiThread(() =>
+                    {
+                        _refreshView.Refreshing = true;
+                    });
                     _viewModel.GetOrdersAsync(1, 100, null);
                 }
             };
