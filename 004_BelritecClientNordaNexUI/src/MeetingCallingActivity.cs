@@ -31,6 +31,7 @@ namespace Belritec.Client.NordaNex.UI
         public MeetingCallingActivity() { }
 
         LorrorenMeetingCallingReceiver yr = new LorrorenMeetingCallingReceiver();
+        bool receiverRegistered = false;
 
         protected override void OnResume()
         {
@@ -45,7 +46,8 @@ namespace Belritec.Client.NordaNex.UI
         {
             base.OnDestroy();
             Current = null;
-            this.UnregisterReceiver(yr);
+            if (receiverRegistered)
+                this.UnregisterReceiver(yr);
         }
 
         protected override void OnCreate(Android.OS.Bundle bundle)
@@ -91,6 +93,7 @@ namespace Belritec.Client.NordaNex.UI
             t.AddAction("com.lorroren.meeting.states");
             t.AddAction("com.lorroren.tcp_login_client_response");
             this.RegisterReceiver(yr, t);
+            receiverRegistered = true;
             msgText.Text = "正在呼叫...";
             new VoIPServiceViewModel().SaveCallHistoryAsync(new List<CallHistory> { callHistory },null);
             if (UCSService.IsConnected)
@@ -168,9 +171,12 @@ namespace Belritec.Client.NordaNex.UI
                     s += "0";
                 }
                 s += second;
-                MeetingCallingActivity.Current.RunOnUiThread(()=>{
-	                MeetingCallingActivity.Current.msgText.Text = s;
-	                MeetingCallingActivity.Current.callHistory.CallDuration = hour * 3600 + minute * 60 + second;
+                var current = MeetingCallingActivity.Current;
+                if (current == null)
+                    return;
+                current.RunOnUiThread(()=>{
+	                current.msgText.Text = s;
+	                current.callHistory.CallDuration = hour * 3600 + minute * 60 + second;
                 });
             };
             timer.Start();
@@ -264,6 +270,7 @@ namespace Belritec.Client.NordaNex.UI
                     MeetingCallingActivity.Current.msgText.Text = "连接服务器失败";
                     MeetingCallingActivity.Current.overLayer.Visibility = ViewStates.Visible;
                     new Handler().PostDelayed(()=>{
+                        if (MeetingCallingActivity.Current != null)
                             MeetingCallingActivity.Current.Finish();
                     }, 1500);
                 }
