@@ -129,6 +129,7 @@ namespace Belritec.Client.NordaNex.UI
                 RunOnUiThread(() =>
                 {
                     this.HideLoaing();
+                    mSwipeRefresh.Refreshing = false;
                     Toast.MakeText(this, s, ToastLength.Short).Show();
                 });
             };
@@ -138,6 +139,7 @@ namespace Belritec.Client.NordaNex.UI
                 RunOnUiThread(() =>
                 {
                     this.HideLoaing();
+                    mSwipeRefresh.Refreshing = false;
                     Toast.MakeText(this, Resource.String.connect_timeout, ToastLength.Short).Show();
                 });
             };
