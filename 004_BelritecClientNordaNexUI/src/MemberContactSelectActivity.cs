@@ -71,6 +71,10 @@ namespace Belritec.Client.NordaNex.UI
                     select p).ToList<Contact>();
             if ((data == null) || (data.Count == 0))
             {
+                if (this._adapter != null)
+                {
+                    this._adapter.Clear();
+                }
                 this.noContactView.Visibility = ViewStates.Visible;
             }
             else
