@@ -181,6 +181,9 @@ namespace Belritec.Client.NordaNex.UI
 			};
 
 			_listView.ItemClick += (object sender, Android.Widget.AdapterView.ItemClickEventArgs e) => {
+				if (e.Position >= msgAdapter.Count) {
+					return;
+				}
 				var msg = msgAdapter.GetItem (e.Position);
 				if (string.IsNullOrEmpty (msg.MessageUrl)) {
 					return;
