@@ -44,7 +44,7 @@ namespace Belritec.Client.NordaNex.UI
                     }
                     else
                     {
-                        handler.SendMessageDelayed(handler.ObtainMessage(touchEventId, scrollView), 5);
+                        handler.SendMessageDelayed(handler.ObtainMessage(touchEventId, scrollView), 50);
                         lastX = scrollView.ScrollX;
                     }
                 }
