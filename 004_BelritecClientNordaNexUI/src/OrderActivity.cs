@@ -177,7 +177,7 @@ namespace Belritec.Client.NordaNex.UI
             base.OnResume();
             Com.Umeng.Analytics.MobclickAgent.OnPageStart("订单详细");
             Com.Umeng.Analytics.MobclickAgent.OnResume(this);
-            if (Reachability.IsNetworkAvailable(this))
+            if (_viewModel != null && Reachability.IsNetworkAvailable(this))
             {
                 //获取订单详细
                 _viewModel.GetOrderByIdAsync(Order.OrderNo, null);
