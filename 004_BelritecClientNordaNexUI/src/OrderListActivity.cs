@@ -33,6 +33,8 @@ namespace Belritec.Client.NordaNex.UI
 
 		bool isLoadingMore;
 		int perCount;
+		bool noMoreData;
+		bool loadingNextPage;
 
 		SwipeRefreshView mSwipeRefresh;
 
@@ -48,7 +50,7 @@ namespace Belritec.Client.NordaNex.UI
 
 		public void OnScrollStateChanged (AbsListView view, ScrollState scrollState)
 		{
-			if (scrollState == ScrollState.Idle && isLoadingMore) {
+			if (scrollState == ScrollState.Idle && isLoadingMore && !noMoreData) {
 
 				if (!Reachability.IsNetworkAvailable (this)) {
 					Toast.MakeText (this, Resource.String.networkNotAvailable, ToastLength.Short).Show ();
@@ -56,6 +58,7 @@ namespace Belritec.Client.NordaNex.UI
 				}
 
 				StartLoading ();
+				loadingNextPage = true;
 				pageIndex++;
 				_viewModel.GetOrdersAsync (pageIndex, PAGE_SIZE, 1, null);
 			}
@@ -72,13 +75,19 @@ namespace Belritec.Client.NordaNex.UI
 		{			
 			loadingBar.Visibility = ViewStates.Gone;
 			if (count == perCount) {
+				if (loadingNextPage) {
+					pageIndex--;
+					noMoreData = true;
+				}
 				loadingText.Text = "没有更多数据了";
 			} else {
+				noMoreData = false;
 				loadingText.Text = "共加载" + (count - perCount) + "条数据";
 				new Handler ().PostDelayed (delegate {
 					loadingText.Text = "上拉加载更多";
 				}, 1500);
 			}
+			loadingNextPage = false;
 		}
 
 		protected override void OnActivityResult (int requestCode, Result resultCode, Intent data)
@@ -94,12 +103,22 @@ namespace Belritec.Client.NordaNex.UI
 			_viewModel = new OrdersViewModel ();
 			_viewModel.ErrorCallback = (code, msg) => {
 				RunOnUiThread (delegate {
+					noMoreData = false;
+					if (loadingNextPage) {
+						loadingNextPage = false;
+						pageIndex--;
+					}
 					Toast.MakeText (this, msg, ToastLength.Short).Show ();
 				});
 			};
 
 			_viewModel.TimeoutCallback = delegate {
 				RunOnUiThread (delegate {
+					noMoreData = false;
+					if (loadingNextPage) {
+						loadingNextPage = false;
+						pageIndex--;
+					}
 					AndroidApp.HideLoaing (this);
 					Toast.MakeText (this, Resource.String.requestTimeout, ToastLength.Short).Show ();
 				});
