@@ -117,37 +117,38 @@ namespace Belritec.Client.NordaNex.UI
 
         private void UpdateLeftList(IList<OrderForm> data)
         {
+            const int index = 0;
             RunOnUiThread(() =>
             {
-                refreshView[_currentIndex].Refreshing = false;
+                refreshView[index].Refreshing = false;
                 if (meetingAdapter == null)
                 {
-                    perCount[_currentIndex] = 0;
+                    perCount[index] = 0;
                     AndroidApp.HideLoaing(this);
                     meetingAdapter = new NewOrderAdapter(this, data.ToList());
-                    detailList[_currentIndex].Adapter = meetingAdapter;
+                    detailList[index].Adapter = meetingAdapter;
                 }
                 else
                 {
-                    perCount[_currentIndex] = meetingAdapter.Count;
+                    perCount[index] = meetingAdapter.Count;
                     meetingAdapter.Clear();
                     meetingAdapter.AddAll(data.ToList());
                 }
                 if (meetingAdapter.Count == 0)
                 {
                     noRecord.Visibility = ViewStates.Visible;
-                    footText[_currentIndex].Visibility = ViewStates.Gone;
+                    footText[index].Visibility = ViewStates.Gone;
                 }
                 else
                 {
                     if (meetingAdapter.Count >= PAGE_SIZE)
                     {
-                        footText[_currentIndex].Visibility = ViewStates.Visible;
-                        StopLoading(data.Count);
+                        footText[index].Visibility = ViewStates.Visible;
+                        StopLoading(index, data.Count);
                     }
                     else
                     {
-                        footText[_currentIndex].Visibility = ViewStates.Gone;
+                        footText[index].Visibility = ViewStates.Gone;
                     }
                     noRecord.Visibility = ViewStates.Gone;
                 }
@@ -156,36 +157,37 @@ namespace Belritec.Client.NordaNex.UI
 
         private void UpdateRightList(List<WorkOrder> data)
         {
+            const int index = 1;
             RunOnUiThread(() =>
             {
-                refreshView[_currentIndex].Refreshing = false;
+                refreshView[index].Refreshing = false;
                 if (workAdapter == null)
                 {
-                    perCount[_currentIndex] = 0;
+                    perCount[index] = 0;
                     workAdapter = new WorkOrderAdapter(this, data.ToList());
-                    detailList[_currentIndex].Adapter = workAdapter;
+                    detailList[index].Adapter = workAdapter;
                 }
                 else
                 {
-                    perCount[_currentIndex] = workAdapter.Count;
+                    perCount[index] = workAdapter.Count;
                     workAdapter.Clear();
                     workAdapter.AddAll(data.ToList());
                 }
                 if (workAdapter.Count == 0)
                 {
                     noRecord.Visibility = ViewStates.Visible;
-                    footText[_currentIndex].Visibility = ViewStates.Gone;
+                    footText[index].Visibility = ViewStates.Gone;
                 }
                 else
                 {
                     if (workAdapter.Count >= PAGE_SIZE)
                     {
-                        footText[_currentIndex].Visibility = ViewStates.Visible;
-                        StopLoading(data.Count);
+                        footText[index].Visibility = ViewStates.Visible;
+                        StopLoading(index, data.Count);
                     }
                     else
                     {
-                        footText[_currentIndex].Visibility = ViewStates.Gone;
+                        footText[index].Visibility = ViewStates.Gone;
                     }
                     noRecord.Visibility = ViewStates.Gone;
                 }
@@ -194,36 +196,37 @@ namespace Belritec.Client.NordaNex.UI
 
         private void UpdateShopOrderList(List<ShopOrder> data)
         {
+            const int index = 2;
             RunOnUiThread(() =>
             {
-                refreshView[_currentIndex].Refreshing = false;
+                refreshView[index].Refreshing = false;
                 if (shopAdapter == null)
                 {
-                    perCount[_currentIndex] = 0;
+                    perCount[index] = 0;
                     shopAdapter = new ShopOrderAdapter(this, data.ToList());
-                    detailList[_currentIndex].Adapter = shopAdapter;
+                    detailList[index].Adapter = shopAdapter;
                 }
                 else
                 {
-                    perCount[_currentIndex] = shopAdapter.Count;
+                    perCount[index] = shopAdapter.Count;
                     shopAdapter.Clear();
                     shopAdapter.AddAll(data.ToList());
                 }
                 if (shopAdapter.Count == 0)
                 {
                     noRecord.Visibility = ViewStates.Visible;
-                    footText[_currentIndex].Visibility = ViewStates.Gone;
+                    footText[index].Visibility = ViewStates.Gone;
                 }
                 else
                 {
                     if (shopAdapter.Count >= PAGE_SIZE)
                     {
-                        footText[_currentIndex].Visibility = ViewStates.Visible;
-                        StopLoading(data.Count);
+                        footText[index].Visibility = ViewStates.Visible;
+                        StopLoading(index, data.Count);
                     }
                     else
                     {
-                        footText[_currentIndex].Visibility = ViewStates.Gone;
+                        footText[index].Visibility = ViewStates.Gone;
                     }
                     noRecord.Visibility = ViewStates.Gone;
                 }
@@ -270,16 +273,20 @@ namespace Belritec.Client.NordaNex.UI
         }
         private void StopLoading(int count)
         {
-            loadingBar[_currentIndex].Visibility = ViewStates.Gone;
+            StopLoading(_currentIndex, count);
+        }
+        private void StopLoading(int index, int count)
+        {
+            loadingBar[index].Visibility = ViewStates.Gone;
 
-            if (count == perCount[_currentIndex])
+            if (count == perCount[index])
             {
-                loadingText[_currentIndex].Text = "没有更多数据了";
+                loadingText[index].Text = "没有更多数据了";
             }
             else
             {
-                loadingText[_currentIndex].Text = "共加载" + (count - perCount[_currentIndex]) + "条数据";
-                new Handler().PostDelayed(() => { loadingText[_currentIndex].Text = "上拉加载更多"; }, 1500);
+                loadingText[index].Text = "共加载" + (count - perCount[index]) + "条数据";
+                new Handler().PostDelayed(() => { loadingText[index].Text = "上拉加载更多"; }, 1500);
             }
         }
 
@@ -429,6 +436,11 @@ namespace Belritec.Client.NordaNex.UI
                 detailList[i].SetOnScrollListener(this);
                 detailList[i].ItemClick += (sender, e) =>
                 {
+                    var clickedList = (ListView)sender;
+                    if (clickedList.Adapter == null || e.Position >= clickedList.Count - clickedList.FooterViewsCount)
+                    {
+                        return;
+                    }
                     if (_currentIndex == 0)
                     {
                         AndroidApp.SelectedOrder = meetingAdapter.GetItem(e.Position); 

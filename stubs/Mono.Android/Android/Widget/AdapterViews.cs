@@ -380,6 +380,8 @@ namespace Android.Widget
 		}
 
 		public void SetSelectionAfterHeaderView () => SetSelection (headers.Count);
+
+		public int FooterViewsCount => footers.Count;
 	}
 
 	[Register ("android/widget/GridView", DoNotGenerateAcw = true)]
