@@ -162,6 +162,10 @@ namespace Belritec.Client.NordaNex.UI
 							txtState.Visibility = aItem.SupplierType == (int)CRMSupplierType.VenueProvider ? ViewStates.Visible : ViewStates.Gone;
 							break;
 						case (int)ProductType.Cooperation:
+							txtCapacity.Text = capacity;
+							txtPrice.Text = price;
+							txtOldPrice.Visibility = ViewStates.Gone;
+							imgDiscount.Visibility = ViewStates.Gone;
 							break;
 					}
 					return convertView;
