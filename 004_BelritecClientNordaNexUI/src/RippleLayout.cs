@@ -70,10 +70,7 @@ namespace Belritec.Client.NordaNex.UI
         private void init(Context context, IAttributeSet attrs)
         {
             if (this.IsInEditMode) return;
-            if (attrs != null)
-            {
-                initTypedArray(context, attrs);
-            }
+            initTypedArray(context, attrs);
             initPaint();
             initRippleViewLayoutParams();
             generateRippleViews();
