@@ -101,6 +101,7 @@ namespace Belritec.Client.NordaNex.UI
             new AlertDialog.Builder(this._context)
                 .SetTitle(string.Empty)
                 .SetMessage(message)
+                .SetCancelable(false)
                 .SetPositiveButton("确定", (s, ee) =>
                 {
                     result.Confirm();
