@@ -231,6 +231,10 @@ namespace Belritec.Client.NordaNex.UI
 			this.detailList.SetOnScrollListener(this);
 			this.detailList.ItemClick += (sender, e) =>
 			{
+				if (e.Position >= this._adapter.Count)
+				{
+					return;
+				}
 				var item = this._adapter.GetItem(e.Position);
 				var intent = new Intent(this, typeof(ShopOrderDetailActivity));
 				intent.PutExtra("orderNo",item.OrderNo);
