@@ -121,7 +121,7 @@ namespace Belritec.Client.NordaNex.UI
 
 			View v = lockInfoView [position];
 
-			if (position - 1 <= qcodeOrder.Count) {
+			if (position < qcodeOrder.Count) {
 				renderOrder (v, qcodeOrder [position]);
 			}
 
