@@ -92,6 +92,8 @@ namespace Belritec.Client.NordaNex.UI
             {
                 RunOnUiThread(() =>
                 {
+                    AndroidApp.HideLoaing(this);
+                    noNetView.Visibility = ViewStates.Visible;
                     Toast.MakeText(this, s, ToastLength.Short).Show();
                 });
             });
@@ -99,6 +101,8 @@ namespace Belritec.Client.NordaNex.UI
             {
                 RunOnUiThread(() =>
                 {
+                    AndroidApp.HideLoaing(this);
+                    noNetView.Visibility = ViewStates.Visible;
                     Toast.MakeText(this, Resource.String.timeout, ToastLength.Short).Show();
                 });
             });
