@@ -150,6 +150,7 @@ namespace Belritec.Client.NordaNex.UI
                         {
                             AndroidApp.HideLoaing(this);
                             Toast.MakeText(this, string.Format("您选择的日期{0}已关闭预订，请重新选择。", dt.ToString("yyyy-MM-dd"), workCount), ToastLength.Short).Show();
+                            IsChecking = false;
                         }
                     );
                     return;
@@ -174,7 +175,10 @@ namespace Belritec.Client.NordaNex.UI
                 {
                     if (noFreeDates.ErrorCode != 200)
                     {
+                        AndroidApp.HideLoaing(this);
                         Toast.MakeText(this, noFreeDates.Message, ToastLength.Short).Show();
+                        IsChecking = false;
+                        IsNeedPay = false;
                         return;
                     }
                     else
@@ -249,6 +253,8 @@ namespace Belritec.Client.NordaNex.UI
         }
         void GetFreeDatesInfo(List<RoomDate> actRoomDate,Action<ResponseData<List<DateTime>>> callback)
         {
+            if (_viewModel == null)
+                return;
             _viewModel.GetFreeBookWorkAsync(_priceLevel.Id, actRoomDate.ToArray(), callback);
         }
         protected override void OnCreate(Bundle bundle)
@@ -406,7 +412,7 @@ namespace Belritec.Client.NordaNex.UI
             phone = FindViewById(Resource.Id.textView11) as TextView;
             phone.Click += new EventHandler((sender, e) =>
             {
-                if (string.IsNullOrEmpty(_priceLevel.Telephone))
+                if (_priceLevel == null || string.IsNullOrEmpty(_priceLevel.Telephone))
                 {
                     return;
                 }
@@ -460,7 +466,7 @@ namespace Belritec.Client.NordaNex.UI
             {
                 _viewModel.GetPriceLevelByIdAsync(priceId,SelectedDate.ToArray(), pr =>
                 {
-                    if (pr == null)
+                    if (_viewModel == null || pr == null)
                     {
                         return;
                     }
