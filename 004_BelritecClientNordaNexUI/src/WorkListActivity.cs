@@ -208,7 +208,10 @@ namespace Belritec.Client.NordaNex.UI
             };
 
             if (BuildingId <= 0&&priceLevelId<=0)
+            {
+                mSwipeRefresh.Enabled = false;
                 return;
+            }
 
             countText = (FindViewById(Resource.Id.wl_count) as TextView);
             dateText = FindViewById(Resource.Id.wl_date) as TextView;
