@@ -28,11 +28,11 @@ namespace Belritec.Client.NordaNex.UI
                 {
                     if (errorCode == -1)
                     {
-                        Toast.MakeText(WorkDateActivity.Current, "支付失败", ToastLength.Short).Show();
+                        Toast.MakeText(context, "支付失败", ToastLength.Short).Show();
                     }
                     else if (errorCode == -2)
                     {
-                        Toast.MakeText(WorkDateActivity.Current, "取消支付", ToastLength.Short).Show();
+                        Toast.MakeText(context, "取消支付", ToastLength.Short).Show();
                     }
 
                     if (WorkDateActivity.Current != null)
