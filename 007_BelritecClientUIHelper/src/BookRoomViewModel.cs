@@ -217,6 +217,14 @@ namespace Belritec.Client.UIHelper
                             }
                             return;
                         }
+                        if (e.ErrorCode != 200)
+                        {
+                            if (ErrorCallback != null)
+                            {
+                                ErrorCallback(e.ErrorCode, e.Message);
+                            }
+                            return;
+                        }
                         if (callback != null)
                         {
                             callback(e.Data);
