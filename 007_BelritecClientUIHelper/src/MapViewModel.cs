@@ -1026,9 +1026,11 @@ namespace Belritec.Client.UIHelper
                             //读入服务器返回的数据到本地
                             BelritecApplication.Current.SQLiteAsyncDB.InsertOrReplaceAllAsync(obj.Data).ContinueWith(r => {
                                 var messages = new List<TopicsMessage>();
+                                if (obj.Data != null)
                                 foreach (var item in obj.Data)
                                 {
-                                    messages.AddRange(item.Messages);
+                                    if (item.Messages != null)
+                                        messages.AddRange(item.Messages);
                                 }
                                 BelritecApplication.Current.SQLiteAsyncDB.InsertOrReplaceAllAsync(messages).ContinueWith(rr => {
                                     GetTopicsLocalAsync(callback);
