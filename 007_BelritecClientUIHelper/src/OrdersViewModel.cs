@@ -50,6 +50,7 @@ namespace Belritec.Client.UIHelper
                         BelritecApplication.Current.SQLiteAsyncDB.InsertOrReplaceAllAsync(obj.Data).ContinueWith(t =>
                         {
                             GetOrdersLocalAsync(orderType, callback);
+                            IsFromServer = true;
                         });
                     else
                         GetOrdersLocalAsync(orderType, callback);
