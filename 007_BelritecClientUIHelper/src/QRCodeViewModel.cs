@@ -80,6 +80,10 @@ namespace Belritec.Client.UIHelper
                         GetLockInfosLocalAsync(callback);
                     });
                 }
+                else
+                {
+                    GetLockInfosLocalAsync(callback);
+                }
             });
         }
 
