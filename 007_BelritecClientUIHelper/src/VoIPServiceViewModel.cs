@@ -103,7 +103,13 @@ namespace Belritec.Client.UIHelper
                             callback(subAccountSidValue, subTokenValue, voipAccountValue, voipPwdValue);
                         }
                     }
-                    catch { }
+                    catch
+                    {
+                        if (callback != null)
+                        {
+                            callback(null, null, null, null);
+                        }
+                    }
                 }
             );
         }
@@ -192,7 +198,7 @@ namespace Belritec.Client.UIHelper
                     newContact.Phone = contacts[i].Phone;
                     newContact.SortKey = contacts[i].SortKey;
 
-                    var phoneNumbers = (from s in contacts.Skip(i) where s.Name.ToUpper() == newContact.Name.ToUpper() select s.Phone);
+                    var phoneNumbers = contacts.Skip(i).TakeWhile(s => s.Name.ToUpper() == newContact.Name.ToUpper()).Select(s => s.Phone);
 
                     newContact.Phone = string.Join("、", phoneNumbers.Distinct().ToArray());
                     newContacts.Add(newContact);
@@ -380,7 +386,7 @@ namespace Belritec.Client.UIHelper
                         {
                             if (callback != null)
                             {
-                                callback.Invoke(true);
+                                callback.Invoke(!t.IsFaulted && !t.IsCanceled);
                             }
                         }
                     );
