@@ -394,7 +394,7 @@ namespace Belritec.Client.NordaNex.UI
             detailList.SetOnScrollListener(new PauseOnScrollListener(Com.Nostra13.Universalimageloader.Core.ImageLoader.Instance, true, true, this));
             detailList.ItemClick += (object sender, AdapterView.ItemClickEventArgs e) =>
             {
-                if (e.Position < 1)
+                if (e.Position < 1 || e.Position > productAdapter.Count)
                 {
                     return;
                 }

@@ -183,6 +183,9 @@ namespace Belritec.Client.NordaNex.UI
 
 			detailList.SetOnScrollListener (this);
 			detailList.ItemClick += delegate(object sender, AdapterView.ItemClickEventArgs e) {
+				if (_adapter == null || e.Position >= _adapter.Count) {
+					return;
+				}
 				AndroidApp.SelectedOrder = _adapter.GetItem (e.Position);
 				StartActivity (typeof(OrderInfoActivity));
 			};
