@@ -73,6 +73,7 @@ namespace Belritec.Client.NordaNex.UI
         public const int MSG_DELAY = 3000;
 
         int _inputLength = 0;
+        int _inputStart = 0;
 
         PageIndicator pageIndicator;
         LoopViewPager pager;
@@ -677,7 +678,7 @@ namespace Belritec.Client.NordaNex.UI
         {
             if (_inputLength > 0 && s.Length() > 0)
             {
-                s.Delete(s.Length() - _inputLength, s.Length());
+                s.Delete(_inputStart, _inputStart + _inputLength);
             }
 
 
@@ -695,6 +696,7 @@ namespace Belritec.Client.NordaNex.UI
             {
                 Toast.MakeText(this, "字数超出限制", ToastLength.Short).Show();
                 _inputLength = count;
+                _inputStart = start;
             }
             else
             {
