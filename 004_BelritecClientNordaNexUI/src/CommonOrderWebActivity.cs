@@ -329,7 +329,7 @@ namespace Belritec.Client.NordaNex.UI
 				if (!decimal.TryParse(a.ToString(), out amount))
 					return;
 
-				new Handler().Post(() => {
+				new Handler(Looper.MainLooper).Post(() => {
 					(mContext as CommonOrderWebActivity).Pay(sj.ToString(), amount, c.ToString() );
 				});
 			}

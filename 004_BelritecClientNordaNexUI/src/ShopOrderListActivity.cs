@@ -303,7 +303,7 @@ namespace Belritec.Client.NordaNex.UI
 				{
 					return;
 				}
-				new Android.OS.Handler().Post(() => {
+				new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() => {
 					(this.mContext as ShopOrderListActivity).GotoDetail(orderNo.ToString());
 				});
 			}

@@ -629,7 +629,7 @@ namespace Belritec.Client.NordaNex.UI
                 decimal amount = 0;
                 if (!decimal.TryParse(a.ToString(), out amount))
                     return;
-                new Handler().Post(() =>
+                new Handler(Looper.MainLooper).Post(() =>
                 {
                     (mContext as ShopWebActivity).Pay(sj.ToString(), amount, c.ToString());
                 });
