@@ -87,6 +87,7 @@ namespace BelritecClient.Tests
             app.Tap("wl_selecte_date");
             var days = (SelectSDateDialog)AndroidHost.CurrentDialog;
             int next = Enumerable.Range(1, days.Adpter.Count - 1).First(i => days.Adpter.GetItem(i).IsEnabled);
+            app.Item("list_item", next + 1); // a day apart from today's becomes the only one, also after today's booking has closed
             for (int i = 0; i < days.Adpter.Count; i++)
                 if (days.Adpter.GetItem(i).IsChecked)
                     app.Item("list_item", i);
