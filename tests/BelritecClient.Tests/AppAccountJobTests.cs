@@ -135,6 +135,19 @@ namespace BelritecClient.Tests
             Assert.Null(app.Find("receipt"));
         }
         [Fact]
+        public void MyOrders_TheLoadMoreFooterOfAFullPageOpensNoOrder()
+        {
+            var me = SignedIn();
+            for (int i = 0; i < 20; i++)
+                SpaceOrder(me, Store.StatusConfirmed, 2);
+            app.Tap("order");
+            app.WaitFor<OrdersActivity>();
+            app.WaitFor(() => ((ListView)app.View("list2")).Adapter?.Count == 20, "a full page of orders");
+            app.Item("list2", 20);
+            Assert.IsType<OrdersActivity>(app.Current);
+        }
+
+        [Fact]
         public void SpaceOrderDetail_RefundOfABalancePaidOrderReturnsTheBalance()
         {
             var me = SignedIn();
