@@ -231,6 +231,10 @@ namespace Belritec.Client.NordaNex.UI
 			this.detailList.SetOnScrollListener(this);
 			this.detailList.ItemClick += (sender, e) =>
 			{
+				if (e.Position >= this._adapter.Count)
+				{
+					return;
+				}
 				var item = this._adapter.GetItem(e.Position);
 				var intent = new Intent(this, typeof(ShopOrderDetailActivity));
 				intent.PutExtra("orderNo",item.OrderNo);
@@ -299,7 +303,7 @@ namespace Belritec.Client.NordaNex.UI
 				{
 					return;
 				}
-				new Android.OS.Handler().Post(() => {
+				new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() => {
 					(this.mContext as ShopOrderListActivity).GotoDetail(orderNo.ToString());
 				});
 			}
