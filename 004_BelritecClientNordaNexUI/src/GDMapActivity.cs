@@ -357,7 +357,7 @@ namespace Belritec.Client.NordaNex.UI {
             mPushAgent.OnAppStart();
             mPushAgent.Enable(this);
             mPushAgent.MergeNotificaiton = false;
-            mPushAgent.MuteDurationSeconds = ZOOM_LEVEL;
+            mPushAgent.MuteDurationSeconds = 10;
 
             TabGroup = FindViewById<RadioGroup>(Resource.Id.radioGroupFilter);
             dateLayout = FindViewById(Resource.Id.rootLayout);

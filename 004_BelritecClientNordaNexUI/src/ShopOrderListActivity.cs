@@ -174,7 +174,7 @@ namespace Belritec.Client.NordaNex.UI
 				Android.Views.ViewGroup.LayoutParams lp = progressView.LayoutParameters;
 				lp.Width=(int)Math.Floor(this.Resources.DisplayMetrics.WidthPixels * progress/100.0);
 				progressView.LayoutParameters=lp;
-				if(progress==FROM_DETAIL){
+				if(progress==100){
 					new Android.OS.Handler().PostDelayed(()=>progressView.Visibility = Android.Views.ViewStates.Gone,200);
 				}
 			},this));

@@ -519,7 +519,7 @@ namespace Belritec.Client.NordaNex.UI
 			pageIndicator.DotCount = lockInfoView.Count;
 			pageIndicator.DotType = default(PageIndicator.DotTypes);
 			pageIndicator.ActiveDot = 0;
-			pageIndicator.DotSpacing = SpaceIndexActivity.ZOOM_LEVEL;
+			pageIndicator.DotSpacing = 10;
 			pageIndicator.DotDrawable = Resources.GetDrawable (Resource.Drawable.dot);
 
 			if (lockInfoView.Count <= 1) {
