@@ -86,7 +86,7 @@ namespace Belritec.Client.NordaNex.UI
                 this.loadingText.Text = "共加载" + (count - this.perCount) + "条数据";
                 new Handler().PostDelayed(delegate {
                     this.loadingText.Text = "上拉加载更多";
-                }, 0x5dc);
+                }, 1500);
             }
         }
 

@@ -46,7 +46,7 @@ namespace Belritec.Client.NordaNex.UI
 			public override void OnClick (View v)
 			{
 
-				if (v.Id == 2131296271) {
+				if (v.Id == Resource.Id.lytBack) {
 					base.OnClick (v);
 					
 				} else if (v.Id == Resource.Id.lyt_contact) {

@@ -528,7 +528,7 @@ namespace Belritec.Client.NordaNex.UI
 				buildingData.Clear ();
 				markerOptions.Clear ();
 				if (data == null || data.Count == 0 || data.Where(p=>p.TotalCount>0).Count()==0) {
-					aMap.AnimateCamera (Com.Amap.Api.Maps.CameraUpdateFactory.NewLatLngZoom (new LatLng (MapActivity.CurrentCity.Latitude, MapActivity.CurrentCity.Longitude), 10));
+					aMap.AnimateCamera (Com.Amap.Api.Maps.CameraUpdateFactory.NewLatLngZoom (new LatLng (MapActivity.CurrentCity.Latitude, MapActivity.CurrentCity.Longitude), SpaceIndexActivity.ZOOM_LEVEL));
 					return;
 				}
 				markerOptions.Clear();
@@ -582,7 +582,7 @@ namespace Belritec.Client.NordaNex.UI
 				workData.Clear ();
 				markerOptions.Clear ();
 				if (data == null || data.Count == 0) {
-					aMap.AnimateCamera (Com.Amap.Api.Maps.CameraUpdateFactory.NewLatLngZoom (new LatLng (MapActivity.CurrentCity.Latitude, MapActivity.CurrentCity.Longitude), 10));
+					aMap.AnimateCamera (Com.Amap.Api.Maps.CameraUpdateFactory.NewLatLngZoom (new LatLng (MapActivity.CurrentCity.Latitude, MapActivity.CurrentCity.Longitude), SpaceIndexActivity.ZOOM_LEVEL));
 					return;
 				}
 				var bound = new Com.Amap.Api.Maps.Model.LatLngBounds.Builder ();

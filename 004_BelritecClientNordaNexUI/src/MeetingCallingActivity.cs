@@ -58,7 +58,7 @@ namespace Belritec.Client.NordaNex.UI
             SetContentView(Resource.Layout.MeetingCalling);
             msgText = FindViewById(Resource.Id.text) as TextView;
             overLayer = FindViewById(Resource.Id.msg_content);
-            var _title = FindViewById(2131296277) as TextView;
+            var _title = FindViewById(Resource.Id.title) as TextView;
             callNumber= Constants.GetPhone(Intent.GetStringExtra("callNumber"));
             callName = Intent.GetStringExtra("callName");
             

@@ -3216,7 +3216,7 @@ namespace Belritec.Client.NordaNex.UI
 			// aapt resource value: 0x7f0a02cb
 			public const int lyString3 = 2131362507;
 			
-			// aapt resource value: 0x7f09000f (kept: the code also uses this id as a number literal)
+			// aapt resource value: 0x7f09000f
 			public const int lytBack = 2131296271;
 			
 			// aapt resource value: 0x7f0a02cc
@@ -3678,7 +3678,7 @@ namespace Belritec.Client.NordaNex.UI
 			// aapt resource value: 0x7f0a0364
 			public const int timeSpaceRemainingLayout = 2131362660;
 			
-			// aapt resource value: 0x7f090015 (kept: the code also uses this id as a number literal)
+			// aapt resource value: 0x7f090015
 			public const int title = 2131296277;
 			
 			// aapt resource value: 0x7f0a0365
