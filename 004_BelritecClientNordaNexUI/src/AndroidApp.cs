@@ -393,8 +393,8 @@ namespace Belritec.Client.NordaNex.UI
             var device_id = tm.DeviceId;
 
             var wifi = (WifiManager)context.GetSystemService(Context.WifiService);
-            var straMacMac = wifi.ConnectionInfo.MacAddress;
-            System.Console.WriteLine(device_id + "||" + straMacMac);
+            var macAddress = wifi.ConnectionInfo.MacAddress;
+            System.Console.WriteLine(device_id + "||" + macAddress);
 
             return string.Empty;
         }

@@ -94,17 +94,17 @@ namespace Belritec.Client.NordaNex.UI
             base.OnStop();
         }
 
-        LorrorenCallingReceiver yr = new LorrorenCallingReceiver();
-        bool yrRegistered = false;
+        LorrorenCallingReceiver callingReceiver = new LorrorenCallingReceiver();
+        bool receiverRegistered = false;
         protected override void OnDestroy()
         {
             base.OnDestroy();
             Current = null;
 
-            if (yrRegistered)
+            if (receiverRegistered)
             {
-                this.UnregisterReceiver(yr);
-                yrRegistered = false;
+                this.UnregisterReceiver(callingReceiver);
+                receiverRegistered = false;
             }
         }
         protected override void OnCreate(Bundle bundle)
@@ -143,8 +143,8 @@ namespace Belritec.Client.NordaNex.UI
 
             callNumber = Constants.GetPhone(Intent.GetStringExtra("callNumber"));
 
-            ImageButton kev = FindViewById(Resource.Id.callKeyPanel) as ImageButton;
-            kev.Click += (d, e) =>
+            ImageButton keyPanelBtn = FindViewById(Resource.Id.callKeyPanel) as ImageButton;
+            keyPanelBtn.Click += (d, e) =>
                 {
                     l1.Visibility = ViewStates.Visible;
                     l2.Visibility = ViewStates.Visible;
@@ -198,14 +198,14 @@ namespace Belritec.Client.NordaNex.UI
             }
 
             // 广播
-            Android.Content.IntentFilter Iff = new Android.Content.IntentFilter();
-            Iff.AddAction("com.lorroren.dial.state");
-            Iff.AddAction("com.lorroren.answer");
-            Iff.AddAction("com.lorroren.call_time");
-            Iff.AddAction("com.lorroren.dial.hangup");
-            Iff.AddAction("com.lorroren.tcp_login_client_response");
-            this.RegisterReceiver(yr, Iff);
-            yrRegistered = true;
+            Android.Content.IntentFilter filter = new Android.Content.IntentFilter();
+            filter.AddAction("com.lorroren.dial.state");
+            filter.AddAction("com.lorroren.answer");
+            filter.AddAction("com.lorroren.call_time");
+            filter.AddAction("com.lorroren.dial.hangup");
+            filter.AddAction("com.lorroren.tcp_login_client_response");
+            this.RegisterReceiver(callingReceiver, filter);
+            receiverRegistered = true;
 
             msgText.Text = "正在呼叫...";
 

@@ -14,7 +14,7 @@ namespace Belritec.Client.NordaNex.UI
 	public class CommonWeb : BaseActivity
 	{
 	    WebView webView;
-		RelativeLayout re;
+		RelativeLayout webContainer;
 		public void SetConfigCallback(Java.Lang.Object windowManager)
 		{
 			try {			
@@ -42,10 +42,10 @@ namespace Belritec.Client.NordaNex.UI
 			btnBack.Click+=(sender,e)=>{
 				Finish();
 			};
-			re = this.FindViewById<RelativeLayout> (Belritec.Client.NordaNex.UI.Resource.Id.original);
+			webContainer = this.FindViewById<RelativeLayout> (Belritec.Client.NordaNex.UI.Resource.Id.original);
 			this.webView = new WebView(this.ApplicationContext);
 			this.webView.LayoutParameters = new RelativeLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent,ViewGroup.LayoutParams.MatchParent);
-			re.AddView (this.webView);
+			webContainer.AddView (this.webView);
 
 			View progressView = FindViewById<View> (Belritec.Client.NordaNex.UI.Resource.Id.progress_view);
 			this.webView.SetWebChromeClient (new CommonChromeClient((progress)=>{
@@ -100,12 +100,12 @@ namespace Belritec.Client.NordaNex.UI
 		protected override void OnDestroy ()
 		{
 			SetConfigCallback (null);
-			re.RemoveAllViews ();
+			webContainer.RemoveAllViews ();
 			webView.StopLoading ();
 			webView.RemoveAllViews ();
 			webView.Destroy ();
 			webView = null;
-			re = null;
+			webContainer = null;
 			base.OnDestroy ();
 		}
 	}

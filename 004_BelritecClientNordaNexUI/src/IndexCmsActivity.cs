@@ -135,8 +135,8 @@ namespace Belritec.Client.NordaNex.UI
                 this.StartActivityForResult(typeof(OKLoginActivity), FROM_LOGIN_LOCK);
                 return;
             }
-            var _m = new MapViewModel();
-            _m.ErrorCallback = (arg1, arg2) =>
+            var mapViewModel = new MapViewModel();
+            mapViewModel.ErrorCallback = (arg1, arg2) =>
             {
                 RunOnUiThread(() =>
                 {
@@ -150,7 +150,7 @@ namespace Belritec.Client.NordaNex.UI
                 });
                 PlayError();
             };
-            _m.TimeoutCallback = () =>
+            mapViewModel.TimeoutCallback = () =>
             {
                 RunOnUiThread(() =>
                 {
@@ -164,7 +164,7 @@ namespace Belritec.Client.NordaNex.UI
                 });
                 PlayError();
             };
-            _m.GetAudioLockLocal((obj) =>
+            mapViewModel.GetAudioLockLocal((obj) =>
             {
                 if (obj != null)
                 {
@@ -180,7 +180,7 @@ namespace Belritec.Client.NordaNex.UI
                     if (Reachability.IsNetworkAvailable(this))
                     {
                         AndroidApp.ShowLoading(this);
-                        _m.GetAudioLock((n) =>
+                        mapViewModel.GetAudioLock((n) =>
                         {
                             if (n == null)
                             {

@@ -30,7 +30,7 @@ namespace Belritec.Client.NordaNex.UI
 
         public MeetingCallingActivity() { }
 
-        LorrorenMeetingCallingReceiver yr = new LorrorenMeetingCallingReceiver();
+        LorrorenMeetingCallingReceiver callingReceiver = new LorrorenMeetingCallingReceiver();
         bool receiverRegistered = false;
 
         protected override void OnResume()
@@ -47,7 +47,7 @@ namespace Belritec.Client.NordaNex.UI
             base.OnDestroy();
             Current = null;
             if (receiverRegistered)
-                this.UnregisterReceiver(yr);
+                this.UnregisterReceiver(callingReceiver);
         }
 
         protected override void OnCreate(Android.OS.Bundle bundle)
@@ -86,13 +86,13 @@ namespace Belritec.Client.NordaNex.UI
                 return;
             }
 
-            IntentFilter t = new IntentFilter();
-            t.AddAction("com.lorroren.dial.state");
-            t.AddAction("com.lorroren.answer");
-            t.AddAction("com.lorroren.dial.hangup");
-            t.AddAction("com.lorroren.meeting.states");
-            t.AddAction("com.lorroren.tcp_login_client_response");
-            this.RegisterReceiver(yr, t);
+            IntentFilter filter = new IntentFilter();
+            filter.AddAction("com.lorroren.dial.state");
+            filter.AddAction("com.lorroren.answer");
+            filter.AddAction("com.lorroren.dial.hangup");
+            filter.AddAction("com.lorroren.meeting.states");
+            filter.AddAction("com.lorroren.tcp_login_client_response");
+            this.RegisterReceiver(callingReceiver, filter);
             receiverRegistered = true;
             msgText.Text = "正在呼叫...";
             new VoIPServiceViewModel().SaveCallHistoryAsync(new List<CallHistory> { callHistory },null);

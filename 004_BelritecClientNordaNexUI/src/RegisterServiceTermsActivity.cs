@@ -16,7 +16,7 @@ namespace Belritec.Client.NordaNex.UI
 	public class RegisterServiceTermsActivity : BaseActivity
 	{
 		WebView _webView;
-		RelativeLayout re;
+		RelativeLayout webContainer;
 
 		protected override void OnSaveInstanceState (Android.OS.Bundle outState)
 		{
@@ -27,12 +27,12 @@ namespace Belritec.Client.NordaNex.UI
 		protected override void OnDestroy ()
 		{	
 			try{
-				re.RemoveAllViews ();
+				webContainer.RemoveAllViews ();
 				_webView.StopLoading ();
 				_webView.RemoveAllViews ();
 				_webView.Destroy ();
 				_webView = null;
-				re = null;
+				webContainer = null;
 			}catch{ }
 			base.OnDestroy ();
 		}
@@ -59,10 +59,10 @@ namespace Belritec.Client.NordaNex.UI
 				SetResult(Result.Ok);
 				Finish();
 			};
-			re = this.FindViewById<RelativeLayout> (Belritec.Client.NordaNex.UI.Resource.Id.original);
+			webContainer = this.FindViewById<RelativeLayout> (Belritec.Client.NordaNex.UI.Resource.Id.original);
 			_webView = new WebView(this.ApplicationContext);
 			_webView.LayoutParameters = new RelativeLayout.LayoutParams (ViewGroup.LayoutParams.MatchParent,ViewGroup.LayoutParams.MatchParent);
-			re.AddView (_webView);
+			webContainer.AddView (_webView);
 			TextView title = FindViewById<TextView>(Belritec.Client.NordaNex.UI.Resource.Id.titleContent);
 			title.Text = "服务条款";
 
