@@ -127,7 +127,7 @@ namespace Belritec.Client.NordaNex.UI
 								txtPrice.Text = "免费";
 							} else {
 								price = string.Format("{0}/时", AndroidApp.GetDiscountPrice(aItem.PPrice, aItem.Discount).ToString("C").Replace(".00", string.Empty));
-								AndroidApp.SetPriceText(txtPrice, price, true, (int)ProductType.Meeting);
+								AndroidApp.SetPriceText(txtPrice, price, true, 1);
 							}
 							if (aItem.Discount == 100)
 							{
@@ -136,7 +136,7 @@ namespace Belritec.Client.NordaNex.UI
 							}else {
 								imgDiscount.Visibility = ViewStates.Visible;
 								txtOldPrice.Visibility = ViewStates.Visible;
-								AndroidApp.SetPriceDeleteLineText(txtOldPrice, string.Format("{0}/时", aItem.PPrice.ToString("C").Replace(".00", string.Empty)), true, (int)ProductType.Meeting);
+								AndroidApp.SetPriceDeleteLineText(txtOldPrice, string.Format("{0}/时", aItem.PPrice.ToString("C").Replace(".00", string.Empty)), true, 1);
 							}
 							break;
 						case (int)ProductType.Hotel:
@@ -150,14 +150,14 @@ namespace Belritec.Client.NordaNex.UI
 								imgDiscount.Visibility = ViewStates.Visible;
 								txtOldPrice.Visibility = ViewStates.Visible;
 								txtOldPrice.Text = string.Format("{0}/个/天", aItem.PPrice.ToString("C").Replace(".00", string.Empty));
-								AndroidApp.SetPriceDeleteLineText(txtOldPrice, txtOldPrice.Text, true, (int)ProductType.Hotel);
+								AndroidApp.SetPriceDeleteLineText(txtOldPrice, txtOldPrice.Text, true, 6);
 							}
 							if (aItem.Discount == 0 || aItem.PPrice == 0)
 							{
 								txtPrice.Text = "免费";
 							} else {
 								price = string.Format("{0}/个/天", (aItem.PPrice * (decimal)aItem.Discount / 100).ToString("C").Replace(".00", string.Empty));
-								AndroidApp.SetPriceText(txtPrice, price, true, (int)ProductType.Hotel);
+								AndroidApp.SetPriceText(txtPrice, price, true, 6);
 							}
 							txtState.Visibility = aItem.SupplierType == (int)CRMSupplierType.VenueProvider ? ViewStates.Visible : ViewStates.Gone;
 							break;
