@@ -61,8 +61,7 @@ namespace Belritec.Client.NordaNex.UI
                     this.StartLoading();
                     this.pageIndex++;
                     AndroidApp.InsertLog("会员中心", "账户明细页面 - 上拉加载", string.Empty, this);
-                    Action<IList<CardHist>> callback = null;
-                    this._viewModel.GetCardHistoriesAsync(BelritecApplication.Current.CurrentCard.CardId, this.pageIndex, PAGE_SIZE, callback);
+                    this._viewModel.GetCardHistoriesAsync(BelritecApplication.Current.CurrentCard.CardId, this.pageIndex, PAGE_SIZE, null);
                 }
             }
         }
@@ -97,10 +96,10 @@ namespace Belritec.Client.NordaNex.UI
             base.Title = "账户明细页";
             this.mRefreshView = this.FindViewById(Resource.Id.swipe_refresh_list) as SwipeRefreshView;
             this._viewModel = new AccountDetailsViewModel();
-            this._viewModel.ErrorCallback = (Action<int, string>) ((code, msg) => this.RunOnUiThread(delegate {
+            this._viewModel.ErrorCallback = (code, msg) => this.RunOnUiThread(delegate {
                 this.mRefreshView.Refreshing = false;
                 Android.Widget.Toast.MakeText(this, msg, ToastLength.Short).Show();
-            }));
+            });
             this._viewModel.TimeoutCallback = () => this.RunOnUiThread(delegate {
                 this.mRefreshView.Refreshing = false;
                 Android.Widget.Toast.MakeText(this, Resource.String.global_网络连接错误, ToastLength.Short).Show();
@@ -121,7 +120,7 @@ namespace Belritec.Client.NordaNex.UI
                         {
                             this.perCount = this._adapter.Count;
                             this._adapter.Clear();
-                            this._adapter.AddAll(this._viewModel.CardHistories.ToList<CardHist>());
+                            this._adapter.AddAll(this._viewModel.CardHistories.ToList());
                         }
                         if (this._adapter.Count == 0)
                         {
@@ -150,8 +149,7 @@ namespace Belritec.Client.NordaNex.UI
                 {
                     if (Reachability.IsNetworkAvailable(this))
                     {
-                        Action<IList<CardHist>> callback = null;
-                        this._viewModel.GetCardHistoriesAsync(BelritecApplication.Current.CurrentCard.CardId, this.pageIndex, PAGE_SIZE, callback);
+                        this._viewModel.GetCardHistoriesAsync(BelritecApplication.Current.CurrentCard.CardId, this.pageIndex, PAGE_SIZE, null);
                     }
                     else
                     {
@@ -176,14 +174,12 @@ namespace Belritec.Client.NordaNex.UI
             });
             if (Reachability.IsNetworkAvailable(this))
             {
-                Action<IList<CardHist>> callback = null;
                 int cardId = (BelritecApplication.Current.CurrentCard != null) ? BelritecApplication.Current.CurrentCard.CardId : -1;
-                this._viewModel.GetCardHistoriesAsync(cardId, this.pageIndex, PAGE_SIZE, callback);
+                this._viewModel.GetCardHistoriesAsync(cardId, this.pageIndex, PAGE_SIZE, null);
             }
             else
             {
-                Action<IList<CardHist>> action = null;
-                this._viewModel.GetCardHistoriesLocalAsync(action);
+                this._viewModel.GetCardHistoriesLocalAsync(null);
             }
         }
 

@@ -67,8 +67,8 @@ namespace Belritec.Client.NordaNex.UI
         {
             data = (from
                     p in data
-                    where Utilities.IsMobilePhone(p.Phone) && !((IEnumerable<string>) (from x in MemberActivity.Current.ViewModel.CardMembers select x.MemberPhone)).Contains<string>(p.Phone)
-                    select p).ToList<Contact>();
+                    where Utilities.IsMobilePhone(p.Phone) && !(from x in MemberActivity.Current.ViewModel.CardMembers select x.MemberPhone).Contains(p.Phone)
+                    select p).ToList();
             if ((data == null) || (data.Count == 0))
             {
                 if (this._adapter != null)
