@@ -159,14 +159,14 @@ namespace Belritec.Client.NordaNex.UI
             ImageButton silence = FindViewById(Resource.Id.callSilenceBtn) as ImageButton;
             silence.Click += delegate
             {
-                (silence as ImageView).SetImageResource(UCSCall.MicMute ? Resource.Drawable.no_silence : Resource.Drawable.silence);
+                silence.SetImageResource(UCSCall.MicMute ? Resource.Drawable.no_silence : Resource.Drawable.silence);
                 UCSCall.MicMute = !UCSCall.MicMute;
             };
 
             ImageButton speakout = FindViewById(Resource.Id.callOutSpeakBtn) as ImageButton;
             speakout.Click += delegate
             {
-                (speakout as ImageView).SetImageResource(UCSCall.IsSpeakerphoneOn ? Resource.Drawable.loudspeaker : Resource.Drawable.loudspeaker_selected);
+                speakout.SetImageResource(UCSCall.IsSpeakerphoneOn ? Resource.Drawable.loudspeaker : Resource.Drawable.loudspeaker_selected);
                 UCSCall.SetSpeakerphone(!UCSCall.IsSpeakerphoneOn);
             };
 
@@ -219,7 +219,7 @@ namespace Belritec.Client.NordaNex.UI
                {
                            callHistory.CallDateTime = DateTime.Now;
                            Intent intent = new Intent("com.lorroren.dial");
-                           intent.PutExtra("type", (int)0);
+                           intent.PutExtra("type", 0);
                            intent.PutExtra("callphone", callNumber);
                            this.SendBroadcast(intent);
                }else

@@ -61,7 +61,7 @@ namespace Belritec.Client.NordaNex.UI
             base.OnActivityResult(requestCode, resultCode, data);
             if (requestCode == 100)
             {
-                if (((int)resultCode) == ((int)Result.Ok))
+                if (resultCode == Result.Ok)
                 {
                     var adapter = _listView.Adapter as OrderAdapter;
                     for (int i = 0; i < adapter.Count; i++)

@@ -69,9 +69,9 @@ namespace Belritec.Client.NordaNex.UI
 				this.Finish();
 			};
 			this._webView = this.FindViewById(Resource.Id.detail_webview) as MyWebView;
-			var titleText = this.FindViewById<TextView>(Resource.Id.title_text) as TextView;
+			var titleText = this.FindViewById<TextView>(Resource.Id.title_text);
 			titleText.Text = "订单详细";
-			var progressView = this.FindViewById<ProgressBar>(Resource.Id.detail_progress) as ProgressBar;
+			var progressView = this.FindViewById<ProgressBar>(Resource.Id.detail_progress);
 			progressView.Visibility = ViewStates.Gone;
 			_webView.Settings.JavaScriptEnabled = true;
 			_webView.SetWebViewClient(new DetailWebClient(this));
@@ -84,7 +84,7 @@ namespace Belritec.Client.NordaNex.UI
 			{
 				Finish();
 			}
-			var infoText = this.FindViewById<Button>(Resource.Id.detail_info_text) as Button;
+			var infoText = this.FindViewById<Button>(Resource.Id.detail_info_text);
 			infoText.Visibility = ViewStates.Gone;
 			viewModel = new Belritec.Client.UIHelper.ShopViewModel();
 			noNetView = FindViewById(Resource.Id.detail_load_error);

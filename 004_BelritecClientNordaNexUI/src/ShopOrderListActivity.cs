@@ -154,10 +154,10 @@ namespace Belritec.Client.NordaNex.UI
 			this.FindViewById<Button>(Resource.Id.return_main_btn).Click += (sender, e) => {
 				Finish();
 			};
-			tabLeft = this.FindViewById<Button>(Resource.Id.active_left_tab) as Button;
-			tabRight = this.FindViewById<Button>(Resource.Id.active_right_tab) as Button;
-			contentLeft=this.FindViewById<RelativeLayout>(Resource.Id.active_task_content) as RelativeLayout;
-			contentRight = this.FindViewById<RelativeLayout>(Resource.Id.active_supply_content) as RelativeLayout;
+			tabLeft = this.FindViewById<Button>(Resource.Id.active_left_tab);
+			tabRight = this.FindViewById<Button>(Resource.Id.active_right_tab);
+			contentLeft=this.FindViewById<RelativeLayout>(Resource.Id.active_task_content);
+			contentRight = this.FindViewById<RelativeLayout>(Resource.Id.active_supply_content);
 			webview=this.FindViewById(Resource.Id.supply_order_webview) as MyWebView;
 			webview.Settings.JavaScriptEnabled=true;
 			this.webview.Settings.SavePassword = false;

@@ -573,13 +573,13 @@ namespace Belritec.Client.NordaNex.UI
                 AndroidApp.SetPriceText(this.FindViewById<TextView>(Resource.Id.priceTextView2), string.Format("{0}", PayAmout.ToString("C")));
                 if (SelectedDate.Count == 1)
                 {
-                    (FindViewById<TextView>(Resource.Id.datesTextView) as TextView).Text = string.Format("{0}",SelectedDate[0].ToString("yyyy-MM-dd"));
+                    FindViewById<TextView>(Resource.Id.datesTextView).Text = string.Format("{0}",SelectedDate[0].ToString("yyyy-MM-dd"));
                 }
                 else
                 {
-                    (FindViewById<TextView>(Resource.Id.datesTextView) as TextView).Text = string.Format("{0}至{1}(共{2}天)", SelectedDate.Min().ToString("yyyy-MM-dd"), SelectedDate.Max().ToString("yyyy-MM-dd"), SelectedDate.Count());
+                    FindViewById<TextView>(Resource.Id.datesTextView).Text = string.Format("{0}至{1}(共{2}天)", SelectedDate.Min().ToString("yyyy-MM-dd"), SelectedDate.Max().ToString("yyyy-MM-dd"), SelectedDate.Count());
                 }
-                (FindViewById<TextView>(Resource.Id.countTextView) as TextView).Text = string.Format("{0}个", workCount.ToString());
+                FindViewById<TextView>(Resource.Id.countTextView).Text = string.Format("{0}个", workCount.ToString());
                 invoiceText.Text = _priceLevel.IsProvideInvoice ? "是" : "否";
                 FindViewById(Resource.Id.dicountPriceLayout).Visibility = _priceLevel.Discount == 100 ? ViewStates.Gone : ViewStates.Visible;
                 FindViewById(Resource.Id.discountLayout2).Visibility = _priceLevel.SupplierType == 0 ? ViewStates.Visible : ViewStates.Gone;
