@@ -481,7 +481,7 @@ namespace BelritecServer
                 var o = s.ShopOrders.FirstOrDefault(x => x.OrderNo == c.Str("orderId") && x.UserId == c.Me.Id) ?? throw new Refused(404, "订单不存在");
                 return ShopHtml(o).Replace("</body>", "<a href=\"" + server.Url + "shops/order.html?orderNo=" + o.OrderNo + "&sessionKey={#SessionKey#}\">刷新</a></body>");
             });
-            Api("GetSupplyShopOrderById", c => { var me = c.Me; return ShopHtml(s.ShopOrders.FirstOrDefault(x => x.OrderNo == c.Str("orderId")) ?? throw new Refused(404, "订单不存在")); });
+            Api("GetSupplyShopOrderById", c => { _ = c.Me; return ShopHtml(s.ShopOrders.FirstOrDefault(x => x.OrderNo == c.Str("orderId")) ?? throw new Refused(404, "订单不存在")); });
             Api("CancelShopOrder", c =>
             {
                 var o = s.ShopOrders.FirstOrDefault(x => x.OrderNo == c.Str("orderNo") && x.UserId == c.Me.Id) ?? throw new Refused(404, "订单不存在");

@@ -109,7 +109,7 @@ namespace BelritecClient.Tests
         /// <summary>Taps a visible text as a finger would: the nearest view around it that takes the click.</summary>
         void TapText(string text)
         {
-            var view = AppFixture.Views().OfType<TextView>().FirstOrDefault(t => t.Text == text) as View;
+            View view = AppFixture.Views().OfType<TextView>().FirstOrDefault(t => t.Text == text);
             Assert.True(view != null, "no visible text " + text);
             while (!view.HasOnClickListeners && view.Parent is View parent)
                 view = parent;

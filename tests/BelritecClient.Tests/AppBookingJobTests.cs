@@ -51,7 +51,7 @@ namespace BelritecClient.Tests
         {
             var list = (ListView)app.View(name);
             Func<bool> filled = () => list.Adapter != null && list.ChildCount > frame;
-            // now and then the first load shows the list empty (see the report); a person then pulls it down to refresh
+            // now and then the first load shows the list empty; a person then pulls it down to refresh
             if (!AndroidHost.PumpUntil(filled, 5000))
                 ((Android.Support.V4.Widget.SwipeRefreshLayout)list.Parent).PerformRefresh();
             app.WaitFor(filled, name + " filled");

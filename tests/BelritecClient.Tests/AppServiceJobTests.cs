@@ -114,7 +114,7 @@ namespace BelritecClient.Tests
             app.WaitFor(() => app.Text("tv_title") == room.Name, "the room's detail");
             app.Tap("callButton");
             Assert.Equal("您确定要拨打电话" + room.Telephone, ((AlertDialog)AndroidHost.CurrentDialog).Message);
-            AndroidHost.PressDialogButton(-1);
+            AndroidHost.PressDialogButton((int)Android.Content.DialogButtonType.Positive);
 
             app.WaitFor<CallingActivity>();
             Assert.Equal(room.Name, app.Text("calledPersonName"));

@@ -180,7 +180,7 @@ namespace Android.Widget
 
 		public void SetTextSize (ComplexUnitType unit, float size)
 		{
-			float scale = (int) unit == 0 ? 1f : 2f; // pixels, else dp/sp at density 2
+			float scale = unit == ComplexUnitType.Px ? 1f : 2f; // pixels, else dp/sp at density 2
 			TextSize = size * scale;
 		}
 
