@@ -179,7 +179,7 @@ namespace Belritec.Client.NordaNex.UI
                 ThreadPool.QueueUserWorkItem(delegate (object async) {
                     string[] projection = new string[] { "display_name", "_id", "has_phone_number", "sort_key" };
                     Android.Database.ICursor cursor = this.ContentResolver.Query(Android.Provider.ContactsContract.Contacts.ContentUri, projection, null, null, "sort_key COLLATE LOCALIZED asc");
-                    List<Contact> item = new List<Contact>();
+                    List<Contact> contacts = new List<Contact>();
                     if ((cursor != null) && (cursor.Count > 0))
                     {
                         cursor.MoveToFirst();
@@ -209,7 +209,7 @@ namespace Belritec.Client.NordaNex.UI
                                                 Id = id,
                                                 SortKey = sortKey.ToUpper()
                                             };
-                                            item.Add(contact);
+                                            contacts.Add(contact);
                                             if ((this.myHandler != null) && AndroidApp.IsReadingContact)
                                             {
                                                 Bundle data = new Bundle();
@@ -231,7 +231,7 @@ namespace Belritec.Client.NordaNex.UI
                     {
                         cursor.Close();
                     }
-                    new VoIPServiceViewModel().SaveContactsAsync(item, null);
+                    new VoIPServiceViewModel().SaveContactsAsync(contacts, null);
                     if (this._adapter.Count == 0)
                     {
                         this.RunOnUiThread(() => this.noContactView.Visibility = ViewStates.Visible);
