@@ -90,6 +90,16 @@ namespace Belritec.Client.NordaNex.UI
 			loadingNextPage = false;
 		}
 
+		// a next page that failed to load is asked for again on the next scroll to the end
+		void CancelNextPage ()
+		{
+			noMoreData = false;
+			if (loadingNextPage) {
+				loadingNextPage = false;
+				pageIndex--;
+			}
+		}
+
 		protected override void OnActivityResult (int requestCode, Result resultCode, Intent data)
 		{
 			base.OnActivityResult (requestCode, resultCode, data);
@@ -103,22 +113,14 @@ namespace Belritec.Client.NordaNex.UI
 			_viewModel = new OrdersViewModel ();
 			_viewModel.ErrorCallback = (code, msg) => {
 				RunOnUiThread (delegate {
-					noMoreData = false;
-					if (loadingNextPage) {
-						loadingNextPage = false;
-						pageIndex--;
-					}
+					CancelNextPage ();
 					Toast.MakeText (this, msg, ToastLength.Short).Show ();
 				});
 			};
 
 			_viewModel.TimeoutCallback = delegate {
 				RunOnUiThread (delegate {
-					noMoreData = false;
-					if (loadingNextPage) {
-						loadingNextPage = false;
-						pageIndex--;
-					}
+					CancelNextPage ();
 					AndroidApp.HideLoaing (this);
 					Toast.MakeText (this, Resource.String.requestTimeout, ToastLength.Short).Show ();
 				});
