@@ -271,10 +271,6 @@ namespace Belritec.Client.NordaNex.UI
             loadingBar[_currentIndex].Visibility = ViewStates.Visible;
             loadingText[_currentIndex].Text = "加载中...";
         }
-        private void StopLoading(int count)
-        {
-            StopLoading(_currentIndex, count);
-        }
         private void StopLoading(int index, int count)
         {
             loadingBar[index].Visibility = ViewStates.Gone;

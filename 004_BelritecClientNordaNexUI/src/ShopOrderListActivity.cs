@@ -24,7 +24,6 @@ namespace Belritec.Client.NordaNex.UI
 	[Activity (Label = "ShopOrderListActivity",ScreenOrientation=Android.Content.PM.ScreenOrientation.Portrait)]
 	public class ShopOrderListActivity : BaseActivity, AbsListView.IOnScrollListener
 	{
-		private const int FROM_DETAIL = 100;
 		ListView detailList;
 		View noRecord;
 		View footText;
