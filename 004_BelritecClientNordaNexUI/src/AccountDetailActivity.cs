@@ -149,7 +149,7 @@ namespace Belritec.Client.NordaNex.UI
                 {
                     if (Reachability.IsNetworkAvailable(this))
                     {
-                        this._viewModel.GetCardHistoriesAsync(BelritecApplication.Current.CurrentCard.CardId, this.pageIndex, PAGE_SIZE, null);
+                        this._viewModel.GetCardHistoriesAsync(BelritecApplication.Current.CurrentCard.CardId, 1, this.pageIndex * PAGE_SIZE, null);
                     }
                     else
                     {

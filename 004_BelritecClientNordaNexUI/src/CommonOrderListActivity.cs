@@ -233,7 +233,7 @@ namespace Belritec.Client.NordaNex.UI
                 AndroidApp.InsertLog("购买咖啡", "咖啡订单列表-下拉刷新", string.Empty, this);
 				if (Reachability.IsNetworkAvailable(this))
                 {
-                    _viewModel.GetOrderByServiceIdAsnyc(serviceId, pageIndex, PAGE_SIZE, null);
+                    _viewModel.GetOrderByServiceIdAsnyc(serviceId, 1, pageIndex * PAGE_SIZE, null);
                 }
                 else
                 {

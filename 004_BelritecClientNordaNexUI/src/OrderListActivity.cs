@@ -166,7 +166,7 @@ namespace Belritec.Client.NordaNex.UI
 			mSwipeRefresh = FindViewById (Resource.Id.swipe_refresh) as SwipeRefreshView;
 			mSwipeRefresh.Refresh += delegate {
 				if (Reachability.IsNetworkAvailable (this)) {
-					_viewModel.GetOrdersAsync (pageIndex, PAGE_SIZE, 1, null);				
+					_viewModel.GetOrdersAsync (1, pageIndex * PAGE_SIZE, 1, null);				
 				} else {
 					Toast.MakeText (this, Resource.String.networkNotAvailable, ToastLength.Short).Show ();
 					mSwipeRefresh.Refreshing = false;

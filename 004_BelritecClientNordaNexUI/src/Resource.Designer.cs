@@ -3216,8 +3216,8 @@ namespace Belritec.Client.NordaNex.UI
 			// aapt resource value: 0x7f0a02cb
 			public const int lyString3 = 2131362507;
 			
-			// aapt resource value: 0x7f09000f
-			public const int lytBack = 2131296271;
+			// aapt resource value: 0x7f0a03d7
+			public const int lytBack = 2131362775;
 			
 			// aapt resource value: 0x7f0a02cc
 			public const int lyt_contact = 2131362508;
@@ -3678,8 +3678,8 @@ namespace Belritec.Client.NordaNex.UI
 			// aapt resource value: 0x7f0a0364
 			public const int timeSpaceRemainingLayout = 2131362660;
 			
-			// aapt resource value: 0x7f090015
-			public const int title = 2131296277;
+			// aapt resource value: 0x7f0a03d8
+			public const int title = 2131362776;
 			
 			// aapt resource value: 0x7f0a0365
 			public const int titleContent = 2131362661;

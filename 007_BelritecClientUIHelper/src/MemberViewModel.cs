@@ -59,7 +59,9 @@ namespace Belritec.Client.UIHelper
                             });
                     }
 
-                    CardMembers = obj.Data.OrderBy(p => p.CreateTime).ToList();
+                    if (obj.ErrorCode != 200 && obj.Data == null)
+                        return;
+                    CardMembers = (obj.Data ?? new List<CardMember>()).OrderBy(p => p.CreateTime).ToList();
                     if (callback != null)
                         callback(CardMembers);
                 });

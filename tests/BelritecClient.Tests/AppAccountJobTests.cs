@@ -295,6 +295,25 @@ namespace BelritecClient.Tests
         }
 
         [Fact]
+        public void AccountDetail_PullingDownAfterLoadingMoreShowsTheNewestEntry()
+        {
+            var me = SignedIn();
+            var card = CardWith(me, 0);
+            for (int i = 0; i < 25; i++)
+                Store.Move(card, me, 1, 0, "R" + i, "充值");
+            OpenMemberCenter(25);
+            app.Tap("ll_recharge_detail");
+            app.WaitFor<AccountDetailActivity>();
+            var list = (ListView)app.View("detail_list");
+            app.WaitFor(() => list.Adapter?.Count >= 20, "the first page");
+            list.SmoothScrollToPosition(20);
+            app.WaitFor(() => list.Adapter.Count >= 25, "the next page");
+            Store.Move(card, me, 7, 0, "R99", "充值");
+            ((Android.Support.V4.Widget.SwipeRefreshLayout)app.View("swipe_refresh_list")).PerformRefresh();
+            WaitForRow("detail_list", "充值金额：7.00元");
+        }
+
+        [Fact]
         public void AccountDetail_WithoutACardShowsTheEmptyNote()
         {
             SignedIn();

@@ -127,6 +127,19 @@ namespace BelritecClient.Tests
         }
 
         [Fact]
+        public void NetworkDetector_TellsItsSubscribersWhenTheNetworkGoesAndComesBack()
+        {
+            app.Start();
+            var statuses = new List<ReachabilityStatus>();
+            BelritecApplication.Current.NetworkDetector.ReachabilityUpdated += (s, e) => statuses.Add(e.Status);
+            AndroidHost.NetworkConnected = false;
+            AndroidHost.Pump();
+            AndroidHost.NetworkConnected = true;
+            AndroidHost.Pump();
+            Assert.Equal(new[] { ReachabilityStatus.NotReachable, ReachabilityStatus.ViaWiFi }, statuses);
+        }
+
+        [Fact]
         public void PushNotification_TapOpensTheMessage()
         {
             app.Start();

@@ -57,6 +57,8 @@ namespace BelritecClient.Tests
             Assert.Equal("13911112222", member.MemberPhone);
             Assert.Equal(200, removed.ErrorCode);
             Assert.Empty(Call<IList<CardMember>>(vm, cb => vm.GetCardMembersAsync(card.CardId, cb)));
+            var refused = Assert.ThrowsAny<Exception>(() => Call<IList<CardMember>>(vm, cb => vm.GetCardMembersAsync(-1, cb)));
+            Assert.Contains("error callback 404", refused.ToString());
         }
 
         [Fact]
